@@ -1,0 +1,504 @@
+namespace mshtml;
+
+using System.Runtime.InteropServices;
+
+[ClassInterface(ClassInterfaceType.None)]
+[TypeLibType(TypeLibTypeFlags.FHidden)]
+public sealed partial class HTMLElementEvents_SinkHelper : HTMLElementEvents {
+    public void ondragleave() {
+        if (m_ondragleaveDelegate != null) {
+            m_ondragleaveDelegate();
+        }
+    }
+
+    public bool ondrop() {
+        bool flag = false;
+        if (m_ondropDelegate != null) {
+            flag = m_ondropDelegate();
+        }
+        return flag;
+    }
+
+    public bool onbeforecut() {
+        bool flag = false;
+        if (m_onbeforecutDelegate != null) {
+            flag = m_onbeforecutDelegate();
+        }
+        return flag;
+    }
+
+    public bool oncut() {
+        bool flag = false;
+        if (m_oncutDelegate != null) {
+            flag = m_oncutDelegate();
+        }
+        return flag;
+    }
+
+    public bool onbeforecopy() {
+        bool flag = false;
+        if (m_onbeforecopyDelegate != null) {
+            flag = m_onbeforecopyDelegate();
+        }
+        return flag;
+    }
+
+    public bool oncopy() {
+        bool flag = false;
+        if (m_oncopyDelegate != null) {
+            flag = m_oncopyDelegate();
+        }
+        return flag;
+    }
+
+    public bool onbeforepaste() {
+        bool flag = false;
+        if (m_onbeforepasteDelegate != null) {
+            flag = m_onbeforepasteDelegate();
+        }
+        return flag;
+    }
+
+    public bool onpaste() {
+        bool flag = false;
+        if (m_onpasteDelegate != null) {
+            flag = m_onpasteDelegate();
+        }
+        return flag;
+    }
+
+    public bool oncontextmenu() {
+        bool flag = false;
+        if (m_oncontextmenuDelegate != null) {
+            flag = m_oncontextmenuDelegate();
+        }
+        return flag;
+    }
+
+    public void onrowsdelete() {
+        if (m_onrowsdeleteDelegate != null) {
+            m_onrowsdeleteDelegate();
+        }
+    }
+
+    public void onrowsinserted() {
+        if (m_onrowsinsertedDelegate != null) {
+            m_onrowsinsertedDelegate();
+        }
+    }
+
+    public void oncellchange() {
+        if (m_oncellchangeDelegate != null) {
+            m_oncellchangeDelegate();
+        }
+    }
+
+    public void onreadystatechange() {
+        if (m_onreadystatechangeDelegate != null) {
+            m_onreadystatechangeDelegate();
+        }
+    }
+
+    public void onbeforeeditfocus() {
+        if (m_onbeforeeditfocusDelegate != null) {
+            m_onbeforeeditfocusDelegate();
+        }
+    }
+
+    public void onlayoutcomplete() {
+        if (m_onlayoutcompleteDelegate != null) {
+            m_onlayoutcompleteDelegate();
+        }
+    }
+
+    public void onpage() {
+        if (m_onpageDelegate != null) {
+            m_onpageDelegate();
+        }
+    }
+
+    public bool onbeforedeactivate() {
+        bool flag = false;
+        if (m_onbeforedeactivateDelegate != null) {
+            flag = m_onbeforedeactivateDelegate();
+        }
+        return flag;
+    }
+
+    public bool onbeforeactivate() {
+        bool flag = false;
+        if (m_onbeforeactivateDelegate != null) {
+            flag = m_onbeforeactivateDelegate();
+        }
+        return flag;
+    }
+
+    public void onmove() {
+        if (m_onmoveDelegate != null) {
+            m_onmoveDelegate();
+        }
+    }
+
+    public bool oncontrolselect() {
+        bool flag = false;
+        if (m_oncontrolselectDelegate != null) {
+            flag = m_oncontrolselectDelegate();
+        }
+        return flag;
+    }
+
+    public bool onmovestart() {
+        bool flag = false;
+        if (m_onmovestartDelegate != null) {
+            flag = m_onmovestartDelegate();
+        }
+        return flag;
+    }
+
+    public void onmoveend() {
+        if (m_onmoveendDelegate != null) {
+            m_onmoveendDelegate();
+        }
+    }
+
+    public bool onresizestart() {
+        bool flag = false;
+        if (m_onresizestartDelegate != null) {
+            flag = m_onresizestartDelegate();
+        }
+        return flag;
+    }
+
+    public void onresizeend() {
+        if (m_onresizeendDelegate != null) {
+            m_onresizeendDelegate();
+        }
+    }
+
+    public void onmouseenter() {
+        if (m_onmouseenterDelegate != null) {
+            m_onmouseenterDelegate();
+        }
+    }
+
+    public void onmouseleave() {
+        if (m_onmouseleaveDelegate != null) {
+            m_onmouseleaveDelegate();
+        }
+    }
+
+    public bool onmousewheel() {
+        bool flag = false;
+        if (m_onmousewheelDelegate != null) {
+            flag = m_onmousewheelDelegate();
+        }
+        return flag;
+    }
+
+    public void onactivate() {
+        if (m_onactivateDelegate != null) {
+            m_onactivateDelegate();
+        }
+    }
+
+    public void ondeactivate() {
+        if (m_ondeactivateDelegate != null) {
+            m_ondeactivateDelegate();
+        }
+    }
+
+    public void onfocusin() {
+        if (m_onfocusinDelegate != null) {
+            m_onfocusinDelegate();
+        }
+    }
+
+    public void onfocusout() {
+        if (m_onfocusoutDelegate != null) {
+            m_onfocusoutDelegate();
+        }
+    }
+
+    public bool onhelp() {
+        bool flag = false;
+        if (m_onhelpDelegate != null) {
+            flag = m_onhelpDelegate();
+        }
+        return flag;
+    }
+
+    public bool onclick() {
+        bool flag = false;
+        if (m_onclickDelegate != null) {
+            flag = m_onclickDelegate();
+        }
+        return flag;
+    }
+
+    public bool ondblclick() {
+        bool flag = false;
+        if (m_ondblclickDelegate != null) {
+            flag = m_ondblclickDelegate();
+        }
+        return flag;
+    }
+
+    public bool onkeypress() {
+        bool flag = false;
+        if (m_onkeypressDelegate != null) {
+            flag = m_onkeypressDelegate();
+        }
+        return flag;
+    }
+
+    public void onkeydown() {
+        if (m_onkeydownDelegate != null) {
+            m_onkeydownDelegate();
+        }
+    }
+
+    public void onkeyup() {
+        if (m_onkeyupDelegate != null) {
+            m_onkeyupDelegate();
+        }
+    }
+
+    public void onmouseout() {
+        if (m_onmouseoutDelegate != null) {
+            m_onmouseoutDelegate();
+        }
+    }
+
+    public void onmouseover() {
+        if (m_onmouseoverDelegate != null) {
+            m_onmouseoverDelegate();
+        }
+    }
+
+    public void onmousemove() {
+        if (m_onmousemoveDelegate != null) {
+            m_onmousemoveDelegate();
+        }
+    }
+
+    public void onmousedown() {
+        if (m_onmousedownDelegate != null) {
+            m_onmousedownDelegate();
+        }
+    }
+
+    public void onmouseup() {
+        if (m_onmouseupDelegate != null) {
+            m_onmouseupDelegate();
+        }
+    }
+
+    public bool onselectstart() {
+        bool flag = false;
+        if (m_onselectstartDelegate != null) {
+            flag = m_onselectstartDelegate();
+        }
+        return flag;
+    }
+
+    public void onfilterchange() {
+        if (m_onfilterchangeDelegate != null) {
+            m_onfilterchangeDelegate();
+        }
+    }
+
+    public bool ondragstart() {
+        bool flag = false;
+        if (m_ondragstartDelegate != null) {
+            flag = m_ondragstartDelegate();
+        }
+        return flag;
+    }
+
+    public bool onbeforeupdate() {
+        bool flag = false;
+        if (m_onbeforeupdateDelegate != null) {
+            flag = m_onbeforeupdateDelegate();
+        }
+        return flag;
+    }
+
+    public void onafterupdate() {
+        if (m_onafterupdateDelegate != null) {
+            m_onafterupdateDelegate();
+        }
+    }
+
+    public bool onerrorupdate() {
+        bool flag = false;
+        if (m_onerrorupdateDelegate != null) {
+            flag = m_onerrorupdateDelegate();
+        }
+        return flag;
+    }
+
+    public bool onrowexit() {
+        bool flag = false;
+        if (m_onrowexitDelegate != null) {
+            flag = m_onrowexitDelegate();
+        }
+        return flag;
+    }
+
+    public void onrowenter() {
+        if (m_onrowenterDelegate != null) {
+            m_onrowenterDelegate();
+        }
+    }
+
+    public void ondatasetchanged() {
+        if (m_ondatasetchangedDelegate != null) {
+            m_ondatasetchangedDelegate();
+        }
+    }
+
+    public void ondataavailable() {
+        if (m_ondataavailableDelegate != null) {
+            m_ondataavailableDelegate();
+        }
+    }
+
+    public void ondatasetcomplete() {
+        if (m_ondatasetcompleteDelegate != null) {
+            m_ondatasetcompleteDelegate();
+        }
+    }
+
+    public void onlosecapture() {
+        if (m_onlosecaptureDelegate != null) {
+            m_onlosecaptureDelegate();
+        }
+    }
+
+    public void onpropertychange() {
+        if (m_onpropertychangeDelegate != null) {
+            m_onpropertychangeDelegate();
+        }
+    }
+
+    public void onscroll() {
+        if (m_onscrollDelegate != null) {
+            m_onscrollDelegate();
+        }
+    }
+
+    public void onfocus() {
+        if (m_onfocusDelegate != null) {
+            m_onfocusDelegate();
+        }
+    }
+
+    public void onblur() {
+        if (m_onblurDelegate != null) {
+            m_onblurDelegate();
+        }
+    }
+
+    public void onresize() {
+        if (m_onresizeDelegate != null) {
+            m_onresizeDelegate();
+        }
+    }
+
+    public bool ondrag() {
+        bool flag = false;
+        if (m_ondragDelegate != null) {
+            flag = m_ondragDelegate();
+        }
+        return flag;
+    }
+
+    public void ondragend() {
+        if (m_ondragendDelegate != null) {
+            m_ondragendDelegate();
+        }
+    }
+
+    public bool ondragenter() {
+        bool flag = false;
+        if (m_ondragenterDelegate != null) {
+            flag = m_ondragenterDelegate();
+        }
+        return flag;
+    }
+
+    public bool ondragover() {
+        bool flag = false;
+        if (m_ondragoverDelegate != null) {
+            flag = m_ondragoverDelegate();
+        }
+        return flag;
+    }
+
+    internal HTMLElementEvents_SinkHelper() : base() {
+        m_dwCookie = 0;
+        m_ondragleaveDelegate = null;
+        m_ondropDelegate = null;
+        m_onbeforecutDelegate = null;
+        m_oncutDelegate = null;
+        m_onbeforecopyDelegate = null;
+        m_oncopyDelegate = null;
+        m_onbeforepasteDelegate = null;
+        m_onpasteDelegate = null;
+        m_oncontextmenuDelegate = null;
+        m_onrowsdeleteDelegate = null;
+        m_onrowsinsertedDelegate = null;
+        m_oncellchangeDelegate = null;
+        m_onreadystatechangeDelegate = null;
+        m_onbeforeeditfocusDelegate = null;
+        m_onlayoutcompleteDelegate = null;
+        m_onpageDelegate = null;
+        m_onbeforedeactivateDelegate = null;
+        m_onbeforeactivateDelegate = null;
+        m_onmoveDelegate = null;
+        m_oncontrolselectDelegate = null;
+        m_onmovestartDelegate = null;
+        m_onmoveendDelegate = null;
+        m_onresizestartDelegate = null;
+        m_onresizeendDelegate = null;
+        m_onmouseenterDelegate = null;
+        m_onmouseleaveDelegate = null;
+        m_onmousewheelDelegate = null;
+        m_onactivateDelegate = null;
+        m_ondeactivateDelegate = null;
+        m_onfocusinDelegate = null;
+        m_onfocusoutDelegate = null;
+        m_onhelpDelegate = null;
+        m_onclickDelegate = null;
+        m_ondblclickDelegate = null;
+        m_onkeypressDelegate = null;
+        m_onkeydownDelegate = null;
+        m_onkeyupDelegate = null;
+        m_onmouseoutDelegate = null;
+        m_onmouseoverDelegate = null;
+        m_onmousemoveDelegate = null;
+        m_onmousedownDelegate = null;
+        m_onmouseupDelegate = null;
+        m_onselectstartDelegate = null;
+        m_onfilterchangeDelegate = null;
+        m_ondragstartDelegate = null;
+        m_onbeforeupdateDelegate = null;
+        m_onafterupdateDelegate = null;
+        m_onerrorupdateDelegate = null;
+        m_onrowexitDelegate = null;
+        m_onrowenterDelegate = null;
+        m_ondatasetchangedDelegate = null;
+        m_ondataavailableDelegate = null;
+        m_ondatasetcompleteDelegate = null;
+        m_onlosecaptureDelegate = null;
+        m_onpropertychangeDelegate = null;
+        m_onscrollDelegate = null;
+        m_onfocusDelegate = null;
+        m_onblurDelegate = null;
+        m_onresizeDelegate = null;
+        m_ondragDelegate = null;
+        m_ondragendDelegate = null;
+        m_ondragenterDelegate = null;
+        m_ondragoverDelegate = null;
+    }
+}

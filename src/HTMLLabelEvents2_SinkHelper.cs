@@ -1,0 +1,552 @@
+namespace mshtml
+{
+    using System.Diagnostics.CodeAnalysis;
+    using System.Runtime.InteropServices;
+    using System.Runtime.InteropServices.ComTypes;
+
+    [ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FHidden)]
+    public sealed partial class HTMLLabelEvents2_SinkHelper : HTMLLabelEvents2
+    {
+        /// <summary>
+        /// Each method here is called by the page engine for one event on the label and forwards
+        /// the event object unchanged to the handler stored in the matching field. Methods
+        /// returning void never report a result back. Methods returning bool report the handler's
+        /// answer, or false when no handler is attached.
+        /// </summary>
+        public void ondragleave(IHTMLEventObj a)
+        {
+            // Without this null check, invoking an unset delegate would throw
+            // NullReferenceException back into the page engine's call. With it, an event that has
+            // no handler is dropped silently.
+            if (this.m_ondragleaveDelegate != null)
+            {
+                this.m_ondragleaveDelegate(a);
+            }
+        }
+
+        public bool ondrop(IHTMLEventObj a)
+        {
+            // The && short-circuits, so the handler is only invoked when it is set, and an unset
+            // handler yields false. For example, with no drop handler attached the engine is told
+            // false; with one attached that returns true, it is told true.
+            return ((this.m_ondropDelegate != null) && this.m_ondropDelegate(a));
+        }
+
+        public bool onbeforecut(IHTMLEventObj a)
+        {
+            // Same pattern as ondrop: false when no handler is attached, otherwise the handler's
+            // own return value.
+            return ((this.m_onbeforecutDelegate != null) && this.m_onbeforecutDelegate(a));
+        }
+
+        public bool oncut(IHTMLEventObj a)
+        {
+            return ((this.m_oncutDelegate != null) && this.m_oncutDelegate(a));
+        }
+
+        public bool onbeforecopy(IHTMLEventObj a)
+        {
+            return ((this.m_onbeforecopyDelegate != null) && this.m_onbeforecopyDelegate(a));
+        }
+
+        public bool oncopy(IHTMLEventObj a)
+        {
+            return ((this.m_oncopyDelegate != null) && this.m_oncopyDelegate(a));
+        }
+
+        public bool onbeforepaste(IHTMLEventObj a)
+        {
+            return ((this.m_onbeforepasteDelegate != null) && this.m_onbeforepasteDelegate(a));
+        }
+
+        public bool onpaste(IHTMLEventObj a)
+        {
+            return ((this.m_onpasteDelegate != null) && this.m_onpasteDelegate(a));
+        }
+
+        public bool oncontextmenu(IHTMLEventObj a)
+        {
+            // The engine is told false here unless an attached handler returns true, so the
+            // default response to the context menu event is whatever false means to the engine.
+            return ((this.m_oncontextmenuDelegate != null) && this.m_oncontextmenuDelegate(a));
+        }
+
+        /// <summary>
+        /// Unlike the bool events above, row, cell and state notifications return nothing, so the
+        /// handler cannot influence the engine's behaviour through a return value.
+        /// </summary>
+        public void onrowsdelete(IHTMLEventObj a)
+        {
+            if (this.m_onrowsdeleteDelegate != null)
+            {
+                this.m_onrowsdeleteDelegate(a);
+            }
+        }
+
+        public void onrowsinserted(IHTMLEventObj a)
+        {
+            if (this.m_onrowsinsertedDelegate != null)
+            {
+                this.m_onrowsinsertedDelegate(a);
+            }
+        }
+
+        public void oncellchange(IHTMLEventObj a)
+        {
+            if (this.m_oncellchangeDelegate != null)
+            {
+                this.m_oncellchangeDelegate(a);
+            }
+        }
+
+        public void onreadystatechange(IHTMLEventObj a)
+        {
+            if (this.m_onreadystatechangeDelegate != null)
+            {
+                this.m_onreadystatechangeDelegate(a);
+            }
+        }
+
+        public void onlayoutcomplete(IHTMLEventObj a)
+        {
+            if (this.m_onlayoutcompleteDelegate != null)
+            {
+                this.m_onlayoutcompleteDelegate(a);
+            }
+        }
+
+        public void onpage(IHTMLEventObj a)
+        {
+            if (this.m_onpageDelegate != null)
+            {
+                this.m_onpageDelegate(a);
+            }
+        }
+
+        public void onmouseenter(IHTMLEventObj a)
+        {
+            if (this.m_onmouseenterDelegate != null)
+            {
+                this.m_onmouseenterDelegate(a);
+            }
+        }
+
+        public void onmouseleave(IHTMLEventObj a)
+        {
+            if (this.m_onmouseleaveDelegate != null)
+            {
+                this.m_onmouseleaveDelegate(a);
+            }
+        }
+
+        public void onactivate(IHTMLEventObj a)
+        {
+            if (this.m_onactivateDelegate != null)
+            {
+                this.m_onactivateDelegate(a);
+            }
+        }
+
+        public void ondeactivate(IHTMLEventObj a)
+        {
+            if (this.m_ondeactivateDelegate != null)
+            {
+                this.m_ondeactivateDelegate(a);
+            }
+        }
+
+        /// <summary>
+        /// Unlike ondeactivate and onactivate, the "before" variants return bool, so the handler's
+        /// answer is passed back to the engine. The answer is false when no handler is attached.
+        /// </summary>
+        public bool onbeforedeactivate(IHTMLEventObj a)
+        {
+            return ((this.m_onbeforedeactivateDelegate != null) && this.m_onbeforedeactivateDelegate(a));
+        }
+
+        public bool onbeforeactivate(IHTMLEventObj a)
+        {
+            return ((this.m_onbeforeactivateDelegate != null) && this.m_onbeforeactivateDelegate(a));
+        }
+
+        public void onfocusin(IHTMLEventObj a)
+        {
+            if (this.m_onfocusinDelegate != null)
+            {
+                this.m_onfocusinDelegate(a);
+            }
+        }
+
+        public void onfocusout(IHTMLEventObj a)
+        {
+            if (this.m_onfocusoutDelegate != null)
+            {
+                this.m_onfocusoutDelegate(a);
+            }
+        }
+
+        public void onmove(IHTMLEventObj a)
+        {
+            if (this.m_onmoveDelegate != null)
+            {
+                this.m_onmoveDelegate(a);
+            }
+        }
+
+        /// <summary>
+        /// Control selection, move start and resize start all return bool. Their matching end
+        /// events (onmoveend, onresizeend) return void, so only the start of each action carries
+        /// the handler's result back.
+        /// </summary>
+        public bool oncontrolselect(IHTMLEventObj a)
+        {
+            return ((this.m_oncontrolselectDelegate != null) && this.m_oncontrolselectDelegate(a));
+        }
+
+        public bool onmovestart(IHTMLEventObj a)
+        {
+            return ((this.m_onmovestartDelegate != null) && this.m_onmovestartDelegate(a));
+        }
+
+        public void onmoveend(IHTMLEventObj a)
+        {
+            if (this.m_onmoveendDelegate != null)
+            {
+                this.m_onmoveendDelegate(a);
+            }
+        }
+
+        public bool onresizestart(IHTMLEventObj a)
+        {
+            return ((this.m_onresizestartDelegate != null) && this.m_onresizestartDelegate(a));
+        }
+
+        public void onresizeend(IHTMLEventObj a)
+        {
+            if (this.m_onresizeendDelegate != null)
+            {
+                this.m_onresizeendDelegate(a);
+            }
+        }
+
+        /// <summary>
+        /// The mouse wheel is the only mouse event here with a bool result. The button and movement
+        /// events (onmousedown, onmouseup, onmousemove, onmouseover, onmouseout) return void.
+        /// </summary>
+        public bool onmousewheel(IHTMLEventObj a)
+        {
+            return ((this.m_onmousewheelDelegate != null) && this.m_onmousewheelDelegate(a));
+        }
+
+        public bool onhelp(IHTMLEventObj a)
+        {
+            return ((this.m_onhelpDelegate != null) && this.m_onhelpDelegate(a));
+        }
+
+        /// <summary>
+        /// Click, double click and key press return the handler's result, while onkeydown and
+        /// onkeyup return void. Changing a delegate field's type between these two shapes breaks
+        /// the matching method.
+        /// </summary>
+        public bool onclick(IHTMLEventObj a)
+        {
+            return ((this.m_onclickDelegate != null) && this.m_onclickDelegate(a));
+        }
+
+        public bool ondblclick(IHTMLEventObj a)
+        {
+            return ((this.m_ondblclickDelegate != null) && this.m_ondblclickDelegate(a));
+        }
+
+        public bool onkeypress(IHTMLEventObj a)
+        {
+            return ((this.m_onkeypressDelegate != null) && this.m_onkeypressDelegate(a));
+        }
+
+        public void onkeydown(IHTMLEventObj a)
+        {
+            if (this.m_onkeydownDelegate != null)
+            {
+                this.m_onkeydownDelegate(a);
+            }
+        }
+
+        public void onkeyup(IHTMLEventObj a)
+        {
+            if (this.m_onkeyupDelegate != null)
+            {
+                this.m_onkeyupDelegate(a);
+            }
+        }
+
+        public void onmouseout(IHTMLEventObj a)
+        {
+            if (this.m_onmouseoutDelegate != null)
+            {
+                this.m_onmouseoutDelegate(a);
+            }
+        }
+
+        public void onmouseover(IHTMLEventObj a)
+        {
+            if (this.m_onmouseoverDelegate != null)
+            {
+                this.m_onmouseoverDelegate(a);
+            }
+        }
+
+        public void onmousemove(IHTMLEventObj a)
+        {
+            if (this.m_onmousemoveDelegate != null)
+            {
+                this.m_onmousemoveDelegate(a);
+            }
+        }
+
+        public void onmousedown(IHTMLEventObj a)
+        {
+            if (this.m_onmousedownDelegate != null)
+            {
+                this.m_onmousedownDelegate(a);
+            }
+        }
+
+        public void onmouseup(IHTMLEventObj a)
+        {
+            if (this.m_onmouseupDelegate != null)
+            {
+                this.m_onmouseupDelegate(a);
+            }
+        }
+
+        /// <summary>
+        /// Returns false when no handler is attached, as with the other bool events.
+        /// </summary>
+        public bool onselectstart(IHTMLEventObj a)
+        {
+            return ((this.m_onselectstartDelegate != null) && this.m_onselectstartDelegate(a));
+        }
+
+        public void onfilterchange(IHTMLEventObj a)
+        {
+            if (this.m_onfilterchangeDelegate != null)
+            {
+                this.m_onfilterchangeDelegate(a);
+            }
+        }
+
+        public bool ondragstart(IHTMLEventObj a)
+        {
+            return ((this.m_ondragstartDelegate != null) && this.m_ondragstartDelegate(a));
+        }
+
+        /// <summary>
+        /// onbeforeupdate, onerrorupdate and onrowexit pass the handler's bool back. onafterupdate
+        /// and onrowenter return void.
+        /// </summary>
+        public bool onbeforeupdate(IHTMLEventObj a)
+        {
+            return ((this.m_onbeforeupdateDelegate != null) && this.m_onbeforeupdateDelegate(a));
+        }
+
+        public void onafterupdate(IHTMLEventObj a)
+        {
+            if (this.m_onafterupdateDelegate != null)
+            {
+                this.m_onafterupdateDelegate(a);
+            }
+        }
+
+        public bool onerrorupdate(IHTMLEventObj a)
+        {
+            return ((this.m_onerrorupdateDelegate != null) && this.m_onerrorupdateDelegate(a));
+        }
+
+        public bool onrowexit(IHTMLEventObj a)
+        {
+            return ((this.m_onrowexitDelegate != null) && this.m_onrowexitDelegate(a));
+        }
+
+        public void onrowenter(IHTMLEventObj a)
+        {
+            if (this.m_onrowenterDelegate != null)
+            {
+                this.m_onrowenterDelegate(a);
+            }
+        }
+
+        public void ondatasetchanged(IHTMLEventObj a)
+        {
+            if (this.m_ondatasetchangedDelegate != null)
+            {
+                this.m_ondatasetchangedDelegate(a);
+            }
+        }
+
+        public void ondataavailable(IHTMLEventObj a)
+        {
+            if (this.m_ondataavailableDelegate != null)
+            {
+                this.m_ondataavailableDelegate(a);
+            }
+        }
+
+        public void ondatasetcomplete(IHTMLEventObj a)
+        {
+            if (this.m_ondatasetcompleteDelegate != null)
+            {
+                this.m_ondatasetcompleteDelegate(a);
+            }
+        }
+
+        public void onlosecapture(IHTMLEventObj a)
+        {
+            if (this.m_onlosecaptureDelegate != null)
+            {
+                this.m_onlosecaptureDelegate(a);
+            }
+        }
+
+        public void onpropertychange(IHTMLEventObj a)
+        {
+            if (this.m_onpropertychangeDelegate != null)
+            {
+                this.m_onpropertychangeDelegate(a);
+            }
+        }
+
+        public void onscroll(IHTMLEventObj a)
+        {
+            if (this.m_onscrollDelegate != null)
+            {
+                this.m_onscrollDelegate(a);
+            }
+        }
+
+        public void onfocus(IHTMLEventObj a)
+        {
+            if (this.m_onfocusDelegate != null)
+            {
+                this.m_onfocusDelegate(a);
+            }
+        }
+
+        public void onblur(IHTMLEventObj a)
+        {
+            if (this.m_onblurDelegate != null)
+            {
+                this.m_onblurDelegate(a);
+            }
+        }
+
+        public void onresize(IHTMLEventObj a)
+        {
+            if (this.m_onresizeDelegate != null)
+            {
+                this.m_onresizeDelegate(a);
+            }
+        }
+
+        /// <summary>
+        /// Among the drag events, ondrag, ondragstart, ondragenter and ondragover return the
+        /// handler's bool. ondragend and ondragleave return void, and ondrop returns bool.
+        /// </summary>
+        public bool ondrag(IHTMLEventObj a)
+        {
+            return ((this.m_ondragDelegate != null) && this.m_ondragDelegate(a));
+        }
+
+        public void ondragend(IHTMLEventObj a)
+        {
+            if (this.m_ondragendDelegate != null)
+            {
+                this.m_ondragendDelegate(a);
+            }
+        }
+
+        public bool ondragenter(IHTMLEventObj a)
+        {
+            return ((this.m_ondragenterDelegate != null) && this.m_ondragenterDelegate(a));
+        }
+
+        public bool ondragover(IHTMLEventObj a)
+        {
+            return ((this.m_ondragoverDelegate != null) && this.m_ondragoverDelegate(a));
+        }
+
+        /// <summary>
+        /// The constructor is internal, so only code in this assembly creates the helper. Every
+        /// handler starts unset, so until one is assigned each void event is ignored and each bool
+        /// event returns false.
+        /// </summary>
+        internal HTMLLabelEvents2_SinkHelper()
+        {
+            // m_dwCookie starts at 0 before any assignment elsewhere.
+            this.m_dwCookie = 0;
+            // The fields below are listed in the same order as the event methods above. When
+            // adding an event, add its method and its null initialisation together.
+            this.m_ondragleaveDelegate = null;
+            this.m_ondropDelegate = null;
+            this.m_onbeforecutDelegate = null;
+            this.m_oncutDelegate = null;
+            this.m_onbeforecopyDelegate = null;
+            this.m_oncopyDelegate = null;
+            this.m_onbeforepasteDelegate = null;
+            this.m_onpasteDelegate = null;
+            this.m_oncontextmenuDelegate = null;
+            this.m_onrowsdeleteDelegate = null;
+            this.m_onrowsinsertedDelegate = null;
+            this.m_oncellchangeDelegate = null;
+            this.m_onreadystatechangeDelegate = null;
+            this.m_onlayoutcompleteDelegate = null;
+            this.m_onpageDelegate = null;
+            this.m_onmouseenterDelegate = null;
+            this.m_onmouseleaveDelegate = null;
+            this.m_onactivateDelegate = null;
+            this.m_ondeactivateDelegate = null;
+            this.m_onbeforedeactivateDelegate = null;
+            this.m_onbeforeactivateDelegate = null;
+            this.m_onfocusinDelegate = null;
+            this.m_onfocusoutDelegate = null;
+            this.m_onmoveDelegate = null;
+            this.m_oncontrolselectDelegate = null;
+            this.m_onmovestartDelegate = null;
+            this.m_onmoveendDelegate = null;
+            this.m_onresizestartDelegate = null;
+            this.m_onresizeendDelegate = null;
+            this.m_onmousewheelDelegate = null;
+            this.m_onhelpDelegate = null;
+            this.m_onclickDelegate = null;
+            this.m_ondblclickDelegate = null;
+            this.m_onkeypressDelegate = null;
+            this.m_onkeydownDelegate = null;
+            this.m_onkeyupDelegate = null;
+            this.m_onmouseoutDelegate = null;
+            this.m_onmouseoverDelegate = null;
+            this.m_onmousemoveDelegate = null;
+            this.m_onmousedownDelegate = null;
+            this.m_onmouseupDelegate = null;
+            this.m_onselectstartDelegate = null;
+            this.m_onfilterchangeDelegate = null;
+            this.m_ondragstartDelegate = null;
+            this.m_onbeforeupdateDelegate = null;
+            this.m_onafterupdateDelegate = null;
+            this.m_onerrorupdateDelegate = null;
+            this.m_onrowexitDelegate = null;
+            this.m_onrowenterDelegate = null;
+            this.m_ondatasetchangedDelegate = null;
+            this.m_ondataavailableDelegate = null;
+            this.m_ondatasetcompleteDelegate = null;
+            this.m_onlosecaptureDelegate = null;
+            this.m_onpropertychangeDelegate = null;
+            this.m_onscrollDelegate = null;
+            this.m_onfocusDelegate = null;
+            this.m_onblurDelegate = null;
+            this.m_onresizeDelegate = null;
+            this.m_ondragDelegate = null;
+            this.m_ondragendDelegate = null;
+            this.m_ondragenterDelegate = null;
+            this.m_ondragoverDelegate = null;
+        }
+    }
+}

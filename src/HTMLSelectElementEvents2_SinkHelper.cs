@@ -1,0 +1,663 @@
+namespace mshtml
+{	
+	[
+	System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None),
+	System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)
+	]
+	public sealed partial class HTMLSelectElementEvents2_SinkHelper : HTMLSelectElementEvents2
+	{
+	
+		/// <summary>
+		/// Registration token for this sink. It starts at 0 and no method shown here reads or
+		/// changes it; whatever code connects and disconnects the sink is the only place that gives
+		/// it meaning.
+		/// </summary>
+		int m_dwCookie;
+
+		/// <summary>
+		/// Internal, so only code in this assembly can create a sink. Each event is routed through
+		/// one delegate field, and every field starts out null, meaning that event has no handler.
+		/// </summary>
+		internal HTMLSelectElementEvents2_SinkHelper()
+		{
+			// All fields are reset explicitly. Every event method below depends on a null field
+			// meaning "no handler attached", so any new event field must also start as null here.
+			m_dwCookie = 0;
+			m_ondragleaveDelegate = null;
+			m_ondropDelegate = null;
+			m_onbeforecutDelegate = null;
+			m_oncutDelegate = null;
+			m_onbeforecopyDelegate = null;
+			m_oncopyDelegate = null;
+			m_onbeforepasteDelegate = null;
+			m_onpasteDelegate = null;
+			m_oncontextmenuDelegate = null;
+			m_onrowsdeleteDelegate = null;
+			m_onrowsinsertedDelegate = null;
+			m_oncellchangeDelegate = null;
+			m_onreadystatechangeDelegate = null;
+			m_onlayoutcompleteDelegate = null;
+			m_onpageDelegate = null;
+			m_onmouseenterDelegate = null;
+			m_onmouseleaveDelegate = null;
+			m_onactivateDelegate = null;
+			m_ondeactivateDelegate = null;
+			m_onbeforedeactivateDelegate = null;
+			m_onbeforeactivateDelegate = null;
+			m_onfocusinDelegate = null;
+			m_onfocusoutDelegate = null;
+			m_onmoveDelegate = null;
+			m_oncontrolselectDelegate = null;
+			m_onmovestartDelegate = null;
+			m_onmoveendDelegate = null;
+			m_onresizestartDelegate = null;
+			m_onresizeendDelegate = null;
+			m_onmousewheelDelegate = null;
+			m_onchangeDelegate = null;
+			m_onhelpDelegate = null;
+			m_onclickDelegate = null;
+			m_ondblclickDelegate = null;
+			m_onkeypressDelegate = null;
+			m_onkeydownDelegate = null;
+			m_onkeyupDelegate = null;
+			m_onmouseoutDelegate = null;
+			m_onmouseoverDelegate = null;
+			m_onmousemoveDelegate = null;
+			m_onmousedownDelegate = null;
+			m_onmouseupDelegate = null;
+			m_onselectstartDelegate = null;
+			m_onfilterchangeDelegate = null;
+			m_ondragstartDelegate = null;
+			m_onbeforeupdateDelegate = null;
+			m_onafterupdateDelegate = null;
+			m_onerrorupdateDelegate = null;
+			m_onrowexitDelegate = null;
+			m_onrowenterDelegate = null;
+			m_ondatasetchangedDelegate = null;
+			m_ondataavailableDelegate = null;
+			m_ondatasetcompleteDelegate = null;
+			m_onlosecaptureDelegate = null;
+			m_onpropertychangeDelegate = null;
+			m_onscrollDelegate = null;
+			m_onfocusDelegate = null;
+			m_onblurDelegate = null;
+			m_onresizeDelegate = null;
+			m_ondragDelegate = null;
+			m_ondragendDelegate = null;
+			m_ondragenterDelegate = null;
+			m_ondragoverDelegate = null;
+		}
+
+		public void ondragleave( IHTMLEventObj a)
+		{
+			// Void events are only forwarded. A missing handler makes the call do nothing, and no
+			// result goes back to the page.
+			if(m_ondragleaveDelegate != null)
+			{
+				// The field is read twice, once for the check and once for the call. If another
+				// thread clears it between the two reads, the call fails with a
+				// NullReferenceException, so handlers should only be detached on the thread that
+				// raises the events.
+				m_ondragleaveDelegate(a);
+			}
+		}
+
+		/// <summary>
+		/// Events that return bool pass the handler's answer straight back to the page. When no
+		/// handler is attached the answer is false, so the same "no" goes back whether or not the
+		/// host listens.
+		/// </summary>
+		public bool ondrop( IHTMLEventObj a)
+		{
+			if (m_ondropDelegate != null)
+			{
+				// Any exception thrown by the handler is not caught here and goes up to whatever
+				// raised the event.
+				return m_ondropDelegate(a);
+			}
+			return false;
+		}
+
+		/// <summary>
+		/// The "before" clipboard events (cut, copy, paste) use the same rule: the handler's bool
+		/// is returned unchanged, otherwise false.
+		/// </summary>
+		public bool onbeforecut( IHTMLEventObj a)
+		{
+			if (m_onbeforecutDelegate != null)
+			{
+				return m_onbeforecutDelegate(a);
+			}
+			return false;
+		}
+
+		public bool oncut( IHTMLEventObj a)
+		{
+			if (m_oncutDelegate != null)
+			{
+				return m_oncutDelegate(a);
+			}
+			return false;
+		}
+
+		public bool onbeforecopy( IHTMLEventObj a)
+		{
+			if (m_onbeforecopyDelegate != null)
+			{
+				return m_onbeforecopyDelegate(a);
+			}
+			return false;
+		}
+
+		public bool oncopy( IHTMLEventObj a)
+		{
+			if (m_oncopyDelegate != null)
+			{
+				return m_oncopyDelegate(a);
+			}
+			return false;
+		}
+
+		public bool onbeforepaste( IHTMLEventObj a)
+		{
+			if (m_onbeforepasteDelegate != null)
+			{
+				return m_onbeforepasteDelegate(a);
+			}
+			return false;
+		}
+
+		public bool onpaste( IHTMLEventObj a)
+		{
+			if (m_onpasteDelegate != null)
+			{
+				return m_onpasteDelegate(a);
+			}
+			return false;
+		}
+
+		public bool oncontextmenu( IHTMLEventObj a)
+		{
+			if (m_oncontextmenuDelegate != null)
+			{
+				return m_oncontextmenuDelegate(a);
+			}
+			return false;
+		}
+
+		public void onrowsdelete( IHTMLEventObj a)
+		{
+			if(m_onrowsdeleteDelegate != null)
+			{
+				m_onrowsdeleteDelegate(a);
+			}
+		}
+
+		public void onrowsinserted( IHTMLEventObj a)
+		{
+			if(m_onrowsinsertedDelegate != null)
+			{
+				m_onrowsinsertedDelegate(a);
+			}
+		}
+
+		public void oncellchange( IHTMLEventObj a)
+		{
+			if(m_oncellchangeDelegate != null)
+			{
+				m_oncellchangeDelegate(a);
+			}
+		}
+
+		public void onreadystatechange( IHTMLEventObj a)
+		{
+			if(m_onreadystatechangeDelegate != null)
+			{
+				m_onreadystatechangeDelegate(a);
+			}
+		}
+
+		public void onlayoutcomplete( IHTMLEventObj a)
+		{
+			if(m_onlayoutcompleteDelegate != null)
+			{
+				m_onlayoutcompleteDelegate(a);
+			}
+		}
+
+		public void onpage( IHTMLEventObj a)
+		{
+			if(m_onpageDelegate != null)
+			{
+				m_onpageDelegate(a);
+			}
+		}
+
+		public void onmouseenter( IHTMLEventObj a)
+		{
+			if(m_onmouseenterDelegate != null)
+			{
+				m_onmouseenterDelegate(a);
+			}
+		}
+
+		public void onmouseleave( IHTMLEventObj a)
+		{
+			if(m_onmouseleaveDelegate != null)
+			{
+				m_onmouseleaveDelegate(a);
+			}
+		}
+
+		public void onactivate( IHTMLEventObj a)
+		{
+			if(m_onactivateDelegate != null)
+			{
+				m_onactivateDelegate(a);
+			}
+		}
+
+		public void ondeactivate( IHTMLEventObj a)
+		{
+			if(m_ondeactivateDelegate != null)
+			{
+				m_ondeactivateDelegate(a);
+			}
+		}
+
+		/// <summary>
+		/// onbeforedeactivate and onbeforeactivate return a bool like the other "before" events.
+		/// Their counterparts onactivate and ondeactivate are void.
+		/// </summary>
+		public bool onbeforedeactivate( IHTMLEventObj a)
+		{
+			if (m_onbeforedeactivateDelegate != null)
+			{
+				return m_onbeforedeactivateDelegate(a);
+			}
+			return false;
+		}
+
+		public bool onbeforeactivate( IHTMLEventObj a)
+		{
+			if (m_onbeforeactivateDelegate != null)
+			{
+				return m_onbeforeactivateDelegate(a);
+			}
+			return false;
+		}
+
+		public void onfocusin( IHTMLEventObj a)
+		{
+			if(m_onfocusinDelegate != null)
+			{
+				m_onfocusinDelegate(a);
+			}
+		}
+
+		public void onfocusout( IHTMLEventObj a)
+		{
+			if(m_onfocusoutDelegate != null)
+			{
+				m_onfocusoutDelegate(a);
+			}
+		}
+
+		public void onmove( IHTMLEventObj a)
+		{
+			if(m_onmoveDelegate != null)
+			{
+				m_onmoveDelegate(a);
+			}
+		}
+
+		/// <summary>
+		/// oncontrolselect, onmovestart and onresizestart return bool, but onmove, onmoveend and
+		/// onresizeend are void. Only the start of a move or resize sends an answer back.
+		/// </summary>
+		public bool oncontrolselect( IHTMLEventObj a)
+		{
+			if (m_oncontrolselectDelegate != null)
+			{
+				return m_oncontrolselectDelegate(a);
+			}
+			return false;
+		}
+
+		public bool onmovestart( IHTMLEventObj a)
+		{
+			if (m_onmovestartDelegate != null)
+			{
+				return m_onmovestartDelegate(a);
+			}
+			return false;
+		}
+
+		public void onmoveend( IHTMLEventObj a)
+		{
+			if(m_onmoveendDelegate != null)
+			{
+				m_onmoveendDelegate(a);
+			}
+		}
+
+		public bool onresizestart( IHTMLEventObj a)
+		{
+			if (m_onresizestartDelegate != null)
+			{
+				return m_onresizestartDelegate(a);
+			}
+			return false;
+		}
+
+		public void onresizeend( IHTMLEventObj a)
+		{
+			if(m_onresizeendDelegate != null)
+			{
+				m_onresizeendDelegate(a);
+			}
+		}
+
+		/// <summary>
+		/// onmousewheel is the only mouse event here that returns bool. Enter, leave, over, out,
+		/// move, down and up are all void.
+		/// </summary>
+		public bool onmousewheel( IHTMLEventObj a)
+		{
+			if (m_onmousewheelDelegate != null)
+			{
+				return m_onmousewheelDelegate(a);
+			}
+			return false;
+		}
+
+		public void onchange( IHTMLEventObj a)
+		{
+			if(m_onchangeDelegate != null)
+			{
+				m_onchangeDelegate(a);
+			}
+		}
+
+		public bool onhelp( IHTMLEventObj a)
+		{
+			if (m_onhelpDelegate != null)
+			{
+				return m_onhelpDelegate(a);
+			}
+			return false;
+		}
+
+		/// <summary>
+		/// onclick, ondblclick and onkeypress return bool, while onkeydown and onkeyup are void.
+		/// The return type has to match the event interface exactly, so it cannot be changed to
+		/// make them consistent.
+		/// </summary>
+		public bool onclick( IHTMLEventObj a)
+		{
+			if (m_onclickDelegate != null)
+			{
+				return m_onclickDelegate(a);
+			}
+			return false;
+		}
+
+		public bool ondblclick( IHTMLEventObj a)
+		{
+			if (m_ondblclickDelegate != null)
+			{
+				return m_ondblclickDelegate(a);
+			}
+			return false;
+		}
+
+		public bool onkeypress( IHTMLEventObj a)
+		{
+			if (m_onkeypressDelegate != null)
+			{
+				return m_onkeypressDelegate(a);
+			}
+			return false;
+		}
+
+		public void onkeydown( IHTMLEventObj a)
+		{
+			if(m_onkeydownDelegate != null)
+			{
+				m_onkeydownDelegate(a);
+			}
+		}
+
+		public void onkeyup( IHTMLEventObj a)
+		{
+			if(m_onkeyupDelegate != null)
+			{
+				m_onkeyupDelegate(a);
+			}
+		}
+
+		public void onmouseout( IHTMLEventObj a)
+		{
+			if(m_onmouseoutDelegate != null)
+			{
+				m_onmouseoutDelegate(a);
+			}
+		}
+
+		public void onmouseover( IHTMLEventObj a)
+		{
+			if(m_onmouseoverDelegate != null)
+			{
+				m_onmouseoverDelegate(a);
+			}
+		}
+
+		public void onmousemove( IHTMLEventObj a)
+		{
+			if(m_onmousemoveDelegate != null)
+			{
+				m_onmousemoveDelegate(a);
+			}
+		}
+
+		public void onmousedown( IHTMLEventObj a)
+		{
+			if(m_onmousedownDelegate != null)
+			{
+				m_onmousedownDelegate(a);
+			}
+		}
+
+		public void onmouseup( IHTMLEventObj a)
+		{
+			if(m_onmouseupDelegate != null)
+			{
+				m_onmouseupDelegate(a);
+			}
+		}
+
+		public bool onselectstart( IHTMLEventObj a)
+		{
+			if (m_onselectstartDelegate != null)
+			{
+				return m_onselectstartDelegate(a);
+			}
+			return false;
+		}
+
+		public void onfilterchange( IHTMLEventObj a)
+		{
+			if(m_onfilterchangeDelegate != null)
+			{
+				m_onfilterchangeDelegate(a);
+			}
+		}
+
+		public bool ondragstart( IHTMLEventObj a)
+		{
+			if (m_ondragstartDelegate != null)
+			{
+				return m_ondragstartDelegate(a);
+			}
+			return false;
+		}
+
+		/// <summary>
+		/// onbeforeupdate, onerrorupdate and onrowexit pass back the handler's bool. onafterupdate
+		/// and onrowenter are void, so their handlers' results are not used.
+		/// </summary>
+		public bool onbeforeupdate( IHTMLEventObj a)
+		{
+			if (m_onbeforeupdateDelegate != null)
+			{
+				return m_onbeforeupdateDelegate(a);
+			}
+			return false;
+		}
+
+		public void onafterupdate( IHTMLEventObj a)
+		{
+			if(m_onafterupdateDelegate != null)
+			{
+				m_onafterupdateDelegate(a);
+			}
+		}
+
+		public bool onerrorupdate( IHTMLEventObj a)
+		{
+			if (m_onerrorupdateDelegate != null)
+			{
+				return m_onerrorupdateDelegate(a);
+			}
+			return false;
+		}
+
+		public bool onrowexit( IHTMLEventObj a)
+		{
+			if (m_onrowexitDelegate != null)
+			{
+				return m_onrowexitDelegate(a);
+			}
+			return false;
+		}
+
+		public void onrowenter( IHTMLEventObj a)
+		{
+			if(m_onrowenterDelegate != null)
+			{
+				m_onrowenterDelegate(a);
+			}
+		}
+
+		public void ondatasetchanged( IHTMLEventObj a)
+		{
+			if(m_ondatasetchangedDelegate != null)
+			{
+				m_ondatasetchangedDelegate(a);
+			}
+		}
+
+		public void ondataavailable( IHTMLEventObj a)
+		{
+			if(m_ondataavailableDelegate != null)
+			{
+				m_ondataavailableDelegate(a);
+			}
+		}
+
+		public void ondatasetcomplete( IHTMLEventObj a)
+		{
+			if(m_ondatasetcompleteDelegate != null)
+			{
+				m_ondatasetcompleteDelegate(a);
+			}
+		}
+
+		public void onlosecapture( IHTMLEventObj a)
+		{
+			if(m_onlosecaptureDelegate != null)
+			{
+				m_onlosecaptureDelegate(a);
+			}
+		}
+
+		public void onpropertychange( IHTMLEventObj a)
+		{
+			if(m_onpropertychangeDelegate != null)
+			{
+				m_onpropertychangeDelegate(a);
+			}
+		}
+
+		public void onscroll( IHTMLEventObj a)
+		{
+			if(m_onscrollDelegate != null)
+			{
+				m_onscrollDelegate(a);
+			}
+		}
+
+		public void onfocus( IHTMLEventObj a)
+		{
+			if(m_onfocusDelegate != null)
+			{
+				m_onfocusDelegate(a);
+			}
+		}
+
+		public void onblur( IHTMLEventObj a)
+		{
+			if(m_onblurDelegate != null)
+			{
+				m_onblurDelegate(a);
+			}
+		}
+
+		public void onresize( IHTMLEventObj a)
+		{
+			if(m_onresizeDelegate != null)
+			{
+				m_onresizeDelegate(a);
+			}
+		}
+
+		/// <summary>
+		/// Among the drag events, ondrag, ondragenter, ondragover, ondragstart and ondrop return
+		/// bool. ondragleave and ondragend are void.
+		/// </summary>
+		public bool ondrag( IHTMLEventObj a)
+		{
+			if (m_ondragDelegate != null)
+			{
+				return m_ondragDelegate(a);
+			}
+			return false;
+		}
+
+		public void ondragend( IHTMLEventObj a)
+		{
+			if(m_ondragendDelegate != null)
+			{
+				m_ondragendDelegate(a);
+			}
+		}
+
+		public bool ondragenter( IHTMLEventObj a)
+		{
+			if (m_ondragenterDelegate != null)
+			{
+				return m_ondragenterDelegate(a);
+			}
+			return false;
+		}
+
+		public bool ondragover( IHTMLEventObj a)
+		{
+			if (m_ondragoverDelegate != null)
+			{
+				return m_ondragoverDelegate(a);
+			}
+			return false;
+		}
+	}
+}

@@ -1,0 +1,612 @@
+namespace mshtml
+{
+    using System.Runtime.InteropServices;
+    using System.Runtime.Versioning;
+    using System.Security;
+    using System.Security.Permissions;
+
+    [ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FHidden)]
+    public sealed partial class HTMLSelectElementEvents_SinkHelper : HTMLSelectElementEvents
+    {
+        /// <summary>
+        /// No result goes back to the page for this event. A missing handler makes the call do
+        /// nothing, so no exception reaches the COM caller.
+        /// </summary>
+        public void ondragleave()
+        {
+            // The null check covers the case where nothing is registered. Calling a null delegate
+            // would throw NullReferenceException.
+            if (this.m_ondragleaveDelegate != null)
+            {
+                this.m_ondragleaveDelegate();
+            }
+        }
+
+        /// <summary>
+        /// Cancellable event. The page receives the handler's bool. With no handler registered, the
+        /// answer is always false, never true.
+        /// </summary>
+        public bool ondrop()
+        {
+            // Because && short-circuits, the handler is never called when the field is null, and
+            // the answer is then false. Any change to this default changes how the page treats an
+            // unhandled drop.
+            return ((this.m_ondropDelegate != null) && this.m_ondropDelegate());
+        }
+
+        public bool onbeforecut()
+        {
+            // Pairs with oncut: each event has its own handler field, so whatever is registered
+            // for the "before" event has no effect on the answer oncut gives.
+            return ((this.m_onbeforecutDelegate != null) && this.m_onbeforecutDelegate());
+        }
+
+        public bool oncut()
+        {
+            return ((this.m_oncutDelegate != null) && this.m_oncutDelegate());
+        }
+
+        public bool onbeforecopy()
+        {
+            return ((this.m_onbeforecopyDelegate != null) && this.m_onbeforecopyDelegate());
+        }
+
+        public bool oncopy()
+        {
+            return ((this.m_oncopyDelegate != null) && this.m_oncopyDelegate());
+        }
+
+        /// <summary>
+        /// Same false default as the other cancellable events. A page that waits for a true answer
+        /// never gets one while nothing is registered.
+        /// </summary>
+        public bool onbeforepaste()
+        {
+            return ((this.m_onbeforepasteDelegate != null) && this.m_onbeforepasteDelegate());
+        }
+
+        public bool onpaste()
+        {
+            return ((this.m_onpasteDelegate != null) && this.m_onpasteDelegate());
+        }
+
+        /// <summary>
+        /// The shape is the same as ondrop: false unless a registered handler returns true.
+        /// </summary>
+        public bool oncontextmenu()
+        {
+            return ((this.m_oncontextmenuDelegate != null) && this.m_oncontextmenuDelegate());
+        }
+
+        /// <summary>
+        /// Notification only. Nothing is returned, so the handler cannot affect the outcome through
+        /// a return value.
+        /// </summary>
+        public void onrowsdelete()
+        {
+            if (this.m_onrowsdeleteDelegate != null)
+            {
+                this.m_onrowsdeleteDelegate();
+            }
+        }
+
+        public void onrowsinserted()
+        {
+            if (this.m_onrowsinsertedDelegate != null)
+            {
+                this.m_onrowsinsertedDelegate();
+            }
+        }
+
+        public void oncellchange()
+        {
+            if (this.m_oncellchangeDelegate != null)
+            {
+                this.m_oncellchangeDelegate();
+            }
+        }
+
+        /// <summary>
+        /// Notification only. The call does nothing when no handler is registered.
+        /// </summary>
+        public void onreadystatechange()
+        {
+            if (this.m_onreadystatechangeDelegate != null)
+            {
+                this.m_onreadystatechangeDelegate();
+            }
+        }
+
+        public void onbeforeeditfocus()
+        {
+            if (this.m_onbeforeeditfocusDelegate != null)
+            {
+                this.m_onbeforeeditfocusDelegate();
+            }
+        }
+
+        public void onlayoutcomplete()
+        {
+            if (this.m_onlayoutcompleteDelegate != null)
+            {
+                this.m_onlayoutcompleteDelegate();
+            }
+        }
+
+        public void onpage()
+        {
+            if (this.m_onpageDelegate != null)
+            {
+                this.m_onpageDelegate();
+            }
+        }
+
+        /// <summary>
+        /// The handler's answer goes back to the page. It is false when no handler is registered.
+        /// </summary>
+        public bool onbeforedeactivate()
+        {
+            return ((this.m_onbeforedeactivateDelegate != null) && this.m_onbeforedeactivateDelegate());
+        }
+
+        /// <summary>
+        /// The handler's answer goes back to the page. It is false when no handler is registered.
+        /// </summary>
+        public bool onbeforeactivate()
+        {
+            return ((this.m_onbeforeactivateDelegate != null) && this.m_onbeforeactivateDelegate());
+        }
+
+        public void onmove()
+        {
+            if (this.m_onmoveDelegate != null)
+            {
+                this.m_onmoveDelegate();
+            }
+        }
+
+        /// <summary>
+        /// Cancellable. The handler's bool is returned as is. With no handler, the answer is false.
+        /// </summary>
+        public bool oncontrolselect()
+        {
+            return ((this.m_oncontrolselectDelegate != null) && this.m_oncontrolselectDelegate());
+        }
+
+        /// <summary>
+        /// The start of a move can be answered, but onmove and onmoveend are void and return
+        /// nothing.
+        /// </summary>
+        public bool onmovestart()
+        {
+            return ((this.m_onmovestartDelegate != null) && this.m_onmovestartDelegate());
+        }
+
+        public void onmoveend()
+        {
+            if (this.m_onmoveendDelegate != null)
+            {
+                this.m_onmoveendDelegate();
+            }
+        }
+
+        /// <summary>
+        /// The start of a resize returns a bool, but onresizeend is void.
+        /// </summary>
+        public bool onresizestart()
+        {
+            return ((this.m_onresizestartDelegate != null) && this.m_onresizestartDelegate());
+        }
+
+        public void onresizeend()
+        {
+            if (this.m_onresizeendDelegate != null)
+            {
+                this.m_onresizeendDelegate();
+            }
+        }
+
+        public void onmouseenter()
+        {
+            if (this.m_onmouseenterDelegate != null)
+            {
+                this.m_onmouseenterDelegate();
+            }
+        }
+
+        public void onmouseleave()
+        {
+            if (this.m_onmouseleaveDelegate != null)
+            {
+                this.m_onmouseleaveDelegate();
+            }
+        }
+
+        /// <summary>
+        /// Cancellable. The answer is false when no handler is registered.
+        /// </summary>
+        public bool onmousewheel()
+        {
+            return ((this.m_onmousewheelDelegate != null) && this.m_onmousewheelDelegate());
+        }
+
+        public void onactivate()
+        {
+            if (this.m_onactivateDelegate != null)
+            {
+                this.m_onactivateDelegate();
+            }
+        }
+
+        public void ondeactivate()
+        {
+            if (this.m_ondeactivateDelegate != null)
+            {
+                this.m_ondeactivateDelegate();
+            }
+        }
+
+        public void onfocusin()
+        {
+            if (this.m_onfocusinDelegate != null)
+            {
+                this.m_onfocusinDelegate();
+            }
+        }
+
+        public void onfocusout()
+        {
+            if (this.m_onfocusoutDelegate != null)
+            {
+                this.m_onfocusoutDelegate();
+            }
+        }
+
+        /// <summary>
+        /// Fires for the list's change event. This is notification only and returns nothing.
+        /// </summary>
+        public void onchange()
+        {
+            if (this.m_onchangeDelegate != null)
+            {
+                this.m_onchangeDelegate();
+            }
+        }
+
+        /// <summary>
+        /// Cancellable. The answer is false when no handler is registered.
+        /// </summary>
+        public bool onhelp()
+        {
+            return ((this.m_onhelpDelegate != null) && this.m_onhelpDelegate());
+        }
+
+        /// <summary>
+        /// Clicks and double clicks return the handler's answer. The key and mouse button down and
+        /// up events below are void.
+        /// </summary>
+        public bool onclick()
+        {
+            return ((this.m_onclickDelegate != null) && this.m_onclickDelegate());
+        }
+
+        public bool ondblclick()
+        {
+            return ((this.m_ondblclickDelegate != null) && this.m_ondblclickDelegate());
+        }
+
+        /// <summary>
+        /// onkeypress returns a bool, but onkeydown and onkeyup do not.
+        /// </summary>
+        public bool onkeypress()
+        {
+            return ((this.m_onkeypressDelegate != null) && this.m_onkeypressDelegate());
+        }
+
+        public void onkeydown()
+        {
+            if (this.m_onkeydownDelegate != null)
+            {
+                this.m_onkeydownDelegate();
+            }
+        }
+
+        public void onkeyup()
+        {
+            if (this.m_onkeyupDelegate != null)
+            {
+                this.m_onkeyupDelegate();
+            }
+        }
+
+        public void onmouseout()
+        {
+            if (this.m_onmouseoutDelegate != null)
+            {
+                this.m_onmouseoutDelegate();
+            }
+        }
+
+        public void onmouseover()
+        {
+            if (this.m_onmouseoverDelegate != null)
+            {
+                this.m_onmouseoverDelegate();
+            }
+        }
+
+        public void onmousemove()
+        {
+            if (this.m_onmousemoveDelegate != null)
+            {
+                this.m_onmousemoveDelegate();
+            }
+        }
+
+        public void onmousedown()
+        {
+            if (this.m_onmousedownDelegate != null)
+            {
+                this.m_onmousedownDelegate();
+            }
+        }
+
+        public void onmouseup()
+        {
+            if (this.m_onmouseupDelegate != null)
+            {
+                this.m_onmouseupDelegate();
+            }
+        }
+
+        /// <summary>
+        /// Cancellable. The answer is false when no handler is registered.
+        /// </summary>
+        public bool onselectstart()
+        {
+            return ((this.m_onselectstartDelegate != null) && this.m_onselectstartDelegate());
+        }
+
+        public void onfilterchange()
+        {
+            if (this.m_onfilterchangeDelegate != null)
+            {
+                this.m_onfilterchangeDelegate();
+            }
+        }
+
+        /// <summary>
+        /// Of the drag events, only ondragstart, ondrag, ondragenter, ondragover and ondrop return
+        /// answers. ondragend and ondragleave are void.
+        /// </summary>
+        public bool ondragstart()
+        {
+            return ((this.m_ondragstartDelegate != null) && this.m_ondragstartDelegate());
+        }
+
+        /// <summary>
+        /// Cancellable. The answer is false when no handler is registered.
+        /// </summary>
+        public bool onbeforeupdate()
+        {
+            return ((this.m_onbeforeupdateDelegate != null) && this.m_onbeforeupdateDelegate());
+        }
+
+        public void onafterupdate()
+        {
+            if (this.m_onafterupdateDelegate != null)
+            {
+                this.m_onafterupdateDelegate();
+            }
+        }
+
+        /// <summary>
+        /// The handler's bool is returned. Without a handler, the answer is false.
+        /// </summary>
+        public bool onerrorupdate()
+        {
+            return ((this.m_onerrorupdateDelegate != null) && this.m_onerrorupdateDelegate());
+        }
+
+        /// <summary>
+        /// Cancellable. The answer is false when no handler is registered.
+        /// </summary>
+        public bool onrowexit()
+        {
+            return ((this.m_onrowexitDelegate != null) && this.m_onrowexitDelegate());
+        }
+
+        public void onrowenter()
+        {
+            if (this.m_onrowenterDelegate != null)
+            {
+                this.m_onrowenterDelegate();
+            }
+        }
+
+        public void ondatasetchanged()
+        {
+            if (this.m_ondatasetchangedDelegate != null)
+            {
+                this.m_ondatasetchangedDelegate();
+            }
+        }
+
+        public void ondataavailable()
+        {
+            if (this.m_ondataavailableDelegate != null)
+            {
+                this.m_ondataavailableDelegate();
+            }
+        }
+
+        public void ondatasetcomplete()
+        {
+            if (this.m_ondatasetcompleteDelegate != null)
+            {
+                this.m_ondatasetcompleteDelegate();
+            }
+        }
+
+        public void onlosecapture()
+        {
+            if (this.m_onlosecaptureDelegate != null)
+            {
+                this.m_onlosecaptureDelegate();
+            }
+        }
+
+        /// <summary>
+        /// Void, so no result goes back to the page.
+        /// </summary>
+        public void onpropertychange()
+        {
+            if (this.m_onpropertychangeDelegate != null)
+            {
+                this.m_onpropertychangeDelegate();
+            }
+        }
+
+        public void onscroll()
+        {
+            if (this.m_onscrollDelegate != null)
+            {
+                this.m_onscrollDelegate();
+            }
+        }
+
+        public void onfocus()
+        {
+            if (this.m_onfocusDelegate != null)
+            {
+                this.m_onfocusDelegate();
+            }
+        }
+
+        public void onblur()
+        {
+            if (this.m_onblurDelegate != null)
+            {
+                this.m_onblurDelegate();
+            }
+        }
+
+        public void onresize()
+        {
+            if (this.m_onresizeDelegate != null)
+            {
+                this.m_onresizeDelegate();
+            }
+        }
+
+        /// <summary>
+        /// The answer is false when no handler is registered.
+        /// </summary>
+        public bool ondrag()
+        {
+            return ((this.m_ondragDelegate != null) && this.m_ondragDelegate());
+        }
+
+        public void ondragend()
+        {
+            if (this.m_ondragendDelegate != null)
+            {
+                this.m_ondragendDelegate();
+            }
+        }
+
+        /// <summary>
+        /// The answer is false when no handler is registered.
+        /// </summary>
+        public bool ondragenter()
+        {
+            return ((this.m_ondragenterDelegate != null) && this.m_ondragenterDelegate());
+        }
+
+        /// <summary>
+        /// The answer is false when no handler is registered.
+        /// </summary>
+        public bool ondragover()
+        {
+            return ((this.m_ondragoverDelegate != null) && this.m_ondragoverDelegate());
+        }
+
+        /// <summary>
+        /// Internal, so only code in this assembly can create the sink. Every handler field starts
+        /// out null, so until one is registered, cancellable events answer false and the others do
+        /// nothing.
+        /// </summary>
+        internal HTMLSelectElementEvents_SinkHelper()
+        {
+            // Starts at zero. Other parts of the class that read this field see zero until
+            // something assigns it.
+            this.m_dwCookie = 0;
+            // Each event keeps its own handler field, so registering one event never changes how
+            // any other event is answered.
+            this.m_ondragleaveDelegate = null;
+            this.m_ondropDelegate = null;
+            this.m_onbeforecutDelegate = null;
+            this.m_oncutDelegate = null;
+            this.m_onbeforecopyDelegate = null;
+            this.m_oncopyDelegate = null;
+            this.m_onbeforepasteDelegate = null;
+            this.m_onpasteDelegate = null;
+            this.m_oncontextmenuDelegate = null;
+            this.m_onrowsdeleteDelegate = null;
+            this.m_onrowsinsertedDelegate = null;
+            this.m_oncellchangeDelegate = null;
+            this.m_onreadystatechangeDelegate = null;
+            this.m_onbeforeeditfocusDelegate = null;
+            this.m_onlayoutcompleteDelegate = null;
+            this.m_onpageDelegate = null;
+            this.m_onbeforedeactivateDelegate = null;
+            this.m_onbeforeactivateDelegate = null;
+            this.m_onmoveDelegate = null;
+            this.m_oncontrolselectDelegate = null;
+            this.m_onmovestartDelegate = null;
+            this.m_onmoveendDelegate = null;
+            this.m_onresizestartDelegate = null;
+            this.m_onresizeendDelegate = null;
+            this.m_onmouseenterDelegate = null;
+            this.m_onmouseleaveDelegate = null;
+            this.m_onmousewheelDelegate = null;
+            this.m_onactivateDelegate = null;
+            this.m_ondeactivateDelegate = null;
+            this.m_onfocusinDelegate = null;
+            this.m_onfocusoutDelegate = null;
+            this.m_onchangeDelegate = null;
+            this.m_onhelpDelegate = null;
+            this.m_onclickDelegate = null;
+            this.m_ondblclickDelegate = null;
+            this.m_onkeypressDelegate = null;
+            this.m_onkeydownDelegate = null;
+            this.m_onkeyupDelegate = null;
+            this.m_onmouseoutDelegate = null;
+            this.m_onmouseoverDelegate = null;
+            this.m_onmousemoveDelegate = null;
+            this.m_onmousedownDelegate = null;
+            this.m_onmouseupDelegate = null;
+            this.m_onselectstartDelegate = null;
+            this.m_onfilterchangeDelegate = null;
+            this.m_ondragstartDelegate = null;
+            this.m_onbeforeupdateDelegate = null;
+            this.m_onafterupdateDelegate = null;
+            this.m_onerrorupdateDelegate = null;
+            this.m_onrowexitDelegate = null;
+            this.m_onrowenterDelegate = null;
+            this.m_ondatasetchangedDelegate = null;
+            this.m_ondataavailableDelegate = null;
+            this.m_ondatasetcompleteDelegate = null;
+            this.m_onlosecaptureDelegate = null;
+            this.m_onpropertychangeDelegate = null;
+            this.m_onscrollDelegate = null;
+            this.m_onfocusDelegate = null;
+            this.m_onblurDelegate = null;
+            this.m_onresizeDelegate = null;
+            this.m_ondragDelegate = null;
+            this.m_ondragendDelegate = null;
+            this.m_ondragenterDelegate = null;
+            this.m_ondragoverDelegate = null;
+        }
+    }
+}

@@ -1,0 +1,803 @@
+namespace mshtml
+{
+    /// <summary>
+    /// The FHidden flag keeps this type out of type library browsers. ClassInterfaceType.None means
+    /// COM gets no class interface for this type, so COM callers reach it only through the
+    /// HTMLLinkElementEvents2 interface it implements. The engine calls that interface's members by
+    /// their dispatch identity, so renaming or re-signing a method here breaks its binding to the
+    /// event.
+    /// </summary>
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+    [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
+    public sealed class HTMLLinkElementEvents2_SinkHelper : global::mshtml.HTMLLinkElementEvents2
+    {
+        /// <summary>
+        /// Starts at 0 in the constructor. No method of this class reads or changes it afterwards.
+        /// </summary>
+        int m_dwCookie;
+        /// <summary>
+        /// Each handler field below is null until set from outside this class. Every event method
+        /// checks its field for null before calling it, so any field may stay unset without causing
+        /// an exception.
+        /// </summary>
+        HTMLLinkElementEvents2_ondragleaveEventHandler m_ondragleaveDelegate;
+        HTMLLinkElementEvents2_ondropEventHandler m_ondropDelegate;
+        HTMLLinkElementEvents2_onbeforecutEventHandler m_onbeforecutDelegate;
+        HTMLLinkElementEvents2_oncutEventHandler m_oncutDelegate;
+        HTMLLinkElementEvents2_onbeforecopyEventHandler m_onbeforecopyDelegate;
+        HTMLLinkElementEvents2_oncopyEventHandler m_oncopyDelegate;
+        HTMLLinkElementEvents2_onbeforepasteEventHandler m_onbeforepasteDelegate;
+        HTMLLinkElementEvents2_onpasteEventHandler m_onpasteDelegate;
+        HTMLLinkElementEvents2_oncontextmenuEventHandler m_oncontextmenuDelegate;
+        HTMLLinkElementEvents2_onrowsdeleteEventHandler m_onrowsdeleteDelegate;
+        HTMLLinkElementEvents2_onrowsinsertedEventHandler m_onrowsinsertedDelegate;
+        HTMLLinkElementEvents2_oncellchangeEventHandler m_oncellchangeDelegate;
+        HTMLLinkElementEvents2_onreadystatechangeEventHandler m_onreadystatechangeDelegate;
+        HTMLLinkElementEvents2_onlayoutcompleteEventHandler m_onlayoutcompleteDelegate;
+        HTMLLinkElementEvents2_onpageEventHandler m_onpageDelegate;
+        HTMLLinkElementEvents2_onmouseenterEventHandler m_onmouseenterDelegate;
+        HTMLLinkElementEvents2_onmouseleaveEventHandler m_onmouseleaveDelegate;
+        HTMLLinkElementEvents2_onactivateEventHandler m_onactivateDelegate;
+        HTMLLinkElementEvents2_ondeactivateEventHandler m_ondeactivateDelegate;
+        HTMLLinkElementEvents2_onbeforedeactivateEventHandler m_onbeforedeactivateDelegate;
+        HTMLLinkElementEvents2_onbeforeactivateEventHandler m_onbeforeactivateDelegate;
+        HTMLLinkElementEvents2_onfocusinEventHandler m_onfocusinDelegate;
+        HTMLLinkElementEvents2_onfocusoutEventHandler m_onfocusoutDelegate;
+        HTMLLinkElementEvents2_onmoveEventHandler m_onmoveDelegate;
+        HTMLLinkElementEvents2_oncontrolselectEventHandler m_oncontrolselectDelegate;
+        HTMLLinkElementEvents2_onmovestartEventHandler m_onmovestartDelegate;
+        HTMLLinkElementEvents2_onmoveendEventHandler m_onmoveendDelegate;
+        HTMLLinkElementEvents2_onresizestartEventHandler m_onresizestartDelegate;
+        HTMLLinkElementEvents2_onresizeendEventHandler m_onresizeendDelegate;
+        HTMLLinkElementEvents2_onmousewheelEventHandler m_onmousewheelDelegate;
+        HTMLLinkElementEvents2_onloadEventHandler m_onloadDelegate;
+        HTMLLinkElementEvents2_onerrorEventHandler m_onerrorDelegate;
+        HTMLLinkElementEvents2_onhelpEventHandler m_onhelpDelegate;
+        HTMLLinkElementEvents2_onclickEventHandler m_onclickDelegate;
+        HTMLLinkElementEvents2_ondblclickEventHandler m_ondblclickDelegate;
+        HTMLLinkElementEvents2_onkeypressEventHandler m_onkeypressDelegate;
+        HTMLLinkElementEvents2_onkeydownEventHandler m_onkeydownDelegate;
+        HTMLLinkElementEvents2_onkeyupEventHandler m_onkeyupDelegate;
+        HTMLLinkElementEvents2_onmouseoutEventHandler m_onmouseoutDelegate;
+        HTMLLinkElementEvents2_onmouseoverEventHandler m_onmouseoverDelegate;
+        HTMLLinkElementEvents2_onmousemoveEventHandler m_onmousemoveDelegate;
+        HTMLLinkElementEvents2_onmousedownEventHandler m_onmousedownDelegate;
+        HTMLLinkElementEvents2_onmouseupEventHandler m_onmouseupDelegate;
+        HTMLLinkElementEvents2_onselectstartEventHandler m_onselectstartDelegate;
+        HTMLLinkElementEvents2_onfilterchangeEventHandler m_onfilterchangeDelegate;
+        HTMLLinkElementEvents2_ondragstartEventHandler m_ondragstartDelegate;
+        HTMLLinkElementEvents2_onbeforeupdateEventHandler m_onbeforeupdateDelegate;
+        HTMLLinkElementEvents2_onafterupdateEventHandler m_onafterupdateDelegate;
+        HTMLLinkElementEvents2_onerrorupdateEventHandler m_onerrorupdateDelegate;
+        HTMLLinkElementEvents2_onrowexitEventHandler m_onrowexitDelegate;
+        HTMLLinkElementEvents2_onrowenterEventHandler m_onrowenterDelegate;
+        HTMLLinkElementEvents2_ondatasetchangedEventHandler m_ondatasetchangedDelegate;
+        HTMLLinkElementEvents2_ondataavailableEventHandler m_ondataavailableDelegate;
+        HTMLLinkElementEvents2_ondatasetcompleteEventHandler m_ondatasetcompleteDelegate;
+        HTMLLinkElementEvents2_onlosecaptureEventHandler m_onlosecaptureDelegate;
+        HTMLLinkElementEvents2_onpropertychangeEventHandler m_onpropertychangeDelegate;
+        HTMLLinkElementEvents2_onscrollEventHandler m_onscrollDelegate;
+        HTMLLinkElementEvents2_onfocusEventHandler m_onfocusDelegate;
+        HTMLLinkElementEvents2_onblurEventHandler m_onblurDelegate;
+        HTMLLinkElementEvents2_onresizeEventHandler m_onresizeDelegate;
+        HTMLLinkElementEvents2_ondragEventHandler m_ondragDelegate;
+        HTMLLinkElementEvents2_ondragendEventHandler m_ondragendDelegate;
+        HTMLLinkElementEvents2_ondragenterEventHandler m_ondragenterDelegate;
+        HTMLLinkElementEvents2_ondragoverEventHandler m_ondragoverDelegate;
+        
+        /// <summary>
+        /// Internal, so only code in this assembly can create the helper. Every handler starts out
+        /// null, so each event is ignored or answered false until a handler is assigned.
+        /// </summary>
+        internal HTMLLinkElementEvents2_SinkHelper()
+        {
+            // The constructor sets every field to its default explicitly. The listed fields and
+            // the event methods must stay in step: a field added without a matching method, or the
+            // reverse, leaves an event that is never forwarded.
+            m_dwCookie = 0;
+            m_ondragleaveDelegate = null;
+            m_ondropDelegate = null;
+            m_onbeforecutDelegate = null;
+            m_oncutDelegate = null;
+            m_onbeforecopyDelegate = null;
+            m_oncopyDelegate = null;
+            m_onbeforepasteDelegate = null;
+            m_onpasteDelegate = null;
+            m_oncontextmenuDelegate = null;
+            m_onrowsdeleteDelegate = null;
+            m_onrowsinsertedDelegate = null;
+            m_oncellchangeDelegate = null;
+            m_onreadystatechangeDelegate = null;
+            m_onlayoutcompleteDelegate = null;
+            m_onpageDelegate = null;
+            m_onmouseenterDelegate = null;
+            m_onmouseleaveDelegate = null;
+            m_onactivateDelegate = null;
+            m_ondeactivateDelegate = null;
+            m_onbeforedeactivateDelegate = null;
+            m_onbeforeactivateDelegate = null;
+            m_onfocusinDelegate = null;
+            m_onfocusoutDelegate = null;
+            m_onmoveDelegate = null;
+            m_oncontrolselectDelegate = null;
+            m_onmovestartDelegate = null;
+            m_onmoveendDelegate = null;
+            m_onresizestartDelegate = null;
+            m_onresizeendDelegate = null;
+            m_onmousewheelDelegate = null;
+            m_onloadDelegate = null;
+            m_onerrorDelegate = null;
+            m_onhelpDelegate = null;
+            m_onclickDelegate = null;
+            m_ondblclickDelegate = null;
+            m_onkeypressDelegate = null;
+            m_onkeydownDelegate = null;
+            m_onkeyupDelegate = null;
+            m_onmouseoutDelegate = null;
+            m_onmouseoverDelegate = null;
+            m_onmousemoveDelegate = null;
+            m_onmousedownDelegate = null;
+            m_onmouseupDelegate = null;
+            m_onselectstartDelegate = null;
+            m_onfilterchangeDelegate = null;
+            m_ondragstartDelegate = null;
+            m_onbeforeupdateDelegate = null;
+            m_onafterupdateDelegate = null;
+            m_onerrorupdateDelegate = null;
+            m_onrowexitDelegate = null;
+            m_onrowenterDelegate = null;
+            m_ondatasetchangedDelegate = null;
+            m_ondataavailableDelegate = null;
+            m_ondatasetcompleteDelegate = null;
+            m_onlosecaptureDelegate = null;
+            m_onpropertychangeDelegate = null;
+            m_onscrollDelegate = null;
+            m_onfocusDelegate = null;
+            m_onblurDelegate = null;
+            m_onresizeDelegate = null;
+            m_ondragDelegate = null;
+            m_ondragendDelegate = null;
+            m_ondragenterDelegate = null;
+            m_ondragoverDelegate = null;
+        }
+        
+        /// <summary>
+        /// Notification event with no answer: it calls the handler if one is set and otherwise
+        /// returns without effect.
+        /// </summary>
+        public void ondragleave(global::mshtml.IHTMLEventObj a)
+        {
+            // The field is read twice, once for the check and once for the call. If another thread
+            // clears it in between, the call throws.
+            if ((this.m_ondragleaveDelegate != null))
+            {
+                // Any exception from the handler goes straight back to the engine's call into this
+                // object. Nothing here catches it.
+                this.m_ondragleaveDelegate(a);
+                return;
+            }
+        }
+        
+        /// <summary>
+        /// A question event: the handler's bool goes back to the engine unchanged. For example, a
+        /// handler returning true gives true, and no handler gives false.
+        /// </summary>
+        public bool ondrop(global::mshtml.IHTMLEventObj a)
+        {
+            if ((this.m_ondropDelegate != null))
+            {
+                return this.m_ondropDelegate(a);
+            }
+            // Fallback when no handler is set. Every bool event in this class gives false here,
+            // never true.
+            return false;
+        }
+        
+        /// <summary>
+        /// Same rule as ondrop. The handler's answer is passed through, and false is returned when
+        /// the field is null.
+        /// </summary>
+        public bool onbeforecut(global::mshtml.IHTMLEventObj a)
+        {
+            if ((this.m_onbeforecutDelegate != null))
+            {
+                return this.m_onbeforecutDelegate(a);
+            }
+            return false;
+        }
+        
+        public bool oncut(global::mshtml.IHTMLEventObj a)
+        {
+            if ((this.m_oncutDelegate != null))
+            {
+                return this.m_oncutDelegate(a);
+            }
+            return false;
+        }
+        
+        public bool onbeforecopy(global::mshtml.IHTMLEventObj a)
+        {
+            if ((this.m_onbeforecopyDelegate != null))
+            {
+                return this.m_onbeforecopyDelegate(a);
+            }
+            return false;
+        }
+        
+        public bool oncopy(global::mshtml.IHTMLEventObj a)
+        {
+            if ((this.m_oncopyDelegate != null))
+            {
+                return this.m_oncopyDelegate(a);
+            }
+            return false;
+        }
+        
+        public bool onbeforepaste(global::mshtml.IHTMLEventObj a)
+        {
+            if ((this.m_onbeforepasteDelegate != null))
+            {
+                return this.m_onbeforepasteDelegate(a);
+            }
+            return false;
+        }
+        
+        public bool onpaste(global::mshtml.IHTMLEventObj a)
+        {
+            if ((this.m_onpasteDelegate != null))
+            {
+                return this.m_onpasteDelegate(a);
+            }
+            return false;
+        }
+        
+        /// <summary>
+        /// The context menu query follows the same pattern. With no handler the engine always
+        /// receives false.
+        /// </summary>
+        public bool oncontextmenu(global::mshtml.IHTMLEventObj a)
+        {
+            if ((this.m_oncontextmenuDelegate != null))
+            {
+                return this.m_oncontextmenuDelegate(a);
+            }
+            return false;
+        }
+        
+        public void onrowsdelete(global::mshtml.IHTMLEventObj a)
+        {
+            if ((this.m_onrowsdeleteDelegate != null))
+            {
+                this.m_onrowsdeleteDelegate(a);
+                return;
+            }
+        }
+        
+        public void onrowsinserted(global::mshtml.IHTMLEventObj a)
+        {
+            if ((this.m_onrowsinsertedDelegate != null))
+            {
+                this.m_onrowsinsertedDelegate(a);
+                return;
+            }
+        }
+        
+        public void oncellchange(global::mshtml.IHTMLEventObj a)
+        {
+            if ((this.m_oncellchangeDelegate != null))
+            {
+                this.m_oncellchangeDelegate(a);
+                return;
+            }
+        }
+        
+        public void onreadystatechange(global::mshtml.IHTMLEventObj a)
+        {
+            if ((this.m_onreadystatechangeDelegate != null))
+            {
+                this.m_onreadystatechangeDelegate(a);
+                return;
+            }
+        }
+        
+        public void onlayoutcomplete(global::mshtml.IHTMLEventObj a)
+        {
+            if ((this.m_onlayoutcompleteDelegate != null))
+            {
+                this.m_onlayoutcompleteDelegate(a);
+                return;
+            }
+        }
+        
+        public void onpage(global::mshtml.IHTMLEventObj a)
+        {
+            if ((this.m_onpageDelegate != null))
+            {
+                this.m_onpageDelegate(a);
+                return;
+            }
+        }
+        
+        public void onmouseenter(global::mshtml.IHTMLEventObj a)
+        {
+            if ((this.m_onmouseenterDelegate != null))
+            {
+                this.m_onmouseenterDelegate(a);
+                return;
+            }
+        }
+        
+        public void onmouseleave(global::mshtml.IHTMLEventObj a)
+        {
+            if ((this.m_onmouseleaveDelegate != null))
+            {
+                this.m_onmouseleaveDelegate(a);
+                return;
+            }
+        }
+        
+        public void onactivate(global::mshtml.IHTMLEventObj a)
+        {
+            if ((this.m_onactivateDelegate != null))
+            {
+                this.m_onactivateDelegate(a);
+                return;
+            }
+        }
+        
+        public void ondeactivate(global::mshtml.IHTMLEventObj a)
+        {
+            if ((this.m_ondeactivateDelegate != null))
+            {
+                this.m_ondeactivateDelegate(a);
+                return;
+            }
+        }
+        
+        /// <summary>
+        /// onbeforedeactivate and onbeforeactivate return the handler's answer before the change
+        /// happens. With no handler, both answer false.
+        /// </summary>
+        public bool onbeforedeactivate(global::mshtml.IHTMLEventObj a)
+        {
+            if ((this.m_onbeforedeactivateDelegate != null))
+            {
+                return this.m_onbeforedeactivateDelegate(a);
+            }
+            return false;
+        }
+        
+        public bool onbeforeactivate(global::mshtml.IHTMLEventObj a)
+        {
+            if ((this.m_onbeforeactivateDelegate != null))
+            {
+                return this.m_onbeforeactivateDelegate(a);
+            }
+            return false;
+        }
+        
+        public void onfocusin(global::mshtml.IHTMLEventObj a)
+        {
+            if ((this.m_onfocusinDelegate != null))
+            {
+                this.m_onfocusinDelegate(a);
+                return;
+            }
+        }
+        
+        public void onfocusout(global::mshtml.IHTMLEventObj a)
+        {
+            if ((this.m_onfocusoutDelegate != null))
+            {
+                this.m_onfocusoutDelegate(a);
+                return;
+            }
+        }
+        
+        public void onmove(global::mshtml.IHTMLEventObj a)
+        {
+            if ((this.m_onmoveDelegate != null))
+            {
+                this.m_onmoveDelegate(a);
+                return;
+            }
+        }
+        
+        /// <summary>
+        /// oncontrolselect, onmovestart and onresizestart are start-of-action queries. Each returns
+        /// the handler's answer, or false when no handler is set.
+        /// </summary>
+        public bool oncontrolselect(global::mshtml.IHTMLEventObj a)
+        {
+            if ((this.m_oncontrolselectDelegate != null))
+            {
+                return this.m_oncontrolselectDelegate(a);
+            }
+            return false;
+        }
+        
+        public bool onmovestart(global::mshtml.IHTMLEventObj a)
+        {
+            if ((this.m_onmovestartDelegate != null))
+            {
+                return this.m_onmovestartDelegate(a);
+            }
+            return false;
+        }
+        
+        /// <summary>
+        /// onmoveend and onresizeend are notification counterparts to the start queries above. They
+        /// return nothing, so a handler cannot answer them.
+        /// </summary>
+        public void onmoveend(global::mshtml.IHTMLEventObj a)
+        {
+            if ((this.m_onmoveendDelegate != null))
+            {
+                this.m_onmoveendDelegate(a);
+                return;
+            }
+        }
+        
+        public bool onresizestart(global::mshtml.IHTMLEventObj a)
+        {
+            if ((this.m_onresizestartDelegate != null))
+            {
+                return this.m_onresizestartDelegate(a);
+            }
+            return false;
+        }
+        
+        public void onresizeend(global::mshtml.IHTMLEventObj a)
+        {
+            if ((this.m_onresizeendDelegate != null))
+            {
+                this.m_onresizeendDelegate(a);
+                return;
+            }
+        }
+        
+        /// <summary>
+        /// The mouse wheel query passes the handler's answer through, and false is returned when
+        /// none is registered.
+        /// </summary>
+        public bool onmousewheel(global::mshtml.IHTMLEventObj a)
+        {
+            if ((this.m_onmousewheelDelegate != null))
+            {
+                return this.m_onmousewheelDelegate(a);
+            }
+            return false;
+        }
+        
+        public void onload(global::mshtml.IHTMLEventObj a)
+        {
+            if ((this.m_onloadDelegate != null))
+            {
+                this.m_onloadDelegate(a);
+                return;
+            }
+        }
+        
+        public void onerror(global::mshtml.IHTMLEventObj a)
+        {
+            if ((this.m_onerrorDelegate != null))
+            {
+                this.m_onerrorDelegate(a);
+                return;
+            }
+        }
+        
+        /// <summary>
+        /// onhelp, onclick, ondblclick and onkeypress are queries. onkeydown, onkeyup and the other
+        /// mouse events are notifications that return nothing.
+        /// </summary>
+        public bool onhelp(global::mshtml.IHTMLEventObj a)
+        {
+            if ((this.m_onhelpDelegate != null))
+            {
+                return this.m_onhelpDelegate(a);
+            }
+            return false;
+        }
+        
+        public bool onclick(global::mshtml.IHTMLEventObj a)
+        {
+            if ((this.m_onclickDelegate != null))
+            {
+                return this.m_onclickDelegate(a);
+            }
+            return false;
+        }
+        
+        public bool ondblclick(global::mshtml.IHTMLEventObj a)
+        {
+            if ((this.m_ondblclickDelegate != null))
+            {
+                return this.m_ondblclickDelegate(a);
+            }
+            return false;
+        }
+        
+        public bool onkeypress(global::mshtml.IHTMLEventObj a)
+        {
+            if ((this.m_onkeypressDelegate != null))
+            {
+                return this.m_onkeypressDelegate(a);
+            }
+            return false;
+        }
+        
+        public void onkeydown(global::mshtml.IHTMLEventObj a)
+        {
+            if ((this.m_onkeydownDelegate != null))
+            {
+                this.m_onkeydownDelegate(a);
+                return;
+            }
+        }
+        
+        public void onkeyup(global::mshtml.IHTMLEventObj a)
+        {
+            if ((this.m_onkeyupDelegate != null))
+            {
+                this.m_onkeyupDelegate(a);
+                return;
+            }
+        }
+        
+        public void onmouseout(global::mshtml.IHTMLEventObj a)
+        {
+            if ((this.m_onmouseoutDelegate != null))
+            {
+                this.m_onmouseoutDelegate(a);
+                return;
+            }
+        }
+        
+        public void onmouseover(global::mshtml.IHTMLEventObj a)
+        {
+            if ((this.m_onmouseoverDelegate != null))
+            {
+                this.m_onmouseoverDelegate(a);
+                return;
+            }
+        }
+        
+        public void onmousemove(global::mshtml.IHTMLEventObj a)
+        {
+            if ((this.m_onmousemoveDelegate != null))
+            {
+                this.m_onmousemoveDelegate(a);
+                return;
+            }
+        }
+        
+        public void onmousedown(global::mshtml.IHTMLEventObj a)
+        {
+            if ((this.m_onmousedownDelegate != null))
+            {
+                this.m_onmousedownDelegate(a);
+                return;
+            }
+        }
+        
+        public void onmouseup(global::mshtml.IHTMLEventObj a)
+        {
+            if ((this.m_onmouseupDelegate != null))
+            {
+                this.m_onmouseupDelegate(a);
+                return;
+            }
+        }
+        
+        /// <summary>
+        /// The selection start query follows the same rule: the handler's answer, or false.
+        /// </summary>
+        public bool onselectstart(global::mshtml.IHTMLEventObj a)
+        {
+            if ((this.m_onselectstartDelegate != null))
+            {
+                return this.m_onselectstartDelegate(a);
+            }
+            return false;
+        }
+        
+        public void onfilterchange(global::mshtml.IHTMLEventObj a)
+        {
+            if ((this.m_onfilterchangeDelegate != null))
+            {
+                this.m_onfilterchangeDelegate(a);
+                return;
+            }
+        }
+        
+        /// <summary>
+        /// The drag start query follows the same rule. ondrag, ondragenter, ondragover and ondrop
+        /// are also queries, while ondragend and ondragleave are notifications.
+        /// </summary>
+        public bool ondragstart(global::mshtml.IHTMLEventObj a)
+        {
+            if ((this.m_ondragstartDelegate != null))
+            {
+                return this.m_ondragstartDelegate(a);
+            }
+            return false;
+        }
+        
+        /// <summary>
+        /// The update queries onbeforeupdate and onerrorupdate, and the row exit query onrowexit,
+        /// return the handler's answer, or false. onafterupdate and onrowenter are notifications.
+        /// </summary>
+        public bool onbeforeupdate(global::mshtml.IHTMLEventObj a)
+        {
+            if ((this.m_onbeforeupdateDelegate != null))
+            {
+                return this.m_onbeforeupdateDelegate(a);
+            }
+            return false;
+        }
+        
+        public void onafterupdate(global::mshtml.IHTMLEventObj a)
+        {
+            if ((this.m_onafterupdateDelegate != null))
+            {
+                this.m_onafterupdateDelegate(a);
+                return;
+            }
+        }
+        
+        public bool onerrorupdate(global::mshtml.IHTMLEventObj a)
+        {
+            if ((this.m_onerrorupdateDelegate != null))
+            {
+                return this.m_onerrorupdateDelegate(a);
+            }
+            return false;
+        }
+        
+        public bool onrowexit(global::mshtml.IHTMLEventObj a)
+        {
+            if ((this.m_onrowexitDelegate != null))
+            {
+                return this.m_onrowexitDelegate(a);
+            }
+            return false;
+        }
+        
+        public void onrowenter(global::mshtml.IHTMLEventObj a)
+        {
+            if ((this.m_onrowenterDelegate != null))
+            {
+                this.m_onrowenterDelegate(a);
+                return;
+            }
+        }
+        
+        public void ondatasetchanged(global::mshtml.IHTMLEventObj a)
+        {
+            if ((this.m_ondatasetchangedDelegate != null))
+            {
+                this.m_ondatasetchangedDelegate(a);
+                return;
+            }
+        }
+        
+        public void ondataavailable(global::mshtml.IHTMLEventObj a)
+        {
+            if ((this.m_ondataavailableDelegate != null))
+            {
+                this.m_ondataavailableDelegate(a);
+                return;
+            }
+        }
+        
+        public void ondatasetcomplete(global::mshtml.IHTMLEventObj a)
+        {
+            if ((this.m_ondatasetcompleteDelegate != null))
+            {
+                this.m_ondatasetcompleteDelegate(a);
+                return;
+            }
+        }
+        
+        public void onlosecapture(global::mshtml.IHTMLEventObj a)
+        {
+            if ((this.m_onlosecaptureDelegate != null))
+            {
+                this.m_onlosecaptureDelegate(a);
+                return;
+            }
+        }
+        
+        public void onpropertychange(global::mshtml.IHTMLEventObj a)
+        {
+            if ((this.m_onpropertychangeDelegate != null))
+            {
+                this.m_onpropertychangeDelegate(a);
+                return;
+            }
+        }
+        
+        public void onscroll(global::mshtml.IHTMLEventObj a)
+        {
+            if ((this.m_onscrollDelegate != null))
+            {
+                this.m_onscrollDelegate(a);
+                return;
+            }
+        }
+        
+        public void onfocus(global::mshtml.IHTMLEventObj a)
+        {
+            if ((this.m_onfocusDelegate != null))
+            {
+                this.m_onfocusDelegate(a);
+                return;
+            }
+        }
+        
+        public void onblur(global::mshtml.IHTMLEventObj a)
+        {
+            if ((this.m_onblurDelegate != null))
+            {
+                this.m_onblurDelegate(a);
+                return;
+            }
+        }
+        
+        public void onresize(global::mshtml.IHTMLEventObj a)
+        {
+            if ((this.m_onresizeDelegate != null))
+            {
+                this.m_onresizeDelegate(a);
+                return;
+            }
+        }
+        
+        /// <summary>
+        /// Called repeatedly during a drag. Each call reads the field again, so a handler assigned
+        /// mid-drag takes effect on the next call.
+        /// </summary>
+        public bool ondrag(global::mshtml.IHTMLEventObj a)
+        {
+            if ((this.m_ondragDelegate != null))
+            {
+                return this.m_ondragDelegate(a);
+            }
+            return false;
+        }
+        
+        /// <summary>
+        /// End of drag is a notification. It has no return value, whether or not a handler is set.
+        /// </summary>
+        public void ondragend(global::mshtml.IHTMLEventObj a)
+        {
+            if ((this.m_ondragendDelegate != null))
+            {
+                this.m_ondragendDelegate(a);
+                return;
+            }
+        }
+        
+        public bool ondragenter(global::mshtml.IHTMLEventObj a)
+        {
+            if ((this.m_ondragenterDelegate != null))
+            {
+                return this.m_ondragenterDelegate(a);
+            }
+            return false;
+        }
+        
+        /// <summary>
+        /// Last of the drag queries. Like the others, it answers false when no handler is set.
+        /// </summary>
+        public bool ondragover(global::mshtml.IHTMLEventObj a)
+        {
+            if ((this.m_ondragoverDelegate != null))
+            {
+                return this.m_ondragoverDelegate(a);
+            }
+            return false;
+        }
+    }
+}
