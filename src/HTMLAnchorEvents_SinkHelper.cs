@@ -6,6 +6,71 @@ namespace mshtml
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     public sealed partial class HTMLAnchorEvents_SinkHelper : HTMLAnchorEvents
     {
+        int m_dwCookie;
+        public HTMLAnchorEvents_ondragleaveEventHandler m_ondragleaveDelegate;
+        public HTMLAnchorEvents_ondropEventHandler m_ondropDelegate;
+        public HTMLAnchorEvents_onbeforecutEventHandler m_onbeforecutDelegate;
+        public HTMLAnchorEvents_oncutEventHandler m_oncutDelegate;
+        public HTMLAnchorEvents_onbeforecopyEventHandler m_onbeforecopyDelegate;
+        public HTMLAnchorEvents_oncopyEventHandler m_oncopyDelegate;
+        public HTMLAnchorEvents_onbeforepasteEventHandler m_onbeforepasteDelegate;
+        public HTMLAnchorEvents_onpasteEventHandler m_onpasteDelegate;
+        public HTMLAnchorEvents_oncontextmenuEventHandler m_oncontextmenuDelegate;
+        public HTMLAnchorEvents_onrowsdeleteEventHandler m_onrowsdeleteDelegate;
+        public HTMLAnchorEvents_onrowsinsertedEventHandler m_onrowsinsertedDelegate;
+        public HTMLAnchorEvents_oncellchangeEventHandler m_oncellchangeDelegate;
+        public HTMLAnchorEvents_onreadystatechangeEventHandler m_onreadystatechangeDelegate;
+        public HTMLAnchorEvents_onbeforeeditfocusEventHandler m_onbeforeeditfocusDelegate;
+        public HTMLAnchorEvents_onlayoutcompleteEventHandler m_onlayoutcompleteDelegate;
+        public HTMLAnchorEvents_onpageEventHandler m_onpageDelegate;
+        public HTMLAnchorEvents_onbeforedeactivateEventHandler m_onbeforedeactivateDelegate;
+        public HTMLAnchorEvents_onbeforeactivateEventHandler m_onbeforeactivateDelegate;
+        public HTMLAnchorEvents_onmoveEventHandler m_onmoveDelegate;
+        public HTMLAnchorEvents_oncontrolselectEventHandler m_oncontrolselectDelegate;
+        public HTMLAnchorEvents_onmovestartEventHandler m_onmovestartDelegate;
+        public HTMLAnchorEvents_onmoveendEventHandler m_onmoveendDelegate;
+        public HTMLAnchorEvents_onresizestartEventHandler m_onresizestartDelegate;
+        public HTMLAnchorEvents_onresizeendEventHandler m_onresizeendDelegate;
+        public HTMLAnchorEvents_onmouseenterEventHandler m_onmouseenterDelegate;
+        public HTMLAnchorEvents_onmouseleaveEventHandler m_onmouseleaveDelegate;
+        public HTMLAnchorEvents_onmousewheelEventHandler m_onmousewheelDelegate;
+        public HTMLAnchorEvents_onactivateEventHandler m_onactivateDelegate;
+        public HTMLAnchorEvents_ondeactivateEventHandler m_ondeactivateDelegate;
+        public HTMLAnchorEvents_onfocusinEventHandler m_onfocusinDelegate;
+        public HTMLAnchorEvents_onfocusoutEventHandler m_onfocusoutDelegate;
+        public HTMLAnchorEvents_onhelpEventHandler m_onhelpDelegate;
+        public HTMLAnchorEvents_onclickEventHandler m_onclickDelegate;
+        public HTMLAnchorEvents_ondblclickEventHandler m_ondblclickDelegate;
+        public HTMLAnchorEvents_onkeypressEventHandler m_onkeypressDelegate;
+        public HTMLAnchorEvents_onkeydownEventHandler m_onkeydownDelegate;
+        public HTMLAnchorEvents_onkeyupEventHandler m_onkeyupDelegate;
+        public HTMLAnchorEvents_onmouseoutEventHandler m_onmouseoutDelegate;
+        public HTMLAnchorEvents_onmouseoverEventHandler m_onmouseoverDelegate;
+        public HTMLAnchorEvents_onmousemoveEventHandler m_onmousemoveDelegate;
+        public HTMLAnchorEvents_onmousedownEventHandler m_onmousedownDelegate;
+        public HTMLAnchorEvents_onmouseupEventHandler m_onmouseupDelegate;
+        public HTMLAnchorEvents_onselectstartEventHandler m_onselectstartDelegate;
+        public HTMLAnchorEvents_onfilterchangeEventHandler m_onfilterchangeDelegate;
+        public HTMLAnchorEvents_ondragstartEventHandler m_ondragstartDelegate;
+        public HTMLAnchorEvents_onbeforeupdateEventHandler m_onbeforeupdateDelegate;
+        public HTMLAnchorEvents_onafterupdateEventHandler m_onafterupdateDelegate;
+        public HTMLAnchorEvents_onerrorupdateEventHandler m_onerrorupdateDelegate;
+        public HTMLAnchorEvents_onrowexitEventHandler m_onrowexitDelegate;
+        public HTMLAnchorEvents_onrowenterEventHandler m_onrowenterDelegate;
+        public HTMLAnchorEvents_ondatasetchangedEventHandler m_ondatasetchangedDelegate;
+        public HTMLAnchorEvents_ondataavailableEventHandler m_ondataavailableDelegate;
+        public HTMLAnchorEvents_ondatasetcompleteEventHandler m_ondatasetcompleteDelegate;
+        public HTMLAnchorEvents_onlosecaptureEventHandler m_onlosecaptureDelegate;
+        public HTMLAnchorEvents_onpropertychangeEventHandler m_onpropertychangeDelegate;
+        public HTMLAnchorEvents_onscrollEventHandler m_onscrollDelegate;
+        public HTMLAnchorEvents_onfocusEventHandler m_onfocusDelegate;
+        public HTMLAnchorEvents_onblurEventHandler m_onblurDelegate;
+        public HTMLAnchorEvents_onresizeEventHandler m_onresizeDelegate;
+        public HTMLAnchorEvents_ondragEventHandler m_ondragDelegate;
+        public HTMLAnchorEvents_ondragendEventHandler m_ondragendDelegate;
+        public HTMLAnchorEvents_ondragenterEventHandler m_ondragenterDelegate;
+        public HTMLAnchorEvents_ondragoverEventHandler m_ondragoverDelegate;
+
         /// <summary>
         /// Internal, so only code in this assembly can create a sink. A new instance has no
         /// handlers, so every event is a no-op and every cancelable event answers false until a

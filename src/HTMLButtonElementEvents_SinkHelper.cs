@@ -4,8 +4,73 @@ namespace mshtml
 {
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ClassInterface(ClassInterfaceType.None)]
-    public sealed partial class HTMLButtonElementEvents_SinkHelper
+    public sealed partial class HTMLButtonElementEvents_SinkHelper : HTMLButtonElementEvents
     {
+        int m_dwCookie;
+        public HTMLButtonElementEvents_ondragleaveEventHandler m_ondragleaveDelegate;
+        public HTMLButtonElementEvents_ondropEventHandler m_ondropDelegate;
+        public HTMLButtonElementEvents_onbeforecutEventHandler m_onbeforecutDelegate;
+        public HTMLButtonElementEvents_oncutEventHandler m_oncutDelegate;
+        public HTMLButtonElementEvents_onbeforecopyEventHandler m_onbeforecopyDelegate;
+        public HTMLButtonElementEvents_oncopyEventHandler m_oncopyDelegate;
+        public HTMLButtonElementEvents_onbeforepasteEventHandler m_onbeforepasteDelegate;
+        public HTMLButtonElementEvents_onpasteEventHandler m_onpasteDelegate;
+        public HTMLButtonElementEvents_oncontextmenuEventHandler m_oncontextmenuDelegate;
+        public HTMLButtonElementEvents_onrowsdeleteEventHandler m_onrowsdeleteDelegate;
+        public HTMLButtonElementEvents_onrowsinsertedEventHandler m_onrowsinsertedDelegate;
+        public HTMLButtonElementEvents_oncellchangeEventHandler m_oncellchangeDelegate;
+        public HTMLButtonElementEvents_onreadystatechangeEventHandler m_onreadystatechangeDelegate;
+        public HTMLButtonElementEvents_onbeforeeditfocusEventHandler m_onbeforeeditfocusDelegate;
+        public HTMLButtonElementEvents_onlayoutcompleteEventHandler m_onlayoutcompleteDelegate;
+        public HTMLButtonElementEvents_onpageEventHandler m_onpageDelegate;
+        public HTMLButtonElementEvents_onbeforedeactivateEventHandler m_onbeforedeactivateDelegate;
+        public HTMLButtonElementEvents_onbeforeactivateEventHandler m_onbeforeactivateDelegate;
+        public HTMLButtonElementEvents_onmoveEventHandler m_onmoveDelegate;
+        public HTMLButtonElementEvents_oncontrolselectEventHandler m_oncontrolselectDelegate;
+        public HTMLButtonElementEvents_onmovestartEventHandler m_onmovestartDelegate;
+        public HTMLButtonElementEvents_onmoveendEventHandler m_onmoveendDelegate;
+        public HTMLButtonElementEvents_onresizestartEventHandler m_onresizestartDelegate;
+        public HTMLButtonElementEvents_onresizeendEventHandler m_onresizeendDelegate;
+        public HTMLButtonElementEvents_onmouseenterEventHandler m_onmouseenterDelegate;
+        public HTMLButtonElementEvents_onmouseleaveEventHandler m_onmouseleaveDelegate;
+        public HTMLButtonElementEvents_onmousewheelEventHandler m_onmousewheelDelegate;
+        public HTMLButtonElementEvents_onactivateEventHandler m_onactivateDelegate;
+        public HTMLButtonElementEvents_ondeactivateEventHandler m_ondeactivateDelegate;
+        public HTMLButtonElementEvents_onfocusinEventHandler m_onfocusinDelegate;
+        public HTMLButtonElementEvents_onfocusoutEventHandler m_onfocusoutDelegate;
+        public HTMLButtonElementEvents_onhelpEventHandler m_onhelpDelegate;
+        public HTMLButtonElementEvents_onclickEventHandler m_onclickDelegate;
+        public HTMLButtonElementEvents_ondblclickEventHandler m_ondblclickDelegate;
+        public HTMLButtonElementEvents_onkeypressEventHandler m_onkeypressDelegate;
+        public HTMLButtonElementEvents_onkeydownEventHandler m_onkeydownDelegate;
+        public HTMLButtonElementEvents_onkeyupEventHandler m_onkeyupDelegate;
+        public HTMLButtonElementEvents_onmouseoutEventHandler m_onmouseoutDelegate;
+        public HTMLButtonElementEvents_onmouseoverEventHandler m_onmouseoverDelegate;
+        public HTMLButtonElementEvents_onmousemoveEventHandler m_onmousemoveDelegate;
+        public HTMLButtonElementEvents_onmousedownEventHandler m_onmousedownDelegate;
+        public HTMLButtonElementEvents_onmouseupEventHandler m_onmouseupDelegate;
+        public HTMLButtonElementEvents_onselectstartEventHandler m_onselectstartDelegate;
+        public HTMLButtonElementEvents_onfilterchangeEventHandler m_onfilterchangeDelegate;
+        public HTMLButtonElementEvents_ondragstartEventHandler m_ondragstartDelegate;
+        public HTMLButtonElementEvents_onbeforeupdateEventHandler m_onbeforeupdateDelegate;
+        public HTMLButtonElementEvents_onafterupdateEventHandler m_onafterupdateDelegate;
+        public HTMLButtonElementEvents_onerrorupdateEventHandler m_onerrorupdateDelegate;
+        public HTMLButtonElementEvents_onrowexitEventHandler m_onrowexitDelegate;
+        public HTMLButtonElementEvents_onrowenterEventHandler m_onrowenterDelegate;
+        public HTMLButtonElementEvents_ondatasetchangedEventHandler m_ondatasetchangedDelegate;
+        public HTMLButtonElementEvents_ondataavailableEventHandler m_ondataavailableDelegate;
+        public HTMLButtonElementEvents_ondatasetcompleteEventHandler m_ondatasetcompleteDelegate;
+        public HTMLButtonElementEvents_onlosecaptureEventHandler m_onlosecaptureDelegate;
+        public HTMLButtonElementEvents_onpropertychangeEventHandler m_onpropertychangeDelegate;
+        public HTMLButtonElementEvents_onscrollEventHandler m_onscrollDelegate;
+        public HTMLButtonElementEvents_onfocusEventHandler m_onfocusDelegate;
+        public HTMLButtonElementEvents_onblurEventHandler m_onblurDelegate;
+        public HTMLButtonElementEvents_onresizeEventHandler m_onresizeDelegate;
+        public HTMLButtonElementEvents_ondragEventHandler m_ondragDelegate;
+        public HTMLButtonElementEvents_ondragendEventHandler m_ondragendDelegate;
+        public HTMLButtonElementEvents_ondragenterEventHandler m_ondragenterDelegate;
+        public HTMLButtonElementEvents_ondragoverEventHandler m_ondragoverDelegate;
+
         #region HTMLButtonElementEvents_SinkHelper Members
 
         public void ondragleave()

@@ -2,7 +2,47 @@ using System.Runtime.InteropServices;
 
 namespace mshtml {
     [ClassInterfaceAttribute(ClassInterfaceType.None), TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
-    public sealed partial class HTMLDocumentEvents_SinkHelper {
+    public sealed partial class HTMLDocumentEvents_SinkHelper : HTMLDocumentEvents {
+        int m_dwCookie;
+        public HTMLDocumentEvents_onfocusinEventHandler m_onfocusinDelegate;
+        public HTMLDocumentEvents_onfocusoutEventHandler m_onfocusoutDelegate;
+        public HTMLDocumentEvents_onactivateEventHandler m_onactivateDelegate;
+        public HTMLDocumentEvents_ondeactivateEventHandler m_ondeactivateDelegate;
+        public HTMLDocumentEvents_onbeforeactivateEventHandler m_onbeforeactivateDelegate;
+        public HTMLDocumentEvents_onbeforedeactivateEventHandler m_onbeforedeactivateDelegate;
+        public HTMLDocumentEvents_onhelpEventHandler m_onhelpDelegate;
+        public HTMLDocumentEvents_onclickEventHandler m_onclickDelegate;
+        public HTMLDocumentEvents_ondblclickEventHandler m_ondblclickDelegate;
+        public HTMLDocumentEvents_onkeydownEventHandler m_onkeydownDelegate;
+        public HTMLDocumentEvents_onkeyupEventHandler m_onkeyupDelegate;
+        public HTMLDocumentEvents_onkeypressEventHandler m_onkeypressDelegate;
+        public HTMLDocumentEvents_onmousedownEventHandler m_onmousedownDelegate;
+        public HTMLDocumentEvents_onmousemoveEventHandler m_onmousemoveDelegate;
+        public HTMLDocumentEvents_onmouseupEventHandler m_onmouseupDelegate;
+        public HTMLDocumentEvents_onmouseoutEventHandler m_onmouseoutDelegate;
+        public HTMLDocumentEvents_onmouseoverEventHandler m_onmouseoverDelegate;
+        public HTMLDocumentEvents_onreadystatechangeEventHandler m_onreadystatechangeDelegate;
+        public HTMLDocumentEvents_onbeforeupdateEventHandler m_onbeforeupdateDelegate;
+        public HTMLDocumentEvents_onafterupdateEventHandler m_onafterupdateDelegate;
+        public HTMLDocumentEvents_onrowexitEventHandler m_onrowexitDelegate;
+        public HTMLDocumentEvents_onrowenterEventHandler m_onrowenterDelegate;
+        public HTMLDocumentEvents_ondragstartEventHandler m_ondragstartDelegate;
+        public HTMLDocumentEvents_onselectstartEventHandler m_onselectstartDelegate;
+        public HTMLDocumentEvents_onerrorupdateEventHandler m_onerrorupdateDelegate;
+        public HTMLDocumentEvents_oncontextmenuEventHandler m_oncontextmenuDelegate;
+        public HTMLDocumentEvents_onstopEventHandler m_onstopDelegate;
+        public HTMLDocumentEvents_onrowsdeleteEventHandler m_onrowsdeleteDelegate;
+        public HTMLDocumentEvents_onrowsinsertedEventHandler m_onrowsinsertedDelegate;
+        public HTMLDocumentEvents_oncellchangeEventHandler m_oncellchangeDelegate;
+        public HTMLDocumentEvents_onpropertychangeEventHandler m_onpropertychangeDelegate;
+        public HTMLDocumentEvents_ondatasetchangedEventHandler m_ondatasetchangedDelegate;
+        public HTMLDocumentEvents_ondataavailableEventHandler m_ondataavailableDelegate;
+        public HTMLDocumentEvents_ondatasetcompleteEventHandler m_ondatasetcompleteDelegate;
+        public HTMLDocumentEvents_onbeforeeditfocusEventHandler m_onbeforeeditfocusDelegate;
+        public HTMLDocumentEvents_onselectionchangeEventHandler m_onselectionchangeDelegate;
+        public HTMLDocumentEvents_oncontrolselectEventHandler m_oncontrolselectDelegate;
+        public HTMLDocumentEvents_onmousewheelEventHandler m_onmousewheelDelegate;
+
         /// <summary>
         /// Each void event runs its handler only when one is registered; with none the event is
         /// dropped and nothing is reported back to the page.

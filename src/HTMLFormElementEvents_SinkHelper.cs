@@ -6,6 +6,73 @@ namespace mshtml
     [ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FHidden)]
     public sealed partial class HTMLFormElementEvents_SinkHelper : HTMLFormElementEvents
     {
+        int m_dwCookie;
+        public HTMLFormElementEvents_onresetEventHandler m_onresetDelegate;
+        public HTMLFormElementEvents_ondragleaveEventHandler m_ondragleaveDelegate;
+        public HTMLFormElementEvents_ondropEventHandler m_ondropDelegate;
+        public HTMLFormElementEvents_onbeforecutEventHandler m_onbeforecutDelegate;
+        public HTMLFormElementEvents_oncutEventHandler m_oncutDelegate;
+        public HTMLFormElementEvents_onbeforecopyEventHandler m_onbeforecopyDelegate;
+        public HTMLFormElementEvents_oncopyEventHandler m_oncopyDelegate;
+        public HTMLFormElementEvents_onbeforepasteEventHandler m_onbeforepasteDelegate;
+        public HTMLFormElementEvents_onpasteEventHandler m_onpasteDelegate;
+        public HTMLFormElementEvents_oncontextmenuEventHandler m_oncontextmenuDelegate;
+        public HTMLFormElementEvents_onrowsdeleteEventHandler m_onrowsdeleteDelegate;
+        public HTMLFormElementEvents_onrowsinsertedEventHandler m_onrowsinsertedDelegate;
+        public HTMLFormElementEvents_oncellchangeEventHandler m_oncellchangeDelegate;
+        public HTMLFormElementEvents_onreadystatechangeEventHandler m_onreadystatechangeDelegate;
+        public HTMLFormElementEvents_onbeforeeditfocusEventHandler m_onbeforeeditfocusDelegate;
+        public HTMLFormElementEvents_onlayoutcompleteEventHandler m_onlayoutcompleteDelegate;
+        public HTMLFormElementEvents_onpageEventHandler m_onpageDelegate;
+        public HTMLFormElementEvents_onbeforedeactivateEventHandler m_onbeforedeactivateDelegate;
+        public HTMLFormElementEvents_onbeforeactivateEventHandler m_onbeforeactivateDelegate;
+        public HTMLFormElementEvents_onmoveEventHandler m_onmoveDelegate;
+        public HTMLFormElementEvents_oncontrolselectEventHandler m_oncontrolselectDelegate;
+        public HTMLFormElementEvents_onmovestartEventHandler m_onmovestartDelegate;
+        public HTMLFormElementEvents_onmoveendEventHandler m_onmoveendDelegate;
+        public HTMLFormElementEvents_onresizestartEventHandler m_onresizestartDelegate;
+        public HTMLFormElementEvents_onresizeendEventHandler m_onresizeendDelegate;
+        public HTMLFormElementEvents_onmouseenterEventHandler m_onmouseenterDelegate;
+        public HTMLFormElementEvents_onmouseleaveEventHandler m_onmouseleaveDelegate;
+        public HTMLFormElementEvents_onmousewheelEventHandler m_onmousewheelDelegate;
+        public HTMLFormElementEvents_onactivateEventHandler m_onactivateDelegate;
+        public HTMLFormElementEvents_ondeactivateEventHandler m_ondeactivateDelegate;
+        public HTMLFormElementEvents_onfocusinEventHandler m_onfocusinDelegate;
+        public HTMLFormElementEvents_onfocusoutEventHandler m_onfocusoutDelegate;
+        public HTMLFormElementEvents_onsubmitEventHandler m_onsubmitDelegate;
+        public HTMLFormElementEvents_onhelpEventHandler m_onhelpDelegate;
+        public HTMLFormElementEvents_onclickEventHandler m_onclickDelegate;
+        public HTMLFormElementEvents_ondblclickEventHandler m_ondblclickDelegate;
+        public HTMLFormElementEvents_onkeypressEventHandler m_onkeypressDelegate;
+        public HTMLFormElementEvents_onkeydownEventHandler m_onkeydownDelegate;
+        public HTMLFormElementEvents_onkeyupEventHandler m_onkeyupDelegate;
+        public HTMLFormElementEvents_onmouseoutEventHandler m_onmouseoutDelegate;
+        public HTMLFormElementEvents_onmouseoverEventHandler m_onmouseoverDelegate;
+        public HTMLFormElementEvents_onmousemoveEventHandler m_onmousemoveDelegate;
+        public HTMLFormElementEvents_onmousedownEventHandler m_onmousedownDelegate;
+        public HTMLFormElementEvents_onmouseupEventHandler m_onmouseupDelegate;
+        public HTMLFormElementEvents_onselectstartEventHandler m_onselectstartDelegate;
+        public HTMLFormElementEvents_onfilterchangeEventHandler m_onfilterchangeDelegate;
+        public HTMLFormElementEvents_ondragstartEventHandler m_ondragstartDelegate;
+        public HTMLFormElementEvents_onbeforeupdateEventHandler m_onbeforeupdateDelegate;
+        public HTMLFormElementEvents_onafterupdateEventHandler m_onafterupdateDelegate;
+        public HTMLFormElementEvents_onerrorupdateEventHandler m_onerrorupdateDelegate;
+        public HTMLFormElementEvents_onrowexitEventHandler m_onrowexitDelegate;
+        public HTMLFormElementEvents_onrowenterEventHandler m_onrowenterDelegate;
+        public HTMLFormElementEvents_ondatasetchangedEventHandler m_ondatasetchangedDelegate;
+        public HTMLFormElementEvents_ondataavailableEventHandler m_ondataavailableDelegate;
+        public HTMLFormElementEvents_ondatasetcompleteEventHandler m_ondatasetcompleteDelegate;
+        public HTMLFormElementEvents_onlosecaptureEventHandler m_onlosecaptureDelegate;
+        public HTMLFormElementEvents_onpropertychangeEventHandler m_onpropertychangeDelegate;
+        public HTMLFormElementEvents_onscrollEventHandler m_onscrollDelegate;
+        public HTMLFormElementEvents_onfocusEventHandler m_onfocusDelegate;
+        public HTMLFormElementEvents_onblurEventHandler m_onblurDelegate;
+        public HTMLFormElementEvents_onresizeEventHandler m_onresizeDelegate;
+        public HTMLFormElementEvents_ondragEventHandler m_ondragDelegate;
+        public HTMLFormElementEvents_ondragendEventHandler m_ondragendDelegate;
+        public HTMLFormElementEvents_ondragenterEventHandler m_ondragenterDelegate;
+        public HTMLFormElementEvents_ondragoverEventHandler m_ondragoverDelegate;
+
         /// <summary>
         /// Cancellable events return the handler's bool straight back to the engine. With no
         /// handler, &amp;&amp; short-circuits and false is returned without invoking anything, so

@@ -5,8 +5,77 @@ namespace mshtml
     using System.Security.Permissions;
 
     [ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FHidden)]
-    public sealed partial class HTMLInputTextElementEvents2_SinkHelper
+    public sealed partial class HTMLInputTextElementEvents2_SinkHelper : HTMLInputTextElementEvents2
     {
+        int m_dwCookie;
+        public HTMLInputTextElementEvents2_onloadEventHandler m_onloadDelegate;
+        public HTMLInputTextElementEvents2_onerrorEventHandler m_onerrorDelegate;
+        public HTMLInputTextElementEvents2_onabortEventHandler m_onabortDelegate;
+        public HTMLInputTextElementEvents2_ondragleaveEventHandler m_ondragleaveDelegate;
+        public HTMLInputTextElementEvents2_ondropEventHandler m_ondropDelegate;
+        public HTMLInputTextElementEvents2_onbeforecutEventHandler m_onbeforecutDelegate;
+        public HTMLInputTextElementEvents2_oncutEventHandler m_oncutDelegate;
+        public HTMLInputTextElementEvents2_onbeforecopyEventHandler m_onbeforecopyDelegate;
+        public HTMLInputTextElementEvents2_oncopyEventHandler m_oncopyDelegate;
+        public HTMLInputTextElementEvents2_onbeforepasteEventHandler m_onbeforepasteDelegate;
+        public HTMLInputTextElementEvents2_onpasteEventHandler m_onpasteDelegate;
+        public HTMLInputTextElementEvents2_oncontextmenuEventHandler m_oncontextmenuDelegate;
+        public HTMLInputTextElementEvents2_onrowsdeleteEventHandler m_onrowsdeleteDelegate;
+        public HTMLInputTextElementEvents2_onrowsinsertedEventHandler m_onrowsinsertedDelegate;
+        public HTMLInputTextElementEvents2_oncellchangeEventHandler m_oncellchangeDelegate;
+        public HTMLInputTextElementEvents2_onreadystatechangeEventHandler m_onreadystatechangeDelegate;
+        public HTMLInputTextElementEvents2_onlayoutcompleteEventHandler m_onlayoutcompleteDelegate;
+        public HTMLInputTextElementEvents2_onpageEventHandler m_onpageDelegate;
+        public HTMLInputTextElementEvents2_onmouseenterEventHandler m_onmouseenterDelegate;
+        public HTMLInputTextElementEvents2_onmouseleaveEventHandler m_onmouseleaveDelegate;
+        public HTMLInputTextElementEvents2_onactivateEventHandler m_onactivateDelegate;
+        public HTMLInputTextElementEvents2_ondeactivateEventHandler m_ondeactivateDelegate;
+        public HTMLInputTextElementEvents2_onbeforedeactivateEventHandler m_onbeforedeactivateDelegate;
+        public HTMLInputTextElementEvents2_onbeforeactivateEventHandler m_onbeforeactivateDelegate;
+        public HTMLInputTextElementEvents2_onfocusinEventHandler m_onfocusinDelegate;
+        public HTMLInputTextElementEvents2_onfocusoutEventHandler m_onfocusoutDelegate;
+        public HTMLInputTextElementEvents2_onmoveEventHandler m_onmoveDelegate;
+        public HTMLInputTextElementEvents2_oncontrolselectEventHandler m_oncontrolselectDelegate;
+        public HTMLInputTextElementEvents2_onmovestartEventHandler m_onmovestartDelegate;
+        public HTMLInputTextElementEvents2_onmoveendEventHandler m_onmoveendDelegate;
+        public HTMLInputTextElementEvents2_onresizestartEventHandler m_onresizestartDelegate;
+        public HTMLInputTextElementEvents2_onresizeendEventHandler m_onresizeendDelegate;
+        public HTMLInputTextElementEvents2_onmousewheelEventHandler m_onmousewheelDelegate;
+        public HTMLInputTextElementEvents2_onchangeEventHandler m_onchangeDelegate;
+        public HTMLInputTextElementEvents2_onselectEventHandler m_onselectDelegate;
+        public HTMLInputTextElementEvents2_onhelpEventHandler m_onhelpDelegate;
+        public HTMLInputTextElementEvents2_onclickEventHandler m_onclickDelegate;
+        public HTMLInputTextElementEvents2_ondblclickEventHandler m_ondblclickDelegate;
+        public HTMLInputTextElementEvents2_onkeypressEventHandler m_onkeypressDelegate;
+        public HTMLInputTextElementEvents2_onkeydownEventHandler m_onkeydownDelegate;
+        public HTMLInputTextElementEvents2_onkeyupEventHandler m_onkeyupDelegate;
+        public HTMLInputTextElementEvents2_onmouseoutEventHandler m_onmouseoutDelegate;
+        public HTMLInputTextElementEvents2_onmouseoverEventHandler m_onmouseoverDelegate;
+        public HTMLInputTextElementEvents2_onmousemoveEventHandler m_onmousemoveDelegate;
+        public HTMLInputTextElementEvents2_onmousedownEventHandler m_onmousedownDelegate;
+        public HTMLInputTextElementEvents2_onmouseupEventHandler m_onmouseupDelegate;
+        public HTMLInputTextElementEvents2_onselectstartEventHandler m_onselectstartDelegate;
+        public HTMLInputTextElementEvents2_onfilterchangeEventHandler m_onfilterchangeDelegate;
+        public HTMLInputTextElementEvents2_ondragstartEventHandler m_ondragstartDelegate;
+        public HTMLInputTextElementEvents2_onbeforeupdateEventHandler m_onbeforeupdateDelegate;
+        public HTMLInputTextElementEvents2_onafterupdateEventHandler m_onafterupdateDelegate;
+        public HTMLInputTextElementEvents2_onerrorupdateEventHandler m_onerrorupdateDelegate;
+        public HTMLInputTextElementEvents2_onrowexitEventHandler m_onrowexitDelegate;
+        public HTMLInputTextElementEvents2_onrowenterEventHandler m_onrowenterDelegate;
+        public HTMLInputTextElementEvents2_ondatasetchangedEventHandler m_ondatasetchangedDelegate;
+        public HTMLInputTextElementEvents2_ondataavailableEventHandler m_ondataavailableDelegate;
+        public HTMLInputTextElementEvents2_ondatasetcompleteEventHandler m_ondatasetcompleteDelegate;
+        public HTMLInputTextElementEvents2_onlosecaptureEventHandler m_onlosecaptureDelegate;
+        public HTMLInputTextElementEvents2_onpropertychangeEventHandler m_onpropertychangeDelegate;
+        public HTMLInputTextElementEvents2_onscrollEventHandler m_onscrollDelegate;
+        public HTMLInputTextElementEvents2_onfocusEventHandler m_onfocusDelegate;
+        public HTMLInputTextElementEvents2_onblurEventHandler m_onblurDelegate;
+        public HTMLInputTextElementEvents2_onresizeEventHandler m_onresizeDelegate;
+        public HTMLInputTextElementEvents2_ondragEventHandler m_ondragDelegate;
+        public HTMLInputTextElementEvents2_ondragendEventHandler m_ondragendDelegate;
+        public HTMLInputTextElementEvents2_ondragenterEventHandler m_ondragenterDelegate;
+        public HTMLInputTextElementEvents2_ondragoverEventHandler m_ondragoverDelegate;
+
         /// <summary>
         /// Starts with the cookie at zero and every handler slot empty, so each incoming event is
         /// ignored, or answered with false, until a handler is assigned to its slot.

@@ -7,6 +7,70 @@ namespace mshtml
     [ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FHidden)]
     public sealed partial class HTMLLabelEvents2_SinkHelper : HTMLLabelEvents2
     {
+        int m_dwCookie;
+        public HTMLLabelEvents2_ondragleaveEventHandler m_ondragleaveDelegate;
+        public HTMLLabelEvents2_ondropEventHandler m_ondropDelegate;
+        public HTMLLabelEvents2_onbeforecutEventHandler m_onbeforecutDelegate;
+        public HTMLLabelEvents2_oncutEventHandler m_oncutDelegate;
+        public HTMLLabelEvents2_onbeforecopyEventHandler m_onbeforecopyDelegate;
+        public HTMLLabelEvents2_oncopyEventHandler m_oncopyDelegate;
+        public HTMLLabelEvents2_onbeforepasteEventHandler m_onbeforepasteDelegate;
+        public HTMLLabelEvents2_onpasteEventHandler m_onpasteDelegate;
+        public HTMLLabelEvents2_oncontextmenuEventHandler m_oncontextmenuDelegate;
+        public HTMLLabelEvents2_onrowsdeleteEventHandler m_onrowsdeleteDelegate;
+        public HTMLLabelEvents2_onrowsinsertedEventHandler m_onrowsinsertedDelegate;
+        public HTMLLabelEvents2_oncellchangeEventHandler m_oncellchangeDelegate;
+        public HTMLLabelEvents2_onreadystatechangeEventHandler m_onreadystatechangeDelegate;
+        public HTMLLabelEvents2_onlayoutcompleteEventHandler m_onlayoutcompleteDelegate;
+        public HTMLLabelEvents2_onpageEventHandler m_onpageDelegate;
+        public HTMLLabelEvents2_onmouseenterEventHandler m_onmouseenterDelegate;
+        public HTMLLabelEvents2_onmouseleaveEventHandler m_onmouseleaveDelegate;
+        public HTMLLabelEvents2_onactivateEventHandler m_onactivateDelegate;
+        public HTMLLabelEvents2_ondeactivateEventHandler m_ondeactivateDelegate;
+        public HTMLLabelEvents2_onbeforedeactivateEventHandler m_onbeforedeactivateDelegate;
+        public HTMLLabelEvents2_onbeforeactivateEventHandler m_onbeforeactivateDelegate;
+        public HTMLLabelEvents2_onfocusinEventHandler m_onfocusinDelegate;
+        public HTMLLabelEvents2_onfocusoutEventHandler m_onfocusoutDelegate;
+        public HTMLLabelEvents2_onmoveEventHandler m_onmoveDelegate;
+        public HTMLLabelEvents2_oncontrolselectEventHandler m_oncontrolselectDelegate;
+        public HTMLLabelEvents2_onmovestartEventHandler m_onmovestartDelegate;
+        public HTMLLabelEvents2_onmoveendEventHandler m_onmoveendDelegate;
+        public HTMLLabelEvents2_onresizestartEventHandler m_onresizestartDelegate;
+        public HTMLLabelEvents2_onresizeendEventHandler m_onresizeendDelegate;
+        public HTMLLabelEvents2_onmousewheelEventHandler m_onmousewheelDelegate;
+        public HTMLLabelEvents2_onhelpEventHandler m_onhelpDelegate;
+        public HTMLLabelEvents2_onclickEventHandler m_onclickDelegate;
+        public HTMLLabelEvents2_ondblclickEventHandler m_ondblclickDelegate;
+        public HTMLLabelEvents2_onkeypressEventHandler m_onkeypressDelegate;
+        public HTMLLabelEvents2_onkeydownEventHandler m_onkeydownDelegate;
+        public HTMLLabelEvents2_onkeyupEventHandler m_onkeyupDelegate;
+        public HTMLLabelEvents2_onmouseoutEventHandler m_onmouseoutDelegate;
+        public HTMLLabelEvents2_onmouseoverEventHandler m_onmouseoverDelegate;
+        public HTMLLabelEvents2_onmousemoveEventHandler m_onmousemoveDelegate;
+        public HTMLLabelEvents2_onmousedownEventHandler m_onmousedownDelegate;
+        public HTMLLabelEvents2_onmouseupEventHandler m_onmouseupDelegate;
+        public HTMLLabelEvents2_onselectstartEventHandler m_onselectstartDelegate;
+        public HTMLLabelEvents2_onfilterchangeEventHandler m_onfilterchangeDelegate;
+        public HTMLLabelEvents2_ondragstartEventHandler m_ondragstartDelegate;
+        public HTMLLabelEvents2_onbeforeupdateEventHandler m_onbeforeupdateDelegate;
+        public HTMLLabelEvents2_onafterupdateEventHandler m_onafterupdateDelegate;
+        public HTMLLabelEvents2_onerrorupdateEventHandler m_onerrorupdateDelegate;
+        public HTMLLabelEvents2_onrowexitEventHandler m_onrowexitDelegate;
+        public HTMLLabelEvents2_onrowenterEventHandler m_onrowenterDelegate;
+        public HTMLLabelEvents2_ondatasetchangedEventHandler m_ondatasetchangedDelegate;
+        public HTMLLabelEvents2_ondataavailableEventHandler m_ondataavailableDelegate;
+        public HTMLLabelEvents2_ondatasetcompleteEventHandler m_ondatasetcompleteDelegate;
+        public HTMLLabelEvents2_onlosecaptureEventHandler m_onlosecaptureDelegate;
+        public HTMLLabelEvents2_onpropertychangeEventHandler m_onpropertychangeDelegate;
+        public HTMLLabelEvents2_onscrollEventHandler m_onscrollDelegate;
+        public HTMLLabelEvents2_onfocusEventHandler m_onfocusDelegate;
+        public HTMLLabelEvents2_onblurEventHandler m_onblurDelegate;
+        public HTMLLabelEvents2_onresizeEventHandler m_onresizeDelegate;
+        public HTMLLabelEvents2_ondragEventHandler m_ondragDelegate;
+        public HTMLLabelEvents2_ondragendEventHandler m_ondragendDelegate;
+        public HTMLLabelEvents2_ondragenterEventHandler m_ondragenterDelegate;
+        public HTMLLabelEvents2_ondragoverEventHandler m_ondragoverDelegate;
+
         /// <summary>
         /// Each method here is called by the page engine for one event on the label and forwards
         /// the event object unchanged to the handler stored in the matching field. Methods

@@ -5,6 +5,71 @@ namespace mshtml
     [ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FHidden)]
     public sealed partial class HTMLLabelEvents_SinkHelper : HTMLLabelEvents
     {
+        int m_dwCookie;
+        public HTMLLabelEvents_ondragleaveEventHandler m_ondragleaveDelegate;
+        public HTMLLabelEvents_ondropEventHandler m_ondropDelegate;
+        public HTMLLabelEvents_onbeforecutEventHandler m_onbeforecutDelegate;
+        public HTMLLabelEvents_oncutEventHandler m_oncutDelegate;
+        public HTMLLabelEvents_onbeforecopyEventHandler m_onbeforecopyDelegate;
+        public HTMLLabelEvents_oncopyEventHandler m_oncopyDelegate;
+        public HTMLLabelEvents_onbeforepasteEventHandler m_onbeforepasteDelegate;
+        public HTMLLabelEvents_onpasteEventHandler m_onpasteDelegate;
+        public HTMLLabelEvents_oncontextmenuEventHandler m_oncontextmenuDelegate;
+        public HTMLLabelEvents_onrowsdeleteEventHandler m_onrowsdeleteDelegate;
+        public HTMLLabelEvents_onrowsinsertedEventHandler m_onrowsinsertedDelegate;
+        public HTMLLabelEvents_oncellchangeEventHandler m_oncellchangeDelegate;
+        public HTMLLabelEvents_onreadystatechangeEventHandler m_onreadystatechangeDelegate;
+        public HTMLLabelEvents_onbeforeeditfocusEventHandler m_onbeforeeditfocusDelegate;
+        public HTMLLabelEvents_onlayoutcompleteEventHandler m_onlayoutcompleteDelegate;
+        public HTMLLabelEvents_onpageEventHandler m_onpageDelegate;
+        public HTMLLabelEvents_onbeforedeactivateEventHandler m_onbeforedeactivateDelegate;
+        public HTMLLabelEvents_onbeforeactivateEventHandler m_onbeforeactivateDelegate;
+        public HTMLLabelEvents_onmoveEventHandler m_onmoveDelegate;
+        public HTMLLabelEvents_oncontrolselectEventHandler m_oncontrolselectDelegate;
+        public HTMLLabelEvents_onmovestartEventHandler m_onmovestartDelegate;
+        public HTMLLabelEvents_onmoveendEventHandler m_onmoveendDelegate;
+        public HTMLLabelEvents_onresizestartEventHandler m_onresizestartDelegate;
+        public HTMLLabelEvents_onresizeendEventHandler m_onresizeendDelegate;
+        public HTMLLabelEvents_onmouseenterEventHandler m_onmouseenterDelegate;
+        public HTMLLabelEvents_onmouseleaveEventHandler m_onmouseleaveDelegate;
+        public HTMLLabelEvents_onmousewheelEventHandler m_onmousewheelDelegate;
+        public HTMLLabelEvents_onactivateEventHandler m_onactivateDelegate;
+        public HTMLLabelEvents_ondeactivateEventHandler m_ondeactivateDelegate;
+        public HTMLLabelEvents_onfocusinEventHandler m_onfocusinDelegate;
+        public HTMLLabelEvents_onfocusoutEventHandler m_onfocusoutDelegate;
+        public HTMLLabelEvents_onhelpEventHandler m_onhelpDelegate;
+        public HTMLLabelEvents_onclickEventHandler m_onclickDelegate;
+        public HTMLLabelEvents_ondblclickEventHandler m_ondblclickDelegate;
+        public HTMLLabelEvents_onkeypressEventHandler m_onkeypressDelegate;
+        public HTMLLabelEvents_onkeydownEventHandler m_onkeydownDelegate;
+        public HTMLLabelEvents_onkeyupEventHandler m_onkeyupDelegate;
+        public HTMLLabelEvents_onmouseoutEventHandler m_onmouseoutDelegate;
+        public HTMLLabelEvents_onmouseoverEventHandler m_onmouseoverDelegate;
+        public HTMLLabelEvents_onmousemoveEventHandler m_onmousemoveDelegate;
+        public HTMLLabelEvents_onmousedownEventHandler m_onmousedownDelegate;
+        public HTMLLabelEvents_onmouseupEventHandler m_onmouseupDelegate;
+        public HTMLLabelEvents_onselectstartEventHandler m_onselectstartDelegate;
+        public HTMLLabelEvents_onfilterchangeEventHandler m_onfilterchangeDelegate;
+        public HTMLLabelEvents_ondragstartEventHandler m_ondragstartDelegate;
+        public HTMLLabelEvents_onbeforeupdateEventHandler m_onbeforeupdateDelegate;
+        public HTMLLabelEvents_onafterupdateEventHandler m_onafterupdateDelegate;
+        public HTMLLabelEvents_onerrorupdateEventHandler m_onerrorupdateDelegate;
+        public HTMLLabelEvents_onrowexitEventHandler m_onrowexitDelegate;
+        public HTMLLabelEvents_onrowenterEventHandler m_onrowenterDelegate;
+        public HTMLLabelEvents_ondatasetchangedEventHandler m_ondatasetchangedDelegate;
+        public HTMLLabelEvents_ondataavailableEventHandler m_ondataavailableDelegate;
+        public HTMLLabelEvents_ondatasetcompleteEventHandler m_ondatasetcompleteDelegate;
+        public HTMLLabelEvents_onlosecaptureEventHandler m_onlosecaptureDelegate;
+        public HTMLLabelEvents_onpropertychangeEventHandler m_onpropertychangeDelegate;
+        public HTMLLabelEvents_onscrollEventHandler m_onscrollDelegate;
+        public HTMLLabelEvents_onfocusEventHandler m_onfocusDelegate;
+        public HTMLLabelEvents_onblurEventHandler m_onblurDelegate;
+        public HTMLLabelEvents_onresizeEventHandler m_onresizeDelegate;
+        public HTMLLabelEvents_ondragEventHandler m_ondragDelegate;
+        public HTMLLabelEvents_ondragendEventHandler m_ondragendDelegate;
+        public HTMLLabelEvents_ondragenterEventHandler m_ondragenterDelegate;
+        public HTMLLabelEvents_ondragoverEventHandler m_ondragoverDelegate;
+
         /// <summary>
         /// Creates the sink with no handlers attached and a zero cookie, so every event is a no-op
         /// and every bool-returning event answers false until the host assigns a handler.

@@ -10,6 +10,72 @@ namespace mshtml
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     public sealed partial class HTMLLinkElementEvents_SinkHelper : mshtml.HTMLLinkElementEvents
     {
+        int m_dwCookie;
+        public HTMLLinkElementEvents_onerrorEventHandler m_onerrorDelegate;
+        public HTMLLinkElementEvents_ondragleaveEventHandler m_ondragleaveDelegate;
+        public HTMLLinkElementEvents_ondropEventHandler m_ondropDelegate;
+        public HTMLLinkElementEvents_onbeforecutEventHandler m_onbeforecutDelegate;
+        public HTMLLinkElementEvents_oncutEventHandler m_oncutDelegate;
+        public HTMLLinkElementEvents_onbeforecopyEventHandler m_onbeforecopyDelegate;
+        public HTMLLinkElementEvents_oncopyEventHandler m_oncopyDelegate;
+        public HTMLLinkElementEvents_onbeforepasteEventHandler m_onbeforepasteDelegate;
+        public HTMLLinkElementEvents_onpasteEventHandler m_onpasteDelegate;
+        public HTMLLinkElementEvents_oncontextmenuEventHandler m_oncontextmenuDelegate;
+        public HTMLLinkElementEvents_onrowsdeleteEventHandler m_onrowsdeleteDelegate;
+        public HTMLLinkElementEvents_onrowsinsertedEventHandler m_onrowsinsertedDelegate;
+        public HTMLLinkElementEvents_oncellchangeEventHandler m_oncellchangeDelegate;
+        public HTMLLinkElementEvents_onreadystatechangeEventHandler m_onreadystatechangeDelegate;
+        public HTMLLinkElementEvents_onbeforeeditfocusEventHandler m_onbeforeeditfocusDelegate;
+        public HTMLLinkElementEvents_onlayoutcompleteEventHandler m_onlayoutcompleteDelegate;
+        public HTMLLinkElementEvents_onpageEventHandler m_onpageDelegate;
+        public HTMLLinkElementEvents_onbeforedeactivateEventHandler m_onbeforedeactivateDelegate;
+        public HTMLLinkElementEvents_onbeforeactivateEventHandler m_onbeforeactivateDelegate;
+        public HTMLLinkElementEvents_onmoveEventHandler m_onmoveDelegate;
+        public HTMLLinkElementEvents_oncontrolselectEventHandler m_oncontrolselectDelegate;
+        public HTMLLinkElementEvents_onmovestartEventHandler m_onmovestartDelegate;
+        public HTMLLinkElementEvents_onmoveendEventHandler m_onmoveendDelegate;
+        public HTMLLinkElementEvents_onresizestartEventHandler m_onresizestartDelegate;
+        public HTMLLinkElementEvents_onresizeendEventHandler m_onresizeendDelegate;
+        public HTMLLinkElementEvents_onmouseenterEventHandler m_onmouseenterDelegate;
+        public HTMLLinkElementEvents_onmouseleaveEventHandler m_onmouseleaveDelegate;
+        public HTMLLinkElementEvents_onmousewheelEventHandler m_onmousewheelDelegate;
+        public HTMLLinkElementEvents_onactivateEventHandler m_onactivateDelegate;
+        public HTMLLinkElementEvents_ondeactivateEventHandler m_ondeactivateDelegate;
+        public HTMLLinkElementEvents_onfocusinEventHandler m_onfocusinDelegate;
+        public HTMLLinkElementEvents_onfocusoutEventHandler m_onfocusoutDelegate;
+        public HTMLLinkElementEvents_onloadEventHandler m_onloadDelegate;
+        public HTMLLinkElementEvents_onhelpEventHandler m_onhelpDelegate;
+        public HTMLLinkElementEvents_onclickEventHandler m_onclickDelegate;
+        public HTMLLinkElementEvents_ondblclickEventHandler m_ondblclickDelegate;
+        public HTMLLinkElementEvents_onkeypressEventHandler m_onkeypressDelegate;
+        public HTMLLinkElementEvents_onkeydownEventHandler m_onkeydownDelegate;
+        public HTMLLinkElementEvents_onkeyupEventHandler m_onkeyupDelegate;
+        public HTMLLinkElementEvents_onmouseoutEventHandler m_onmouseoutDelegate;
+        public HTMLLinkElementEvents_onmouseoverEventHandler m_onmouseoverDelegate;
+        public HTMLLinkElementEvents_onmousemoveEventHandler m_onmousemoveDelegate;
+        public HTMLLinkElementEvents_onmousedownEventHandler m_onmousedownDelegate;
+        public HTMLLinkElementEvents_onmouseupEventHandler m_onmouseupDelegate;
+        public HTMLLinkElementEvents_onselectstartEventHandler m_onselectstartDelegate;
+        public HTMLLinkElementEvents_onfilterchangeEventHandler m_onfilterchangeDelegate;
+        public HTMLLinkElementEvents_ondragstartEventHandler m_ondragstartDelegate;
+        public HTMLLinkElementEvents_onbeforeupdateEventHandler m_onbeforeupdateDelegate;
+        public HTMLLinkElementEvents_onafterupdateEventHandler m_onafterupdateDelegate;
+        public HTMLLinkElementEvents_onerrorupdateEventHandler m_onerrorupdateDelegate;
+        public HTMLLinkElementEvents_onrowexitEventHandler m_onrowexitDelegate;
+        public HTMLLinkElementEvents_onrowenterEventHandler m_onrowenterDelegate;
+        public HTMLLinkElementEvents_ondatasetchangedEventHandler m_ondatasetchangedDelegate;
+        public HTMLLinkElementEvents_ondataavailableEventHandler m_ondataavailableDelegate;
+        public HTMLLinkElementEvents_ondatasetcompleteEventHandler m_ondatasetcompleteDelegate;
+        public HTMLLinkElementEvents_onlosecaptureEventHandler m_onlosecaptureDelegate;
+        public HTMLLinkElementEvents_onpropertychangeEventHandler m_onpropertychangeDelegate;
+        public HTMLLinkElementEvents_onscrollEventHandler m_onscrollDelegate;
+        public HTMLLinkElementEvents_onfocusEventHandler m_onfocusDelegate;
+        public HTMLLinkElementEvents_onblurEventHandler m_onblurDelegate;
+        public HTMLLinkElementEvents_onresizeEventHandler m_onresizeDelegate;
+        public HTMLLinkElementEvents_ondragEventHandler m_ondragDelegate;
+        public HTMLLinkElementEvents_ondragendEventHandler m_ondragendDelegate;
+        public HTMLLinkElementEvents_ondragenterEventHandler m_ondragenterDelegate;
+        public HTMLLinkElementEvents_ondragoverEventHandler m_ondragoverDelegate;
         
         public void onerror()
         {

@@ -8,6 +8,72 @@ namespace mshtml
     [ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FHidden)]
     public sealed partial class HTMLSelectElementEvents_SinkHelper : HTMLSelectElementEvents
     {
+        int m_dwCookie;
+        public HTMLSelectElementEvents_ondragleaveEventHandler m_ondragleaveDelegate;
+        public HTMLSelectElementEvents_ondropEventHandler m_ondropDelegate;
+        public HTMLSelectElementEvents_onbeforecutEventHandler m_onbeforecutDelegate;
+        public HTMLSelectElementEvents_oncutEventHandler m_oncutDelegate;
+        public HTMLSelectElementEvents_onbeforecopyEventHandler m_onbeforecopyDelegate;
+        public HTMLSelectElementEvents_oncopyEventHandler m_oncopyDelegate;
+        public HTMLSelectElementEvents_onbeforepasteEventHandler m_onbeforepasteDelegate;
+        public HTMLSelectElementEvents_onpasteEventHandler m_onpasteDelegate;
+        public HTMLSelectElementEvents_oncontextmenuEventHandler m_oncontextmenuDelegate;
+        public HTMLSelectElementEvents_onrowsdeleteEventHandler m_onrowsdeleteDelegate;
+        public HTMLSelectElementEvents_onrowsinsertedEventHandler m_onrowsinsertedDelegate;
+        public HTMLSelectElementEvents_oncellchangeEventHandler m_oncellchangeDelegate;
+        public HTMLSelectElementEvents_onreadystatechangeEventHandler m_onreadystatechangeDelegate;
+        public HTMLSelectElementEvents_onbeforeeditfocusEventHandler m_onbeforeeditfocusDelegate;
+        public HTMLSelectElementEvents_onlayoutcompleteEventHandler m_onlayoutcompleteDelegate;
+        public HTMLSelectElementEvents_onpageEventHandler m_onpageDelegate;
+        public HTMLSelectElementEvents_onbeforedeactivateEventHandler m_onbeforedeactivateDelegate;
+        public HTMLSelectElementEvents_onbeforeactivateEventHandler m_onbeforeactivateDelegate;
+        public HTMLSelectElementEvents_onmoveEventHandler m_onmoveDelegate;
+        public HTMLSelectElementEvents_oncontrolselectEventHandler m_oncontrolselectDelegate;
+        public HTMLSelectElementEvents_onmovestartEventHandler m_onmovestartDelegate;
+        public HTMLSelectElementEvents_onmoveendEventHandler m_onmoveendDelegate;
+        public HTMLSelectElementEvents_onresizestartEventHandler m_onresizestartDelegate;
+        public HTMLSelectElementEvents_onresizeendEventHandler m_onresizeendDelegate;
+        public HTMLSelectElementEvents_onmouseenterEventHandler m_onmouseenterDelegate;
+        public HTMLSelectElementEvents_onmouseleaveEventHandler m_onmouseleaveDelegate;
+        public HTMLSelectElementEvents_onmousewheelEventHandler m_onmousewheelDelegate;
+        public HTMLSelectElementEvents_onactivateEventHandler m_onactivateDelegate;
+        public HTMLSelectElementEvents_ondeactivateEventHandler m_ondeactivateDelegate;
+        public HTMLSelectElementEvents_onfocusinEventHandler m_onfocusinDelegate;
+        public HTMLSelectElementEvents_onfocusoutEventHandler m_onfocusoutDelegate;
+        public HTMLSelectElementEvents_onchangeEventHandler m_onchangeDelegate;
+        public HTMLSelectElementEvents_onhelpEventHandler m_onhelpDelegate;
+        public HTMLSelectElementEvents_onclickEventHandler m_onclickDelegate;
+        public HTMLSelectElementEvents_ondblclickEventHandler m_ondblclickDelegate;
+        public HTMLSelectElementEvents_onkeypressEventHandler m_onkeypressDelegate;
+        public HTMLSelectElementEvents_onkeydownEventHandler m_onkeydownDelegate;
+        public HTMLSelectElementEvents_onkeyupEventHandler m_onkeyupDelegate;
+        public HTMLSelectElementEvents_onmouseoutEventHandler m_onmouseoutDelegate;
+        public HTMLSelectElementEvents_onmouseoverEventHandler m_onmouseoverDelegate;
+        public HTMLSelectElementEvents_onmousemoveEventHandler m_onmousemoveDelegate;
+        public HTMLSelectElementEvents_onmousedownEventHandler m_onmousedownDelegate;
+        public HTMLSelectElementEvents_onmouseupEventHandler m_onmouseupDelegate;
+        public HTMLSelectElementEvents_onselectstartEventHandler m_onselectstartDelegate;
+        public HTMLSelectElementEvents_onfilterchangeEventHandler m_onfilterchangeDelegate;
+        public HTMLSelectElementEvents_ondragstartEventHandler m_ondragstartDelegate;
+        public HTMLSelectElementEvents_onbeforeupdateEventHandler m_onbeforeupdateDelegate;
+        public HTMLSelectElementEvents_onafterupdateEventHandler m_onafterupdateDelegate;
+        public HTMLSelectElementEvents_onerrorupdateEventHandler m_onerrorupdateDelegate;
+        public HTMLSelectElementEvents_onrowexitEventHandler m_onrowexitDelegate;
+        public HTMLSelectElementEvents_onrowenterEventHandler m_onrowenterDelegate;
+        public HTMLSelectElementEvents_ondatasetchangedEventHandler m_ondatasetchangedDelegate;
+        public HTMLSelectElementEvents_ondataavailableEventHandler m_ondataavailableDelegate;
+        public HTMLSelectElementEvents_ondatasetcompleteEventHandler m_ondatasetcompleteDelegate;
+        public HTMLSelectElementEvents_onlosecaptureEventHandler m_onlosecaptureDelegate;
+        public HTMLSelectElementEvents_onpropertychangeEventHandler m_onpropertychangeDelegate;
+        public HTMLSelectElementEvents_onscrollEventHandler m_onscrollDelegate;
+        public HTMLSelectElementEvents_onfocusEventHandler m_onfocusDelegate;
+        public HTMLSelectElementEvents_onblurEventHandler m_onblurDelegate;
+        public HTMLSelectElementEvents_onresizeEventHandler m_onresizeDelegate;
+        public HTMLSelectElementEvents_ondragEventHandler m_ondragDelegate;
+        public HTMLSelectElementEvents_ondragendEventHandler m_ondragendDelegate;
+        public HTMLSelectElementEvents_ondragenterEventHandler m_ondragenterDelegate;
+        public HTMLSelectElementEvents_ondragoverEventHandler m_ondragoverDelegate;
+
         /// <summary>
         /// No result goes back to the page for this event. A missing handler makes the call do
         /// nothing, so no exception reaches the COM caller.

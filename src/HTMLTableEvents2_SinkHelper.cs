@@ -9,8 +9,72 @@ namespace mshtml
 	/// </summary>
 	[ClassInterface(ClassInterfaceType.None)]
 	[TypeLibType(TypeLibTypeFlags.FHidden)]
-	public sealed partial class HTMLTableEvents2_SinkHelper
+	public sealed partial class HTMLTableEvents2_SinkHelper : HTMLTableEvents2
 	{
+		int m_dwCookie;
+		public HTMLTableEvents2_ondragleaveEventHandler m_ondragleaveDelegate;
+		public HTMLTableEvents2_ondropEventHandler m_ondropDelegate;
+		public HTMLTableEvents2_onbeforecutEventHandler m_onbeforecutDelegate;
+		public HTMLTableEvents2_oncutEventHandler m_oncutDelegate;
+		public HTMLTableEvents2_onbeforecopyEventHandler m_onbeforecopyDelegate;
+		public HTMLTableEvents2_oncopyEventHandler m_oncopyDelegate;
+		public HTMLTableEvents2_onbeforepasteEventHandler m_onbeforepasteDelegate;
+		public HTMLTableEvents2_onpasteEventHandler m_onpasteDelegate;
+		public HTMLTableEvents2_oncontextmenuEventHandler m_oncontextmenuDelegate;
+		public HTMLTableEvents2_onrowsdeleteEventHandler m_onrowsdeleteDelegate;
+		public HTMLTableEvents2_onrowsinsertedEventHandler m_onrowsinsertedDelegate;
+		public HTMLTableEvents2_oncellchangeEventHandler m_oncellchangeDelegate;
+		public HTMLTableEvents2_onreadystatechangeEventHandler m_onreadystatechangeDelegate;
+		public HTMLTableEvents2_onlayoutcompleteEventHandler m_onlayoutcompleteDelegate;
+		public HTMLTableEvents2_onpageEventHandler m_onpageDelegate;
+		public HTMLTableEvents2_onmouseenterEventHandler m_onmouseenterDelegate;
+		public HTMLTableEvents2_onmouseleaveEventHandler m_onmouseleaveDelegate;
+		public HTMLTableEvents2_onactivateEventHandler m_onactivateDelegate;
+		public HTMLTableEvents2_ondeactivateEventHandler m_ondeactivateDelegate;
+		public HTMLTableEvents2_onbeforedeactivateEventHandler m_onbeforedeactivateDelegate;
+		public HTMLTableEvents2_onbeforeactivateEventHandler m_onbeforeactivateDelegate;
+		public HTMLTableEvents2_onfocusinEventHandler m_onfocusinDelegate;
+		public HTMLTableEvents2_onfocusoutEventHandler m_onfocusoutDelegate;
+		public HTMLTableEvents2_onmoveEventHandler m_onmoveDelegate;
+		public HTMLTableEvents2_oncontrolselectEventHandler m_oncontrolselectDelegate;
+		public HTMLTableEvents2_onmovestartEventHandler m_onmovestartDelegate;
+		public HTMLTableEvents2_onmoveendEventHandler m_onmoveendDelegate;
+		public HTMLTableEvents2_onresizestartEventHandler m_onresizestartDelegate;
+		public HTMLTableEvents2_onresizeendEventHandler m_onresizeendDelegate;
+		public HTMLTableEvents2_onmousewheelEventHandler m_onmousewheelDelegate;
+		public HTMLTableEvents2_onhelpEventHandler m_onhelpDelegate;
+		public HTMLTableEvents2_onclickEventHandler m_onclickDelegate;
+		public HTMLTableEvents2_ondblclickEventHandler m_ondblclickDelegate;
+		public HTMLTableEvents2_onkeypressEventHandler m_onkeypressDelegate;
+		public HTMLTableEvents2_onkeydownEventHandler m_onkeydownDelegate;
+		public HTMLTableEvents2_onkeyupEventHandler m_onkeyupDelegate;
+		public HTMLTableEvents2_onmouseoutEventHandler m_onmouseoutDelegate;
+		public HTMLTableEvents2_onmouseoverEventHandler m_onmouseoverDelegate;
+		public HTMLTableEvents2_onmousemoveEventHandler m_onmousemoveDelegate;
+		public HTMLTableEvents2_onmousedownEventHandler m_onmousedownDelegate;
+		public HTMLTableEvents2_onmouseupEventHandler m_onmouseupDelegate;
+		public HTMLTableEvents2_onselectstartEventHandler m_onselectstartDelegate;
+		public HTMLTableEvents2_onfilterchangeEventHandler m_onfilterchangeDelegate;
+		public HTMLTableEvents2_ondragstartEventHandler m_ondragstartDelegate;
+		public HTMLTableEvents2_onbeforeupdateEventHandler m_onbeforeupdateDelegate;
+		public HTMLTableEvents2_onafterupdateEventHandler m_onafterupdateDelegate;
+		public HTMLTableEvents2_onerrorupdateEventHandler m_onerrorupdateDelegate;
+		public HTMLTableEvents2_onrowexitEventHandler m_onrowexitDelegate;
+		public HTMLTableEvents2_onrowenterEventHandler m_onrowenterDelegate;
+		public HTMLTableEvents2_ondatasetchangedEventHandler m_ondatasetchangedDelegate;
+		public HTMLTableEvents2_ondataavailableEventHandler m_ondataavailableDelegate;
+		public HTMLTableEvents2_ondatasetcompleteEventHandler m_ondatasetcompleteDelegate;
+		public HTMLTableEvents2_onlosecaptureEventHandler m_onlosecaptureDelegate;
+		public HTMLTableEvents2_onpropertychangeEventHandler m_onpropertychangeDelegate;
+		public HTMLTableEvents2_onscrollEventHandler m_onscrollDelegate;
+		public HTMLTableEvents2_onfocusEventHandler m_onfocusDelegate;
+		public HTMLTableEvents2_onblurEventHandler m_onblurDelegate;
+		public HTMLTableEvents2_onresizeEventHandler m_onresizeDelegate;
+		public HTMLTableEvents2_ondragEventHandler m_ondragDelegate;
+		public HTMLTableEvents2_ondragendEventHandler m_ondragendDelegate;
+		public HTMLTableEvents2_ondragenterEventHandler m_ondragenterDelegate;
+		public HTMLTableEvents2_ondragoverEventHandler m_ondragoverDelegate;
+
 		/// <summary>
 		/// This member supports the .NET Framework infrastructure for component object model connectivity, and is not intended to be used directly from your code.
 		/// </summary>

@@ -8,6 +8,72 @@ namespace mshtml{
 	[System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
 	public sealed partial class HTMLTextContainerEvents2_SinkHelper : HTMLTextContainerEvents2
 	{
+        int m_dwCookie;
+        public HTMLTextContainerEvents2_ondragleaveEventHandler m_ondragleaveDelegate;
+        public HTMLTextContainerEvents2_ondropEventHandler m_ondropDelegate;
+        public HTMLTextContainerEvents2_onbeforecutEventHandler m_onbeforecutDelegate;
+        public HTMLTextContainerEvents2_oncutEventHandler m_oncutDelegate;
+        public HTMLTextContainerEvents2_onbeforecopyEventHandler m_onbeforecopyDelegate;
+        public HTMLTextContainerEvents2_oncopyEventHandler m_oncopyDelegate;
+        public HTMLTextContainerEvents2_onbeforepasteEventHandler m_onbeforepasteDelegate;
+        public HTMLTextContainerEvents2_onpasteEventHandler m_onpasteDelegate;
+        public HTMLTextContainerEvents2_oncontextmenuEventHandler m_oncontextmenuDelegate;
+        public HTMLTextContainerEvents2_onrowsdeleteEventHandler m_onrowsdeleteDelegate;
+        public HTMLTextContainerEvents2_onrowsinsertedEventHandler m_onrowsinsertedDelegate;
+        public HTMLTextContainerEvents2_oncellchangeEventHandler m_oncellchangeDelegate;
+        public HTMLTextContainerEvents2_onreadystatechangeEventHandler m_onreadystatechangeDelegate;
+        public HTMLTextContainerEvents2_onlayoutcompleteEventHandler m_onlayoutcompleteDelegate;
+        public HTMLTextContainerEvents2_onpageEventHandler m_onpageDelegate;
+        public HTMLTextContainerEvents2_onmouseenterEventHandler m_onmouseenterDelegate;
+        public HTMLTextContainerEvents2_onmouseleaveEventHandler m_onmouseleaveDelegate;
+        public HTMLTextContainerEvents2_onactivateEventHandler m_onactivateDelegate;
+        public HTMLTextContainerEvents2_ondeactivateEventHandler m_ondeactivateDelegate;
+        public HTMLTextContainerEvents2_onbeforedeactivateEventHandler m_onbeforedeactivateDelegate;
+        public HTMLTextContainerEvents2_onbeforeactivateEventHandler m_onbeforeactivateDelegate;
+        public HTMLTextContainerEvents2_onfocusinEventHandler m_onfocusinDelegate;
+        public HTMLTextContainerEvents2_onfocusoutEventHandler m_onfocusoutDelegate;
+        public HTMLTextContainerEvents2_onmoveEventHandler m_onmoveDelegate;
+        public HTMLTextContainerEvents2_oncontrolselectEventHandler m_oncontrolselectDelegate;
+        public HTMLTextContainerEvents2_onmovestartEventHandler m_onmovestartDelegate;
+        public HTMLTextContainerEvents2_onmoveendEventHandler m_onmoveendDelegate;
+        public HTMLTextContainerEvents2_onresizestartEventHandler m_onresizestartDelegate;
+        public HTMLTextContainerEvents2_onresizeendEventHandler m_onresizeendDelegate;
+        public HTMLTextContainerEvents2_onmousewheelEventHandler m_onmousewheelDelegate;
+        public HTMLTextContainerEvents2_onchangeEventHandler m_onchangeDelegate;
+        public HTMLTextContainerEvents2_onselectEventHandler m_onselectDelegate;
+        public HTMLTextContainerEvents2_onhelpEventHandler m_onhelpDelegate;
+        public HTMLTextContainerEvents2_onclickEventHandler m_onclickDelegate;
+        public HTMLTextContainerEvents2_ondblclickEventHandler m_ondblclickDelegate;
+        public HTMLTextContainerEvents2_onkeypressEventHandler m_onkeypressDelegate;
+        public HTMLTextContainerEvents2_onkeydownEventHandler m_onkeydownDelegate;
+        public HTMLTextContainerEvents2_onkeyupEventHandler m_onkeyupDelegate;
+        public HTMLTextContainerEvents2_onmouseoutEventHandler m_onmouseoutDelegate;
+        public HTMLTextContainerEvents2_onmouseoverEventHandler m_onmouseoverDelegate;
+        public HTMLTextContainerEvents2_onmousemoveEventHandler m_onmousemoveDelegate;
+        public HTMLTextContainerEvents2_onmousedownEventHandler m_onmousedownDelegate;
+        public HTMLTextContainerEvents2_onmouseupEventHandler m_onmouseupDelegate;
+        public HTMLTextContainerEvents2_onselectstartEventHandler m_onselectstartDelegate;
+        public HTMLTextContainerEvents2_onfilterchangeEventHandler m_onfilterchangeDelegate;
+        public HTMLTextContainerEvents2_ondragstartEventHandler m_ondragstartDelegate;
+        public HTMLTextContainerEvents2_onbeforeupdateEventHandler m_onbeforeupdateDelegate;
+        public HTMLTextContainerEvents2_onafterupdateEventHandler m_onafterupdateDelegate;
+        public HTMLTextContainerEvents2_onerrorupdateEventHandler m_onerrorupdateDelegate;
+        public HTMLTextContainerEvents2_onrowexitEventHandler m_onrowexitDelegate;
+        public HTMLTextContainerEvents2_onrowenterEventHandler m_onrowenterDelegate;
+        public HTMLTextContainerEvents2_ondatasetchangedEventHandler m_ondatasetchangedDelegate;
+        public HTMLTextContainerEvents2_ondataavailableEventHandler m_ondataavailableDelegate;
+        public HTMLTextContainerEvents2_ondatasetcompleteEventHandler m_ondatasetcompleteDelegate;
+        public HTMLTextContainerEvents2_onlosecaptureEventHandler m_onlosecaptureDelegate;
+        public HTMLTextContainerEvents2_onpropertychangeEventHandler m_onpropertychangeDelegate;
+        public HTMLTextContainerEvents2_onscrollEventHandler m_onscrollDelegate;
+        public HTMLTextContainerEvents2_onfocusEventHandler m_onfocusDelegate;
+        public HTMLTextContainerEvents2_onblurEventHandler m_onblurDelegate;
+        public HTMLTextContainerEvents2_onresizeEventHandler m_onresizeDelegate;
+        public HTMLTextContainerEvents2_ondragEventHandler m_ondragDelegate;
+        public HTMLTextContainerEvents2_ondragendEventHandler m_ondragendDelegate;
+        public HTMLTextContainerEvents2_ondragenterEventHandler m_ondragenterDelegate;
+        public HTMLTextContainerEvents2_ondragoverEventHandler m_ondragoverDelegate;
+
 		/// <summary>
 		/// Handlers that return nothing only run when a delegate is attached; with none attached
 		/// the event is ignored and nothing is returned to the page.

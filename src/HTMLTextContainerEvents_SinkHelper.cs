@@ -6,6 +6,73 @@ namespace mshtml
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     public sealed partial class HTMLTextContainerEvents_SinkHelper : HTMLTextContainerEvents
     {
+        int m_dwCookie;
+        public HTMLTextContainerEvents_onselectEventHandler m_onselectDelegate;
+        public HTMLTextContainerEvents_ondragleaveEventHandler m_ondragleaveDelegate;
+        public HTMLTextContainerEvents_ondropEventHandler m_ondropDelegate;
+        public HTMLTextContainerEvents_onbeforecutEventHandler m_onbeforecutDelegate;
+        public HTMLTextContainerEvents_oncutEventHandler m_oncutDelegate;
+        public HTMLTextContainerEvents_onbeforecopyEventHandler m_onbeforecopyDelegate;
+        public HTMLTextContainerEvents_oncopyEventHandler m_oncopyDelegate;
+        public HTMLTextContainerEvents_onbeforepasteEventHandler m_onbeforepasteDelegate;
+        public HTMLTextContainerEvents_onpasteEventHandler m_onpasteDelegate;
+        public HTMLTextContainerEvents_oncontextmenuEventHandler m_oncontextmenuDelegate;
+        public HTMLTextContainerEvents_onrowsdeleteEventHandler m_onrowsdeleteDelegate;
+        public HTMLTextContainerEvents_onrowsinsertedEventHandler m_onrowsinsertedDelegate;
+        public HTMLTextContainerEvents_oncellchangeEventHandler m_oncellchangeDelegate;
+        public HTMLTextContainerEvents_onreadystatechangeEventHandler m_onreadystatechangeDelegate;
+        public HTMLTextContainerEvents_onbeforeeditfocusEventHandler m_onbeforeeditfocusDelegate;
+        public HTMLTextContainerEvents_onlayoutcompleteEventHandler m_onlayoutcompleteDelegate;
+        public HTMLTextContainerEvents_onpageEventHandler m_onpageDelegate;
+        public HTMLTextContainerEvents_onbeforedeactivateEventHandler m_onbeforedeactivateDelegate;
+        public HTMLTextContainerEvents_onbeforeactivateEventHandler m_onbeforeactivateDelegate;
+        public HTMLTextContainerEvents_onmoveEventHandler m_onmoveDelegate;
+        public HTMLTextContainerEvents_oncontrolselectEventHandler m_oncontrolselectDelegate;
+        public HTMLTextContainerEvents_onmovestartEventHandler m_onmovestartDelegate;
+        public HTMLTextContainerEvents_onmoveendEventHandler m_onmoveendDelegate;
+        public HTMLTextContainerEvents_onresizestartEventHandler m_onresizestartDelegate;
+        public HTMLTextContainerEvents_onresizeendEventHandler m_onresizeendDelegate;
+        public HTMLTextContainerEvents_onmouseenterEventHandler m_onmouseenterDelegate;
+        public HTMLTextContainerEvents_onmouseleaveEventHandler m_onmouseleaveDelegate;
+        public HTMLTextContainerEvents_onmousewheelEventHandler m_onmousewheelDelegate;
+        public HTMLTextContainerEvents_onactivateEventHandler m_onactivateDelegate;
+        public HTMLTextContainerEvents_ondeactivateEventHandler m_ondeactivateDelegate;
+        public HTMLTextContainerEvents_onfocusinEventHandler m_onfocusinDelegate;
+        public HTMLTextContainerEvents_onfocusoutEventHandler m_onfocusoutDelegate;
+        public HTMLTextContainerEvents_onchangeEventHandler m_onchangeDelegate;
+        public HTMLTextContainerEvents_onhelpEventHandler m_onhelpDelegate;
+        public HTMLTextContainerEvents_onclickEventHandler m_onclickDelegate;
+        public HTMLTextContainerEvents_ondblclickEventHandler m_ondblclickDelegate;
+        public HTMLTextContainerEvents_onkeypressEventHandler m_onkeypressDelegate;
+        public HTMLTextContainerEvents_onkeydownEventHandler m_onkeydownDelegate;
+        public HTMLTextContainerEvents_onkeyupEventHandler m_onkeyupDelegate;
+        public HTMLTextContainerEvents_onmouseoutEventHandler m_onmouseoutDelegate;
+        public HTMLTextContainerEvents_onmouseoverEventHandler m_onmouseoverDelegate;
+        public HTMLTextContainerEvents_onmousemoveEventHandler m_onmousemoveDelegate;
+        public HTMLTextContainerEvents_onmousedownEventHandler m_onmousedownDelegate;
+        public HTMLTextContainerEvents_onmouseupEventHandler m_onmouseupDelegate;
+        public HTMLTextContainerEvents_onselectstartEventHandler m_onselectstartDelegate;
+        public HTMLTextContainerEvents_onfilterchangeEventHandler m_onfilterchangeDelegate;
+        public HTMLTextContainerEvents_ondragstartEventHandler m_ondragstartDelegate;
+        public HTMLTextContainerEvents_onbeforeupdateEventHandler m_onbeforeupdateDelegate;
+        public HTMLTextContainerEvents_onafterupdateEventHandler m_onafterupdateDelegate;
+        public HTMLTextContainerEvents_onerrorupdateEventHandler m_onerrorupdateDelegate;
+        public HTMLTextContainerEvents_onrowexitEventHandler m_onrowexitDelegate;
+        public HTMLTextContainerEvents_onrowenterEventHandler m_onrowenterDelegate;
+        public HTMLTextContainerEvents_ondatasetchangedEventHandler m_ondatasetchangedDelegate;
+        public HTMLTextContainerEvents_ondataavailableEventHandler m_ondataavailableDelegate;
+        public HTMLTextContainerEvents_ondatasetcompleteEventHandler m_ondatasetcompleteDelegate;
+        public HTMLTextContainerEvents_onlosecaptureEventHandler m_onlosecaptureDelegate;
+        public HTMLTextContainerEvents_onpropertychangeEventHandler m_onpropertychangeDelegate;
+        public HTMLTextContainerEvents_onscrollEventHandler m_onscrollDelegate;
+        public HTMLTextContainerEvents_onfocusEventHandler m_onfocusDelegate;
+        public HTMLTextContainerEvents_onblurEventHandler m_onblurDelegate;
+        public HTMLTextContainerEvents_onresizeEventHandler m_onresizeDelegate;
+        public HTMLTextContainerEvents_ondragEventHandler m_ondragDelegate;
+        public HTMLTextContainerEvents_ondragendEventHandler m_ondragendDelegate;
+        public HTMLTextContainerEvents_ondragenterEventHandler m_ondragenterDelegate;
+        public HTMLTextContainerEvents_ondragoverEventHandler m_ondragoverDelegate;
+
         /// <summary>
         /// Void events give the browser nothing back, so for these the handler can only observe the
         /// event and has no answer to return.

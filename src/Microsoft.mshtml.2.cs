@@ -3,8 +3,74 @@ namespace mshtml
     using System.Runtime.InteropServices;
 
     [ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FHidden)]
-    public sealed partial class HTMLScriptEvents_SinkHelper
+    public sealed partial class HTMLScriptEvents_SinkHelper : HTMLScriptEvents
     {
+        int m_dwCookie;
+        public HTMLScriptEvents_ondragleaveEventHandler m_ondragleaveDelegate;
+        public HTMLScriptEvents_ondropEventHandler m_ondropDelegate;
+        public HTMLScriptEvents_onbeforecutEventHandler m_onbeforecutDelegate;
+        public HTMLScriptEvents_oncutEventHandler m_oncutDelegate;
+        public HTMLScriptEvents_onbeforecopyEventHandler m_onbeforecopyDelegate;
+        public HTMLScriptEvents_oncopyEventHandler m_oncopyDelegate;
+        public HTMLScriptEvents_onbeforepasteEventHandler m_onbeforepasteDelegate;
+        public HTMLScriptEvents_onpasteEventHandler m_onpasteDelegate;
+        public HTMLScriptEvents_oncontextmenuEventHandler m_oncontextmenuDelegate;
+        public HTMLScriptEvents_onrowsdeleteEventHandler m_onrowsdeleteDelegate;
+        public HTMLScriptEvents_onrowsinsertedEventHandler m_onrowsinsertedDelegate;
+        public HTMLScriptEvents_oncellchangeEventHandler m_oncellchangeDelegate;
+        public HTMLScriptEvents_onreadystatechangeEventHandler m_onreadystatechangeDelegate;
+        public HTMLScriptEvents_onbeforeeditfocusEventHandler m_onbeforeeditfocusDelegate;
+        public HTMLScriptEvents_onlayoutcompleteEventHandler m_onlayoutcompleteDelegate;
+        public HTMLScriptEvents_onpageEventHandler m_onpageDelegate;
+        public HTMLScriptEvents_onbeforedeactivateEventHandler m_onbeforedeactivateDelegate;
+        public HTMLScriptEvents_onbeforeactivateEventHandler m_onbeforeactivateDelegate;
+        public HTMLScriptEvents_onmoveEventHandler m_onmoveDelegate;
+        public HTMLScriptEvents_oncontrolselectEventHandler m_oncontrolselectDelegate;
+        public HTMLScriptEvents_onmovestartEventHandler m_onmovestartDelegate;
+        public HTMLScriptEvents_onmoveendEventHandler m_onmoveendDelegate;
+        public HTMLScriptEvents_onresizestartEventHandler m_onresizestartDelegate;
+        public HTMLScriptEvents_onresizeendEventHandler m_onresizeendDelegate;
+        public HTMLScriptEvents_onmouseenterEventHandler m_onmouseenterDelegate;
+        public HTMLScriptEvents_onmouseleaveEventHandler m_onmouseleaveDelegate;
+        public HTMLScriptEvents_onmousewheelEventHandler m_onmousewheelDelegate;
+        public HTMLScriptEvents_onactivateEventHandler m_onactivateDelegate;
+        public HTMLScriptEvents_ondeactivateEventHandler m_ondeactivateDelegate;
+        public HTMLScriptEvents_onfocusinEventHandler m_onfocusinDelegate;
+        public HTMLScriptEvents_onfocusoutEventHandler m_onfocusoutDelegate;
+        public HTMLScriptEvents_onerrorEventHandler m_onerrorDelegate;
+        public HTMLScriptEvents_onhelpEventHandler m_onhelpDelegate;
+        public HTMLScriptEvents_onclickEventHandler m_onclickDelegate;
+        public HTMLScriptEvents_ondblclickEventHandler m_ondblclickDelegate;
+        public HTMLScriptEvents_onkeypressEventHandler m_onkeypressDelegate;
+        public HTMLScriptEvents_onkeydownEventHandler m_onkeydownDelegate;
+        public HTMLScriptEvents_onkeyupEventHandler m_onkeyupDelegate;
+        public HTMLScriptEvents_onmouseoutEventHandler m_onmouseoutDelegate;
+        public HTMLScriptEvents_onmouseoverEventHandler m_onmouseoverDelegate;
+        public HTMLScriptEvents_onmousemoveEventHandler m_onmousemoveDelegate;
+        public HTMLScriptEvents_onmousedownEventHandler m_onmousedownDelegate;
+        public HTMLScriptEvents_onmouseupEventHandler m_onmouseupDelegate;
+        public HTMLScriptEvents_onselectstartEventHandler m_onselectstartDelegate;
+        public HTMLScriptEvents_onfilterchangeEventHandler m_onfilterchangeDelegate;
+        public HTMLScriptEvents_ondragstartEventHandler m_ondragstartDelegate;
+        public HTMLScriptEvents_onbeforeupdateEventHandler m_onbeforeupdateDelegate;
+        public HTMLScriptEvents_onafterupdateEventHandler m_onafterupdateDelegate;
+        public HTMLScriptEvents_onerrorupdateEventHandler m_onerrorupdateDelegate;
+        public HTMLScriptEvents_onrowexitEventHandler m_onrowexitDelegate;
+        public HTMLScriptEvents_onrowenterEventHandler m_onrowenterDelegate;
+        public HTMLScriptEvents_ondatasetchangedEventHandler m_ondatasetchangedDelegate;
+        public HTMLScriptEvents_ondataavailableEventHandler m_ondataavailableDelegate;
+        public HTMLScriptEvents_ondatasetcompleteEventHandler m_ondatasetcompleteDelegate;
+        public HTMLScriptEvents_onlosecaptureEventHandler m_onlosecaptureDelegate;
+        public HTMLScriptEvents_onpropertychangeEventHandler m_onpropertychangeDelegate;
+        public HTMLScriptEvents_onscrollEventHandler m_onscrollDelegate;
+        public HTMLScriptEvents_onfocusEventHandler m_onfocusDelegate;
+        public HTMLScriptEvents_onblurEventHandler m_onblurDelegate;
+        public HTMLScriptEvents_onresizeEventHandler m_onresizeDelegate;
+        public HTMLScriptEvents_ondragEventHandler m_ondragDelegate;
+        public HTMLScriptEvents_ondragendEventHandler m_ondragendDelegate;
+        public HTMLScriptEvents_ondragenterEventHandler m_ondragenterDelegate;
+        public HTMLScriptEvents_ondragoverEventHandler m_ondragoverDelegate;
+
         // Methods
         internal HTMLScriptEvents_SinkHelper()
         {

@@ -2,7 +2,72 @@ namespace mshtml {
 using System.Runtime.InteropServices;
 [TypeLibType(TypeLibTypeFlags.FHidden)]
 [ClassInterface(ClassInterfaceType.None)]
-public sealed partial class HTMLTableEvents_SinkHelper {
+public sealed partial class HTMLTableEvents_SinkHelper : HTMLTableEvents {
+    int m_dwCookie;
+    public HTMLTableEvents_ondragleaveEventHandler m_ondragleaveDelegate;
+    public HTMLTableEvents_ondropEventHandler m_ondropDelegate;
+    public HTMLTableEvents_onbeforecutEventHandler m_onbeforecutDelegate;
+    public HTMLTableEvents_oncutEventHandler m_oncutDelegate;
+    public HTMLTableEvents_onbeforecopyEventHandler m_onbeforecopyDelegate;
+    public HTMLTableEvents_oncopyEventHandler m_oncopyDelegate;
+    public HTMLTableEvents_onbeforepasteEventHandler m_onbeforepasteDelegate;
+    public HTMLTableEvents_onpasteEventHandler m_onpasteDelegate;
+    public HTMLTableEvents_oncontextmenuEventHandler m_oncontextmenuDelegate;
+    public HTMLTableEvents_onrowsdeleteEventHandler m_onrowsdeleteDelegate;
+    public HTMLTableEvents_onrowsinsertedEventHandler m_onrowsinsertedDelegate;
+    public HTMLTableEvents_oncellchangeEventHandler m_oncellchangeDelegate;
+    public HTMLTableEvents_onreadystatechangeEventHandler m_onreadystatechangeDelegate;
+    public HTMLTableEvents_onbeforeeditfocusEventHandler m_onbeforeeditfocusDelegate;
+    public HTMLTableEvents_onlayoutcompleteEventHandler m_onlayoutcompleteDelegate;
+    public HTMLTableEvents_onpageEventHandler m_onpageDelegate;
+    public HTMLTableEvents_onbeforedeactivateEventHandler m_onbeforedeactivateDelegate;
+    public HTMLTableEvents_onbeforeactivateEventHandler m_onbeforeactivateDelegate;
+    public HTMLTableEvents_onmoveEventHandler m_onmoveDelegate;
+    public HTMLTableEvents_oncontrolselectEventHandler m_oncontrolselectDelegate;
+    public HTMLTableEvents_onmovestartEventHandler m_onmovestartDelegate;
+    public HTMLTableEvents_onmoveendEventHandler m_onmoveendDelegate;
+    public HTMLTableEvents_onresizestartEventHandler m_onresizestartDelegate;
+    public HTMLTableEvents_onresizeendEventHandler m_onresizeendDelegate;
+    public HTMLTableEvents_onmouseenterEventHandler m_onmouseenterDelegate;
+    public HTMLTableEvents_onmouseleaveEventHandler m_onmouseleaveDelegate;
+    public HTMLTableEvents_onmousewheelEventHandler m_onmousewheelDelegate;
+    public HTMLTableEvents_onactivateEventHandler m_onactivateDelegate;
+    public HTMLTableEvents_ondeactivateEventHandler m_ondeactivateDelegate;
+    public HTMLTableEvents_onfocusinEventHandler m_onfocusinDelegate;
+    public HTMLTableEvents_onfocusoutEventHandler m_onfocusoutDelegate;
+    public HTMLTableEvents_onhelpEventHandler m_onhelpDelegate;
+    public HTMLTableEvents_onclickEventHandler m_onclickDelegate;
+    public HTMLTableEvents_ondblclickEventHandler m_ondblclickDelegate;
+    public HTMLTableEvents_onkeypressEventHandler m_onkeypressDelegate;
+    public HTMLTableEvents_onkeydownEventHandler m_onkeydownDelegate;
+    public HTMLTableEvents_onkeyupEventHandler m_onkeyupDelegate;
+    public HTMLTableEvents_onmouseoutEventHandler m_onmouseoutDelegate;
+    public HTMLTableEvents_onmouseoverEventHandler m_onmouseoverDelegate;
+    public HTMLTableEvents_onmousemoveEventHandler m_onmousemoveDelegate;
+    public HTMLTableEvents_onmousedownEventHandler m_onmousedownDelegate;
+    public HTMLTableEvents_onmouseupEventHandler m_onmouseupDelegate;
+    public HTMLTableEvents_onselectstartEventHandler m_onselectstartDelegate;
+    public HTMLTableEvents_onfilterchangeEventHandler m_onfilterchangeDelegate;
+    public HTMLTableEvents_ondragstartEventHandler m_ondragstartDelegate;
+    public HTMLTableEvents_onbeforeupdateEventHandler m_onbeforeupdateDelegate;
+    public HTMLTableEvents_onafterupdateEventHandler m_onafterupdateDelegate;
+    public HTMLTableEvents_onerrorupdateEventHandler m_onerrorupdateDelegate;
+    public HTMLTableEvents_onrowexitEventHandler m_onrowexitDelegate;
+    public HTMLTableEvents_onrowenterEventHandler m_onrowenterDelegate;
+    public HTMLTableEvents_ondatasetchangedEventHandler m_ondatasetchangedDelegate;
+    public HTMLTableEvents_ondataavailableEventHandler m_ondataavailableDelegate;
+    public HTMLTableEvents_ondatasetcompleteEventHandler m_ondatasetcompleteDelegate;
+    public HTMLTableEvents_onlosecaptureEventHandler m_onlosecaptureDelegate;
+    public HTMLTableEvents_onpropertychangeEventHandler m_onpropertychangeDelegate;
+    public HTMLTableEvents_onscrollEventHandler m_onscrollDelegate;
+    public HTMLTableEvents_onfocusEventHandler m_onfocusDelegate;
+    public HTMLTableEvents_onblurEventHandler m_onblurDelegate;
+    public HTMLTableEvents_onresizeEventHandler m_onresizeDelegate;
+    public HTMLTableEvents_ondragEventHandler m_ondragDelegate;
+    public HTMLTableEvents_ondragendEventHandler m_ondragendDelegate;
+    public HTMLTableEvents_ondragenterEventHandler m_ondragenterDelegate;
+    public HTMLTableEvents_ondragoverEventHandler m_ondragoverDelegate;
+
     /// <summary>
     /// Void events have no answer for the browser. When no handler is registered the call returns
     /// without doing anything.

@@ -4,8 +4,76 @@ namespace mshtml
 
 	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	[ClassInterface(ClassInterfaceType.None)]
-	public sealed partial class HTMLInputImageEvents_SinkHelper
+	public sealed partial class HTMLInputImageEvents_SinkHelper : HTMLInputImageEvents
 	{
+		int m_dwCookie;
+		public HTMLInputImageEvents_onerrorEventHandler m_onerrorDelegate;
+		public HTMLInputImageEvents_onabortEventHandler m_onabortDelegate;
+		public HTMLInputImageEvents_ondragleaveEventHandler m_ondragleaveDelegate;
+		public HTMLInputImageEvents_ondropEventHandler m_ondropDelegate;
+		public HTMLInputImageEvents_onbeforecutEventHandler m_onbeforecutDelegate;
+		public HTMLInputImageEvents_oncutEventHandler m_oncutDelegate;
+		public HTMLInputImageEvents_onbeforecopyEventHandler m_onbeforecopyDelegate;
+		public HTMLInputImageEvents_oncopyEventHandler m_oncopyDelegate;
+		public HTMLInputImageEvents_onbeforepasteEventHandler m_onbeforepasteDelegate;
+		public HTMLInputImageEvents_onpasteEventHandler m_onpasteDelegate;
+		public HTMLInputImageEvents_oncontextmenuEventHandler m_oncontextmenuDelegate;
+		public HTMLInputImageEvents_onrowsdeleteEventHandler m_onrowsdeleteDelegate;
+		public HTMLInputImageEvents_onrowsinsertedEventHandler m_onrowsinsertedDelegate;
+		public HTMLInputImageEvents_oncellchangeEventHandler m_oncellchangeDelegate;
+		public HTMLInputImageEvents_onreadystatechangeEventHandler m_onreadystatechangeDelegate;
+		public HTMLInputImageEvents_onbeforeeditfocusEventHandler m_onbeforeeditfocusDelegate;
+		public HTMLInputImageEvents_onlayoutcompleteEventHandler m_onlayoutcompleteDelegate;
+		public HTMLInputImageEvents_onpageEventHandler m_onpageDelegate;
+		public HTMLInputImageEvents_onbeforedeactivateEventHandler m_onbeforedeactivateDelegate;
+		public HTMLInputImageEvents_onbeforeactivateEventHandler m_onbeforeactivateDelegate;
+		public HTMLInputImageEvents_onmoveEventHandler m_onmoveDelegate;
+		public HTMLInputImageEvents_oncontrolselectEventHandler m_oncontrolselectDelegate;
+		public HTMLInputImageEvents_onmovestartEventHandler m_onmovestartDelegate;
+		public HTMLInputImageEvents_onmoveendEventHandler m_onmoveendDelegate;
+		public HTMLInputImageEvents_onresizestartEventHandler m_onresizestartDelegate;
+		public HTMLInputImageEvents_onresizeendEventHandler m_onresizeendDelegate;
+		public HTMLInputImageEvents_onmouseenterEventHandler m_onmouseenterDelegate;
+		public HTMLInputImageEvents_onmouseleaveEventHandler m_onmouseleaveDelegate;
+		public HTMLInputImageEvents_onmousewheelEventHandler m_onmousewheelDelegate;
+		public HTMLInputImageEvents_onactivateEventHandler m_onactivateDelegate;
+		public HTMLInputImageEvents_ondeactivateEventHandler m_ondeactivateDelegate;
+		public HTMLInputImageEvents_onfocusinEventHandler m_onfocusinDelegate;
+		public HTMLInputImageEvents_onfocusoutEventHandler m_onfocusoutDelegate;
+		public HTMLInputImageEvents_onloadEventHandler m_onloadDelegate;
+		public HTMLInputImageEvents_onhelpEventHandler m_onhelpDelegate;
+		public HTMLInputImageEvents_onclickEventHandler m_onclickDelegate;
+		public HTMLInputImageEvents_ondblclickEventHandler m_ondblclickDelegate;
+		public HTMLInputImageEvents_onkeypressEventHandler m_onkeypressDelegate;
+		public HTMLInputImageEvents_onkeydownEventHandler m_onkeydownDelegate;
+		public HTMLInputImageEvents_onkeyupEventHandler m_onkeyupDelegate;
+		public HTMLInputImageEvents_onmouseoutEventHandler m_onmouseoutDelegate;
+		public HTMLInputImageEvents_onmouseoverEventHandler m_onmouseoverDelegate;
+		public HTMLInputImageEvents_onmousemoveEventHandler m_onmousemoveDelegate;
+		public HTMLInputImageEvents_onmousedownEventHandler m_onmousedownDelegate;
+		public HTMLInputImageEvents_onmouseupEventHandler m_onmouseupDelegate;
+		public HTMLInputImageEvents_onselectstartEventHandler m_onselectstartDelegate;
+		public HTMLInputImageEvents_onfilterchangeEventHandler m_onfilterchangeDelegate;
+		public HTMLInputImageEvents_ondragstartEventHandler m_ondragstartDelegate;
+		public HTMLInputImageEvents_onbeforeupdateEventHandler m_onbeforeupdateDelegate;
+		public HTMLInputImageEvents_onafterupdateEventHandler m_onafterupdateDelegate;
+		public HTMLInputImageEvents_onerrorupdateEventHandler m_onerrorupdateDelegate;
+		public HTMLInputImageEvents_onrowexitEventHandler m_onrowexitDelegate;
+		public HTMLInputImageEvents_onrowenterEventHandler m_onrowenterDelegate;
+		public HTMLInputImageEvents_ondatasetchangedEventHandler m_ondatasetchangedDelegate;
+		public HTMLInputImageEvents_ondataavailableEventHandler m_ondataavailableDelegate;
+		public HTMLInputImageEvents_ondatasetcompleteEventHandler m_ondatasetcompleteDelegate;
+		public HTMLInputImageEvents_onlosecaptureEventHandler m_onlosecaptureDelegate;
+		public HTMLInputImageEvents_onpropertychangeEventHandler m_onpropertychangeDelegate;
+		public HTMLInputImageEvents_onscrollEventHandler m_onscrollDelegate;
+		public HTMLInputImageEvents_onfocusEventHandler m_onfocusDelegate;
+		public HTMLInputImageEvents_onblurEventHandler m_onblurDelegate;
+		public HTMLInputImageEvents_onresizeEventHandler m_onresizeDelegate;
+		public HTMLInputImageEvents_ondragEventHandler m_ondragDelegate;
+		public HTMLInputImageEvents_ondragendEventHandler m_ondragendDelegate;
+		public HTMLInputImageEvents_ondragenterEventHandler m_ondragenterDelegate;
+		public HTMLInputImageEvents_ondragoverEventHandler m_ondragoverDelegate;
+
 		/// <summary>
 		/// Runs on the COM event callback. Copying the field into a local before the null check
 		/// means a handler removed on another thread between the check and the call cannot cause a

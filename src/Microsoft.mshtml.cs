@@ -8,8 +8,72 @@ namespace mshtml
     /// </summary>
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ClassInterface(ClassInterfaceType.None)]
-    public sealed partial class HTMLButtonElementEvents2_SinkHelper
+    public sealed partial class HTMLButtonElementEvents2_SinkHelper : HTMLButtonElementEvents2
     {
+        int m_dwCookie;
+        public HTMLButtonElementEvents2_ondragleaveEventHandler m_ondragleaveDelegate;
+        public HTMLButtonElementEvents2_ondropEventHandler m_ondropDelegate;
+        public HTMLButtonElementEvents2_onbeforecutEventHandler m_onbeforecutDelegate;
+        public HTMLButtonElementEvents2_oncutEventHandler m_oncutDelegate;
+        public HTMLButtonElementEvents2_onbeforecopyEventHandler m_onbeforecopyDelegate;
+        public HTMLButtonElementEvents2_oncopyEventHandler m_oncopyDelegate;
+        public HTMLButtonElementEvents2_onbeforepasteEventHandler m_onbeforepasteDelegate;
+        public HTMLButtonElementEvents2_onpasteEventHandler m_onpasteDelegate;
+        public HTMLButtonElementEvents2_oncontextmenuEventHandler m_oncontextmenuDelegate;
+        public HTMLButtonElementEvents2_onrowsdeleteEventHandler m_onrowsdeleteDelegate;
+        public HTMLButtonElementEvents2_onrowsinsertedEventHandler m_onrowsinsertedDelegate;
+        public HTMLButtonElementEvents2_oncellchangeEventHandler m_oncellchangeDelegate;
+        public HTMLButtonElementEvents2_onreadystatechangeEventHandler m_onreadystatechangeDelegate;
+        public HTMLButtonElementEvents2_onlayoutcompleteEventHandler m_onlayoutcompleteDelegate;
+        public HTMLButtonElementEvents2_onpageEventHandler m_onpageDelegate;
+        public HTMLButtonElementEvents2_onmouseenterEventHandler m_onmouseenterDelegate;
+        public HTMLButtonElementEvents2_onmouseleaveEventHandler m_onmouseleaveDelegate;
+        public HTMLButtonElementEvents2_onactivateEventHandler m_onactivateDelegate;
+        public HTMLButtonElementEvents2_ondeactivateEventHandler m_ondeactivateDelegate;
+        public HTMLButtonElementEvents2_onbeforedeactivateEventHandler m_onbeforedeactivateDelegate;
+        public HTMLButtonElementEvents2_onbeforeactivateEventHandler m_onbeforeactivateDelegate;
+        public HTMLButtonElementEvents2_onfocusinEventHandler m_onfocusinDelegate;
+        public HTMLButtonElementEvents2_onfocusoutEventHandler m_onfocusoutDelegate;
+        public HTMLButtonElementEvents2_onmoveEventHandler m_onmoveDelegate;
+        public HTMLButtonElementEvents2_oncontrolselectEventHandler m_oncontrolselectDelegate;
+        public HTMLButtonElementEvents2_onmovestartEventHandler m_onmovestartDelegate;
+        public HTMLButtonElementEvents2_onmoveendEventHandler m_onmoveendDelegate;
+        public HTMLButtonElementEvents2_onresizestartEventHandler m_onresizestartDelegate;
+        public HTMLButtonElementEvents2_onresizeendEventHandler m_onresizeendDelegate;
+        public HTMLButtonElementEvents2_onmousewheelEventHandler m_onmousewheelDelegate;
+        public HTMLButtonElementEvents2_onhelpEventHandler m_onhelpDelegate;
+        public HTMLButtonElementEvents2_onclickEventHandler m_onclickDelegate;
+        public HTMLButtonElementEvents2_ondblclickEventHandler m_ondblclickDelegate;
+        public HTMLButtonElementEvents2_onkeypressEventHandler m_onkeypressDelegate;
+        public HTMLButtonElementEvents2_onkeydownEventHandler m_onkeydownDelegate;
+        public HTMLButtonElementEvents2_onkeyupEventHandler m_onkeyupDelegate;
+        public HTMLButtonElementEvents2_onmouseoutEventHandler m_onmouseoutDelegate;
+        public HTMLButtonElementEvents2_onmouseoverEventHandler m_onmouseoverDelegate;
+        public HTMLButtonElementEvents2_onmousemoveEventHandler m_onmousemoveDelegate;
+        public HTMLButtonElementEvents2_onmousedownEventHandler m_onmousedownDelegate;
+        public HTMLButtonElementEvents2_onmouseupEventHandler m_onmouseupDelegate;
+        public HTMLButtonElementEvents2_onselectstartEventHandler m_onselectstartDelegate;
+        public HTMLButtonElementEvents2_onfilterchangeEventHandler m_onfilterchangeDelegate;
+        public HTMLButtonElementEvents2_ondragstartEventHandler m_ondragstartDelegate;
+        public HTMLButtonElementEvents2_onbeforeupdateEventHandler m_onbeforeupdateDelegate;
+        public HTMLButtonElementEvents2_onafterupdateEventHandler m_onafterupdateDelegate;
+        public HTMLButtonElementEvents2_onerrorupdateEventHandler m_onerrorupdateDelegate;
+        public HTMLButtonElementEvents2_onrowexitEventHandler m_onrowexitDelegate;
+        public HTMLButtonElementEvents2_onrowenterEventHandler m_onrowenterDelegate;
+        public HTMLButtonElementEvents2_ondatasetchangedEventHandler m_ondatasetchangedDelegate;
+        public HTMLButtonElementEvents2_ondataavailableEventHandler m_ondataavailableDelegate;
+        public HTMLButtonElementEvents2_ondatasetcompleteEventHandler m_ondatasetcompleteDelegate;
+        public HTMLButtonElementEvents2_onlosecaptureEventHandler m_onlosecaptureDelegate;
+        public HTMLButtonElementEvents2_onpropertychangeEventHandler m_onpropertychangeDelegate;
+        public HTMLButtonElementEvents2_onscrollEventHandler m_onscrollDelegate;
+        public HTMLButtonElementEvents2_onfocusEventHandler m_onfocusDelegate;
+        public HTMLButtonElementEvents2_onblurEventHandler m_onblurDelegate;
+        public HTMLButtonElementEvents2_onresizeEventHandler m_onresizeDelegate;
+        public HTMLButtonElementEvents2_ondragEventHandler m_ondragDelegate;
+        public HTMLButtonElementEvents2_ondragendEventHandler m_ondragendDelegate;
+        public HTMLButtonElementEvents2_ondragenterEventHandler m_ondragenterDelegate;
+        public HTMLButtonElementEvents2_ondragoverEventHandler m_ondragoverDelegate;
+
         /// <summary>
         /// Event sink entry point
         /// </summary>
