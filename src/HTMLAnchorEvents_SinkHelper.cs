@@ -7,6 +7,7 @@ namespace mshtml
     public sealed partial class HTMLAnchorEvents_SinkHelper : HTMLAnchorEvents
     {
         int m_dwCookie;
+        System.Runtime.InteropServices.ComTypes.IConnectionPoint m_connectionPoint;
         public HTMLAnchorEvents_ondragleaveEventHandler m_ondragleaveDelegate;
         public HTMLAnchorEvents_ondropEventHandler m_ondropDelegate;
         public HTMLAnchorEvents_onbeforecutEventHandler m_onbeforecutDelegate;
@@ -78,7 +79,7 @@ namespace mshtml
         /// </summary>
         internal HTMLAnchorEvents_SinkHelper()
         {
-            // The cookie starts at zero; nothing in this class changes it afterwards.
+            // The cookie starts at zero; Connect sets it and Disconnect clears it.
             m_dwCookie = 0;
             m_ondragleaveDelegate = null;
             m_ondropDelegate = null;
@@ -143,6 +144,28 @@ namespace mshtml
             m_ondragendDelegate = null;
             m_ondragenterDelegate = null;
             m_ondragoverDelegate = null;
+        }
+
+        /// <summary>
+        /// Creates a sink and advises it on the source's connection point for HTMLAnchorEvents;
+        /// the caller then assigns its handlers to the sink's m_...Delegate fields.
+        /// </summary>
+        public static HTMLAnchorEvents_SinkHelper Connect(object source)
+        {
+            HTMLAnchorEvents_SinkHelper sink = new HTMLAnchorEvents_SinkHelper();
+            System.Guid iid = typeof(HTMLAnchorEvents).GUID;
+            ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)source).FindConnectionPoint(ref iid, out sink.m_connectionPoint);
+            sink.m_connectionPoint.Advise(sink, out sink.m_dwCookie);
+            return sink;
+        }
+
+        /// <summary>
+        /// Ends the connection that Connect made.
+        /// </summary>
+        public void Disconnect()
+        {
+            m_connectionPoint.Unadvise(m_dwCookie);
+            m_dwCookie = 0;
         }
 
         /// <summary>

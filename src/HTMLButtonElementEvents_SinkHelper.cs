@@ -7,6 +7,7 @@ namespace mshtml
     public sealed partial class HTMLButtonElementEvents_SinkHelper : HTMLButtonElementEvents
     {
         int m_dwCookie;
+        System.Runtime.InteropServices.ComTypes.IConnectionPoint m_connectionPoint;
         public HTMLButtonElementEvents_ondragleaveEventHandler m_ondragleaveDelegate;
         public HTMLButtonElementEvents_ondropEventHandler m_ondropDelegate;
         public HTMLButtonElementEvents_onbeforecutEventHandler m_onbeforecutDelegate;
@@ -621,6 +622,28 @@ namespace mshtml
             m_ondragendDelegate = null;
             m_ondragenterDelegate = null;
             m_ondragoverDelegate = null;
+        }
+
+        /// <summary>
+        /// Creates a sink and advises it on the source's connection point for HTMLButtonElementEvents;
+        /// the caller then assigns its handlers to the sink's m_...Delegate fields.
+        /// </summary>
+        public static HTMLButtonElementEvents_SinkHelper Connect(object source)
+        {
+            HTMLButtonElementEvents_SinkHelper sink = new HTMLButtonElementEvents_SinkHelper();
+            System.Guid iid = typeof(HTMLButtonElementEvents).GUID;
+            ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)source).FindConnectionPoint(ref iid, out sink.m_connectionPoint);
+            sink.m_connectionPoint.Advise(sink, out sink.m_dwCookie);
+            return sink;
+        }
+
+        /// <summary>
+        /// Ends the connection that Connect made.
+        /// </summary>
+        public void Disconnect()
+        {
+            m_connectionPoint.Unadvise(m_dwCookie);
+            m_dwCookie = 0;
         }
 
         #endregion

@@ -4,6 +4,7 @@ namespace mshtml {
     [ClassInterfaceAttribute(ClassInterfaceType.None), TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     public sealed partial class HTMLDocumentEvents_SinkHelper : HTMLDocumentEvents {
         int m_dwCookie;
+        System.Runtime.InteropServices.ComTypes.IConnectionPoint m_connectionPoint;
         public HTMLDocumentEvents_onfocusinEventHandler m_onfocusinDelegate;
         public HTMLDocumentEvents_onfocusoutEventHandler m_onfocusoutDelegate;
         public HTMLDocumentEvents_onactivateEventHandler m_onactivateDelegate;
@@ -397,6 +398,26 @@ namespace mshtml {
             this.m_onselectionchangeDelegate = null;
             this.m_oncontrolselectDelegate = null;
             this.m_onmousewheelDelegate = null;
+        }
+
+        /// <summary>
+        /// Creates a sink and advises it on the source's connection point for HTMLDocumentEvents;
+        /// the caller then assigns its handlers to the sink's m_...Delegate fields.
+        /// </summary>
+        public static HTMLDocumentEvents_SinkHelper Connect(object source) {
+            HTMLDocumentEvents_SinkHelper sink = new HTMLDocumentEvents_SinkHelper();
+            System.Guid iid = typeof(HTMLDocumentEvents).GUID;
+            ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)source).FindConnectionPoint(ref iid, out sink.m_connectionPoint);
+            sink.m_connectionPoint.Advise(sink, out sink.m_dwCookie);
+            return sink;
+        }
+
+        /// <summary>
+        /// Ends the connection that Connect made.
+        /// </summary>
+        public void Disconnect() {
+            this.m_connectionPoint.Unadvise(this.m_dwCookie);
+            this.m_dwCookie = 0;
         }
     }
 }

@@ -6,6 +6,7 @@ using System.Runtime.InteropServices;
 [TypeLibType(TypeLibTypeFlags.FHidden)]
 public sealed partial class HTMLElementEvents_SinkHelper : HTMLElementEvents {
     int m_dwCookie;
+    System.Runtime.InteropServices.ComTypes.IConnectionPoint m_connectionPoint;
     public HTMLElementEvents_ondragleaveEventHandler m_ondragleaveDelegate;
     public HTMLElementEvents_ondropEventHandler m_ondropDelegate;
     public HTMLElementEvents_onbeforecutEventHandler m_onbeforecutDelegate;
@@ -565,5 +566,25 @@ public sealed partial class HTMLElementEvents_SinkHelper : HTMLElementEvents {
         m_ondragendDelegate = null;
         m_ondragenterDelegate = null;
         m_ondragoverDelegate = null;
+    }
+
+    /// <summary>
+    /// Creates a sink and advises it on the source's connection point for HTMLElementEvents;
+    /// the caller then assigns its handlers to the sink's m_...Delegate fields.
+    /// </summary>
+    public static HTMLElementEvents_SinkHelper Connect(object source) {
+        HTMLElementEvents_SinkHelper sink = new HTMLElementEvents_SinkHelper();
+        System.Guid iid = typeof(HTMLElementEvents).GUID;
+        ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)source).FindConnectionPoint(ref iid, out sink.m_connectionPoint);
+        sink.m_connectionPoint.Advise(sink, out sink.m_dwCookie);
+        return sink;
+    }
+
+    /// <summary>
+    /// Ends the connection that Connect made.
+    /// </summary>
+    public void Disconnect() {
+        m_connectionPoint.Unadvise(m_dwCookie);
+        m_dwCookie = 0;
     }
 }

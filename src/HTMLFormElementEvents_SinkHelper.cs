@@ -7,6 +7,7 @@ namespace mshtml
     public sealed partial class HTMLFormElementEvents_SinkHelper : HTMLFormElementEvents
     {
         int m_dwCookie;
+        System.Runtime.InteropServices.ComTypes.IConnectionPoint m_connectionPoint;
         public HTMLFormElementEvents_onresetEventHandler m_onresetDelegate;
         public HTMLFormElementEvents_ondragleaveEventHandler m_ondragleaveDelegate;
         public HTMLFormElementEvents_ondropEventHandler m_ondropDelegate;
@@ -641,6 +642,28 @@ namespace mshtml
             this.m_ondragendDelegate = null;
             this.m_ondragenterDelegate = null;
             this.m_ondragoverDelegate = null;
+        }
+
+        /// <summary>
+        /// Creates a sink and advises it on the source's connection point for HTMLFormElementEvents;
+        /// the caller then assigns its handlers to the sink's m_...Delegate fields.
+        /// </summary>
+        public static HTMLFormElementEvents_SinkHelper Connect(object source)
+        {
+            HTMLFormElementEvents_SinkHelper sink = new HTMLFormElementEvents_SinkHelper();
+            System.Guid iid = typeof(HTMLFormElementEvents).GUID;
+            ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)source).FindConnectionPoint(ref iid, out sink.m_connectionPoint);
+            sink.m_connectionPoint.Advise(sink, out sink.m_dwCookie);
+            return sink;
+        }
+
+        /// <summary>
+        /// Ends the connection that Connect made.
+        /// </summary>
+        public void Disconnect()
+        {
+            this.m_connectionPoint.Unadvise(this.m_dwCookie);
+            this.m_dwCookie = 0;
         }
     }
 }

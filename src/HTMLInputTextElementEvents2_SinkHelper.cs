@@ -8,6 +8,7 @@ namespace mshtml
     public sealed partial class HTMLInputTextElementEvents2_SinkHelper : HTMLInputTextElementEvents2
     {
         int m_dwCookie;
+        System.Runtime.InteropServices.ComTypes.IConnectionPoint m_connectionPoint;
         public HTMLInputTextElementEvents2_onloadEventHandler m_onloadDelegate;
         public HTMLInputTextElementEvents2_onerrorEventHandler m_onerrorDelegate;
         public HTMLInputTextElementEvents2_onabortEventHandler m_onabortDelegate;
@@ -154,6 +155,28 @@ namespace mshtml
             this.m_ondragendDelegate = null;
             this.m_ondragenterDelegate = null;
             this.m_ondragoverDelegate = null;
+        }
+
+        /// <summary>
+        /// Creates a sink and advises it on the source's connection point for HTMLInputTextElementEvents2;
+        /// the caller then assigns its handlers to the sink's m_...Delegate fields.
+        /// </summary>
+        public static HTMLInputTextElementEvents2_SinkHelper Connect(object source)
+        {
+            HTMLInputTextElementEvents2_SinkHelper sink = new HTMLInputTextElementEvents2_SinkHelper();
+            System.Guid iid = typeof(HTMLInputTextElementEvents2).GUID;
+            ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)source).FindConnectionPoint(ref iid, out sink.m_connectionPoint);
+            sink.m_connectionPoint.Advise(sink, out sink.m_dwCookie);
+            return sink;
+        }
+
+        /// <summary>
+        /// Ends the connection that Connect made.
+        /// </summary>
+        public void Disconnect()
+        {
+            this.m_connectionPoint.Unadvise(this.m_dwCookie);
+            this.m_dwCookie = 0;
         }
 
         /// <summary>

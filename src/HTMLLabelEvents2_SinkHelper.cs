@@ -8,6 +8,7 @@ namespace mshtml
     public sealed partial class HTMLLabelEvents2_SinkHelper : HTMLLabelEvents2
     {
         int m_dwCookie;
+        IConnectionPoint m_connectionPoint;
         public HTMLLabelEvents2_ondragleaveEventHandler m_ondragleaveDelegate;
         public HTMLLabelEvents2_ondropEventHandler m_ondropDelegate;
         public HTMLLabelEvents2_onbeforecutEventHandler m_onbeforecutDelegate;
@@ -611,6 +612,28 @@ namespace mshtml
             this.m_ondragendDelegate = null;
             this.m_ondragenterDelegate = null;
             this.m_ondragoverDelegate = null;
+        }
+
+        /// <summary>
+        /// Creates a sink and advises it on the source's connection point for HTMLLabelEvents2;
+        /// the caller then assigns its handlers to the sink's m_...Delegate fields.
+        /// </summary>
+        public static HTMLLabelEvents2_SinkHelper Connect(object source)
+        {
+            HTMLLabelEvents2_SinkHelper sink = new HTMLLabelEvents2_SinkHelper();
+            System.Guid iid = typeof(HTMLLabelEvents2).GUID;
+            ((IConnectionPointContainer)source).FindConnectionPoint(ref iid, out sink.m_connectionPoint);
+            sink.m_connectionPoint.Advise(sink, out sink.m_dwCookie);
+            return sink;
+        }
+
+        /// <summary>
+        /// Ends the connection that Connect made.
+        /// </summary>
+        public void Disconnect()
+        {
+            this.m_connectionPoint.Unadvise(this.m_dwCookie);
+            this.m_dwCookie = 0;
         }
     }
 }

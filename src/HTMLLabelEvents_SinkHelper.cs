@@ -6,6 +6,7 @@ namespace mshtml
     public sealed partial class HTMLLabelEvents_SinkHelper : HTMLLabelEvents
     {
         int m_dwCookie;
+        System.Runtime.InteropServices.ComTypes.IConnectionPoint m_connectionPoint;
         public HTMLLabelEvents_ondragleaveEventHandler m_ondragleaveDelegate;
         public HTMLLabelEvents_ondropEventHandler m_ondropDelegate;
         public HTMLLabelEvents_onbeforecutEventHandler m_onbeforecutDelegate;
@@ -142,6 +143,28 @@ namespace mshtml
             this.m_ondragendDelegate = null;
             this.m_ondragenterDelegate = null;
             this.m_ondragoverDelegate = null;
+        }
+
+        /// <summary>
+        /// Creates a sink and advises it on the source's connection point for HTMLLabelEvents;
+        /// the caller then assigns its handlers to the sink's m_...Delegate fields.
+        /// </summary>
+        public static HTMLLabelEvents_SinkHelper Connect(object source)
+        {
+            HTMLLabelEvents_SinkHelper sink = new HTMLLabelEvents_SinkHelper();
+            System.Guid iid = typeof(HTMLLabelEvents).GUID;
+            ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)source).FindConnectionPoint(ref iid, out sink.m_connectionPoint);
+            sink.m_connectionPoint.Advise(sink, out sink.m_dwCookie);
+            return sink;
+        }
+
+        /// <summary>
+        /// Ends the connection that Connect made.
+        /// </summary>
+        public void Disconnect()
+        {
+            this.m_connectionPoint.Unadvise(this.m_dwCookie);
+            this.m_dwCookie = 0;
         }
 
         /// <summary>

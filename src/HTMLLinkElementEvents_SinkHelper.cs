@@ -11,6 +11,7 @@ namespace mshtml
     public sealed partial class HTMLLinkElementEvents_SinkHelper : mshtml.HTMLLinkElementEvents
     {
         int m_dwCookie;
+        IConnectionPoint m_connectionPoint;
         public HTMLLinkElementEvents_onerrorEventHandler m_onerrorDelegate;
         public HTMLLinkElementEvents_ondragleaveEventHandler m_ondragleaveDelegate;
         public HTMLLinkElementEvents_ondropEventHandler m_ondropDelegate;
@@ -689,8 +690,8 @@ namespace mshtml
         /// </summary>
         internal HTMLLinkElementEvents_SinkHelper()
         {
-            // The cookie is stored here but is not read anywhere in the code shown. A value of
-            // zero means it has not been set.
+            // The cookie is set by Connect and read by Disconnect. A value of zero means it has
+            // not been set.
             this.m_dwCookie = 0;
             // Every handler field starts as null, so every event is ignored until a handler is
             // assigned. Each method checks its field for null before calling it, and that check is
@@ -760,6 +761,28 @@ namespace mshtml
             this.m_ondragendDelegate = null;
             this.m_ondragenterDelegate = null;
             this.m_ondragoverDelegate = null;
+        }
+
+        /// <summary>
+        /// Creates a sink and advises it on the source's connection point for HTMLLinkElementEvents;
+        /// the caller then assigns its handlers to the sink's m_...Delegate fields.
+        /// </summary>
+        public static HTMLLinkElementEvents_SinkHelper Connect(object source)
+        {
+            HTMLLinkElementEvents_SinkHelper sink = new HTMLLinkElementEvents_SinkHelper();
+            System.Guid iid = typeof(HTMLLinkElementEvents).GUID;
+            ((IConnectionPointContainer)source).FindConnectionPoint(ref iid, out sink.m_connectionPoint);
+            sink.m_connectionPoint.Advise(sink, out sink.m_dwCookie);
+            return sink;
+        }
+
+        /// <summary>
+        /// Ends the connection that Connect made.
+        /// </summary>
+        public void Disconnect()
+        {
+            this.m_connectionPoint.Unadvise(this.m_dwCookie);
+            this.m_dwCookie = 0;
         }
     }
 }

@@ -8,11 +8,11 @@ namespace mshtml
 	{
 	
 		/// <summary>
-		/// Registration token for this sink. It starts at 0 and no method shown here reads or
-		/// changes it; whatever code connects and disconnects the sink is the only place that gives
-		/// it meaning.
+		/// Registration token for this sink. It starts at 0; Connect sets it and Disconnect uses
+		/// and clears it.
 		/// </summary>
 		int m_dwCookie;
+		System.Runtime.InteropServices.ComTypes.IConnectionPoint m_connectionPoint;
 
 		public HTMLSelectElementEvents2_ondragleaveEventHandler m_ondragleaveDelegate;
 		public HTMLSelectElementEvents2_ondropEventHandler m_ondropDelegate;
@@ -150,6 +150,28 @@ namespace mshtml
 			m_ondragendDelegate = null;
 			m_ondragenterDelegate = null;
 			m_ondragoverDelegate = null;
+		}
+
+		/// <summary>
+		/// Creates a sink and advises it on the source's connection point for HTMLSelectElementEvents2;
+		/// the caller then assigns its handlers to the sink's m_...Delegate fields.
+		/// </summary>
+		public static HTMLSelectElementEvents2_SinkHelper Connect(object source)
+		{
+			HTMLSelectElementEvents2_SinkHelper sink = new HTMLSelectElementEvents2_SinkHelper();
+			System.Guid iid = typeof(HTMLSelectElementEvents2).GUID;
+			((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)source).FindConnectionPoint(ref iid, out sink.m_connectionPoint);
+			sink.m_connectionPoint.Advise(sink, out sink.m_dwCookie);
+			return sink;
+		}
+
+		/// <summary>
+		/// Ends the connection that Connect made.
+		/// </summary>
+		public void Disconnect()
+		{
+			m_connectionPoint.Unadvise(m_dwCookie);
+			m_dwCookie = 0;
 		}
 
 		public void ondragleave( IHTMLEventObj a)

@@ -9,6 +9,7 @@ namespace mshtml
     public sealed partial class HTMLSelectElementEvents_SinkHelper : HTMLSelectElementEvents
     {
         int m_dwCookie;
+        System.Runtime.InteropServices.ComTypes.IConnectionPoint m_connectionPoint;
         public HTMLSelectElementEvents_ondragleaveEventHandler m_ondragleaveDelegate;
         public HTMLSelectElementEvents_ondropEventHandler m_ondropDelegate;
         public HTMLSelectElementEvents_onbeforecutEventHandler m_onbeforecutDelegate;
@@ -673,6 +674,28 @@ namespace mshtml
             this.m_ondragendDelegate = null;
             this.m_ondragenterDelegate = null;
             this.m_ondragoverDelegate = null;
+        }
+
+        /// <summary>
+        /// Creates a sink and advises it on the source's connection point for HTMLSelectElementEvents;
+        /// the caller then assigns its handlers to the sink's m_...Delegate fields.
+        /// </summary>
+        public static HTMLSelectElementEvents_SinkHelper Connect(object source)
+        {
+            HTMLSelectElementEvents_SinkHelper sink = new HTMLSelectElementEvents_SinkHelper();
+            System.Guid iid = typeof(HTMLSelectElementEvents).GUID;
+            ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)source).FindConnectionPoint(ref iid, out sink.m_connectionPoint);
+            sink.m_connectionPoint.Advise(sink, out sink.m_dwCookie);
+            return sink;
+        }
+
+        /// <summary>
+        /// Ends the connection that Connect made.
+        /// </summary>
+        public void Disconnect()
+        {
+            this.m_connectionPoint.Unadvise(this.m_dwCookie);
+            this.m_dwCookie = 0;
         }
     }
 }

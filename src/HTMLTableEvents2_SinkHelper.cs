@@ -12,6 +12,7 @@ namespace mshtml
 	public sealed partial class HTMLTableEvents2_SinkHelper : HTMLTableEvents2
 	{
 		int m_dwCookie;
+		System.Runtime.InteropServices.ComTypes.IConnectionPoint m_connectionPoint;
 		public HTMLTableEvents2_ondragleaveEventHandler m_ondragleaveDelegate;
 		public HTMLTableEvents2_ondropEventHandler m_ondropDelegate;
 		public HTMLTableEvents2_onbeforecutEventHandler m_onbeforecutDelegate;
@@ -735,6 +736,28 @@ namespace mshtml
 			m_ondragendDelegate = null;
 			m_ondragenterDelegate = null;
 			m_ondragoverDelegate = null;
+		}
+
+		/// <summary>
+		/// Creates a sink and advises it on the source's connection point for HTMLTableEvents2;
+		/// the caller then assigns its handlers to the sink's m_...Delegate fields.
+		/// </summary>
+		public static HTMLTableEvents2_SinkHelper Connect(object source)
+		{
+			HTMLTableEvents2_SinkHelper sink = new HTMLTableEvents2_SinkHelper();
+			System.Guid iid = typeof(HTMLTableEvents2).GUID;
+			((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)source).FindConnectionPoint(ref iid, out sink.m_connectionPoint);
+			sink.m_connectionPoint.Advise(sink, out sink.m_dwCookie);
+			return sink;
+		}
+
+		/// <summary>
+		/// Ends the connection that Connect made.
+		/// </summary>
+		public void Disconnect()
+		{
+			m_connectionPoint.Unadvise(m_dwCookie);
+			m_dwCookie = 0;
 		}
 	}
 	#endregion

@@ -9,6 +9,7 @@ namespace mshtml{
 	public sealed partial class HTMLTextContainerEvents2_SinkHelper : HTMLTextContainerEvents2
 	{
         int m_dwCookie;
+        System.Runtime.InteropServices.ComTypes.IConnectionPoint m_connectionPoint;
         public HTMLTextContainerEvents2_ondragleaveEventHandler m_ondragleaveDelegate;
         public HTMLTextContainerEvents2_ondropEventHandler m_ondropDelegate;
         public HTMLTextContainerEvents2_onbeforecutEventHandler m_onbeforecutDelegate;
@@ -517,6 +518,28 @@ namespace mshtml{
             m_ondragendDelegate = null;
             m_ondragenterDelegate = null;
             m_ondragoverDelegate = null;
+        }
+
+        /// <summary>
+        /// Creates a sink and advises it on the source's connection point for HTMLTextContainerEvents2;
+        /// the caller then assigns its handlers to the sink's m_...Delegate fields.
+        /// </summary>
+        public static HTMLTextContainerEvents2_SinkHelper Connect(object source)
+        {
+            HTMLTextContainerEvents2_SinkHelper sink = new HTMLTextContainerEvents2_SinkHelper();
+            System.Guid iid = typeof(HTMLTextContainerEvents2).GUID;
+            ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)source).FindConnectionPoint(ref iid, out sink.m_connectionPoint);
+            sink.m_connectionPoint.Advise(sink, out sink.m_dwCookie);
+            return sink;
+        }
+
+        /// <summary>
+        /// Ends the connection that Connect made.
+        /// </summary>
+        public void Disconnect()
+        {
+            m_connectionPoint.Unadvise(m_dwCookie);
+            m_dwCookie = 0;
         }
 	}
 }

@@ -7,6 +7,7 @@ namespace mshtml
     public sealed partial class HTMLTextContainerEvents_SinkHelper : HTMLTextContainerEvents
     {
         int m_dwCookie;
+        System.Runtime.InteropServices.ComTypes.IConnectionPoint m_connectionPoint;
         public HTMLTextContainerEvents_onselectEventHandler m_onselectDelegate;
         public HTMLTextContainerEvents_ondragleaveEventHandler m_ondragleaveDelegate;
         public HTMLTextContainerEvents_ondropEventHandler m_ondropDelegate;
@@ -845,6 +846,28 @@ namespace mshtml
             // Each delegate field set here needs a matching event method above; an event with no
             // field assigned here still starts out null.
             this.m_ondragoverDelegate = null;
+        }
+
+        /// <summary>
+        /// Creates a sink and advises it on the source's connection point for HTMLTextContainerEvents;
+        /// the caller then assigns its handlers to the sink's m_...Delegate fields.
+        /// </summary>
+        public static HTMLTextContainerEvents_SinkHelper Connect(object source)
+        {
+            HTMLTextContainerEvents_SinkHelper sink = new HTMLTextContainerEvents_SinkHelper();
+            System.Guid iid = typeof(HTMLTextContainerEvents).GUID;
+            ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)source).FindConnectionPoint(ref iid, out sink.m_connectionPoint);
+            sink.m_connectionPoint.Advise(sink, out sink.m_dwCookie);
+            return sink;
+        }
+
+        /// <summary>
+        /// Ends the connection that Connect made.
+        /// </summary>
+        public void Disconnect()
+        {
+            this.m_connectionPoint.Unadvise(this.m_dwCookie);
+            this.m_dwCookie = 0;
         }
     }
 }

@@ -12,9 +12,10 @@ namespace mshtml
     public sealed class HTMLLinkElementEvents2_SinkHelper : global::mshtml.HTMLLinkElementEvents2
     {
         /// <summary>
-        /// Starts at 0 in the constructor. No method of this class reads or changes it afterwards.
+        /// Starts at 0 in the constructor. Connect sets it; Disconnect reads it and sets it back to 0.
         /// </summary>
         int m_dwCookie;
+        global::System.Runtime.InteropServices.ComTypes.IConnectionPoint m_connectionPoint;
         /// <summary>
         /// Each handler field below is null until set from outside this class. Every event method
         /// checks its field for null before calling it, so any field may stay unset without causing
@@ -159,6 +160,28 @@ namespace mshtml
             m_ondragendDelegate = null;
             m_ondragenterDelegate = null;
             m_ondragoverDelegate = null;
+        }
+
+        /// <summary>
+        /// Creates a sink and advises it on the source's connection point for HTMLLinkElementEvents2;
+        /// the caller then assigns its handlers to the sink's m_...Delegate fields.
+        /// </summary>
+        public static HTMLLinkElementEvents2_SinkHelper Connect(object source)
+        {
+            HTMLLinkElementEvents2_SinkHelper sink = new HTMLLinkElementEvents2_SinkHelper();
+            global::System.Guid iid = typeof(HTMLLinkElementEvents2).GUID;
+            ((global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)source).FindConnectionPoint(ref iid, out sink.m_connectionPoint);
+            sink.m_connectionPoint.Advise(sink, out sink.m_dwCookie);
+            return sink;
+        }
+
+        /// <summary>
+        /// Ends the connection that Connect made.
+        /// </summary>
+        public void Disconnect()
+        {
+            m_connectionPoint.Unadvise(m_dwCookie);
+            m_dwCookie = 0;
         }
         
         /// <summary>

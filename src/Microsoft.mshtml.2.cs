@@ -6,6 +6,7 @@ namespace mshtml
     public sealed partial class HTMLScriptEvents_SinkHelper : HTMLScriptEvents
     {
         int m_dwCookie;
+        System.Runtime.InteropServices.ComTypes.IConnectionPoint m_connectionPoint;
         public HTMLScriptEvents_ondragleaveEventHandler m_ondragleaveDelegate;
         public HTMLScriptEvents_ondropEventHandler m_ondropDelegate;
         public HTMLScriptEvents_onbeforecutEventHandler m_onbeforecutDelegate;
@@ -142,6 +143,28 @@ namespace mshtml
             this.m_ondragendDelegate = null;
             this.m_ondragenterDelegate = null;
             this.m_ondragoverDelegate = null;
+        }
+
+        /// <summary>
+        /// Creates a sink and advises it on the source's connection point for HTMLScriptEvents;
+        /// the caller then assigns its handlers to the sink's m_...Delegate fields.
+        /// </summary>
+        public static HTMLScriptEvents_SinkHelper Connect(object source)
+        {
+            HTMLScriptEvents_SinkHelper sink = new HTMLScriptEvents_SinkHelper();
+            System.Guid iid = typeof(HTMLScriptEvents).GUID;
+            ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)source).FindConnectionPoint(ref iid, out sink.m_connectionPoint);
+            sink.m_connectionPoint.Advise(sink, out sink.m_dwCookie);
+            return sink;
+        }
+
+        /// <summary>
+        /// Ends the connection that Connect made.
+        /// </summary>
+        public void Disconnect()
+        {
+            this.m_connectionPoint.Unadvise(this.m_dwCookie);
+            this.m_dwCookie = 0;
         }
 
         /// <summary>

@@ -4,6 +4,7 @@ using System.Runtime.InteropServices;
 [ClassInterface(ClassInterfaceType.None)]
 public sealed partial class HTMLTableEvents_SinkHelper : HTMLTableEvents {
     int m_dwCookie;
+    System.Runtime.InteropServices.ComTypes.IConnectionPoint m_connectionPoint;
     public HTMLTableEvents_ondragleaveEventHandler m_ondragleaveDelegate;
     public HTMLTableEvents_ondropEventHandler m_ondropDelegate;
     public HTMLTableEvents_onbeforecutEventHandler m_onbeforecutDelegate;
@@ -559,6 +560,26 @@ public sealed partial class HTMLTableEvents_SinkHelper : HTMLTableEvents {
         m_ondragendDelegate = null;
         m_ondragenterDelegate = null;
         m_ondragoverDelegate = null;
+    }
+
+    /// <summary>
+    /// Creates a sink and advises it on the source's connection point for HTMLTableEvents;
+    /// the caller then assigns its handlers to the sink's m_...Delegate fields.
+    /// </summary>
+    public static HTMLTableEvents_SinkHelper Connect(object source) {
+        HTMLTableEvents_SinkHelper sink = new HTMLTableEvents_SinkHelper();
+        System.Guid iid = typeof(HTMLTableEvents).GUID;
+        ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)source).FindConnectionPoint(ref iid, out sink.m_connectionPoint);
+        sink.m_connectionPoint.Advise(sink, out sink.m_dwCookie);
+        return sink;
+    }
+
+    /// <summary>
+    /// Ends the connection that Connect made.
+    /// </summary>
+    public void Disconnect() {
+        m_connectionPoint.Unadvise(m_dwCookie);
+        m_dwCookie = 0;
     }
 }
 }

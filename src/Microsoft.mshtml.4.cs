@@ -7,6 +7,7 @@ namespace mshtml
 	public sealed partial class HTMLInputImageEvents_SinkHelper : HTMLInputImageEvents
 	{
 		int m_dwCookie;
+		System.Runtime.InteropServices.ComTypes.IConnectionPoint m_connectionPoint;
 		public HTMLInputImageEvents_onerrorEventHandler m_onerrorDelegate;
 		public HTMLInputImageEvents_onabortEventHandler m_onabortDelegate;
 		public HTMLInputImageEvents_ondragleaveEventHandler m_ondragleaveDelegate;
@@ -721,6 +722,28 @@ namespace mshtml
 			this.m_ondragendDelegate = null;
 			this.m_ondragenterDelegate = null;
 			this.m_ondragoverDelegate = null;
+		}
+
+		/// <summary>
+		/// Creates a sink and advises it on the source's connection point for HTMLInputImageEvents;
+		/// the caller then assigns its handlers to the sink's m_...Delegate fields.
+		/// </summary>
+		public static HTMLInputImageEvents_SinkHelper Connect(object source)
+		{
+			HTMLInputImageEvents_SinkHelper sink = new HTMLInputImageEvents_SinkHelper();
+			System.Guid iid = typeof(HTMLInputImageEvents).GUID;
+			((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)source).FindConnectionPoint(ref iid, out sink.m_connectionPoint);
+			sink.m_connectionPoint.Advise(sink, out sink.m_dwCookie);
+			return sink;
+		}
+
+		/// <summary>
+		/// Ends the connection that Connect made.
+		/// </summary>
+		public void Disconnect()
+		{
+			this.m_connectionPoint.Unadvise(this.m_dwCookie);
+			this.m_dwCookie = 0;
 		}
 	}
 }

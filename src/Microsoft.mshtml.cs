@@ -11,6 +11,7 @@ namespace mshtml
     public sealed partial class HTMLButtonElementEvents2_SinkHelper : HTMLButtonElementEvents2
     {
         int m_dwCookie;
+        System.Runtime.InteropServices.ComTypes.IConnectionPoint m_connectionPoint;
         public HTMLButtonElementEvents2_ondragleaveEventHandler m_ondragleaveDelegate;
         public HTMLButtonElementEvents2_ondropEventHandler m_ondropDelegate;
         public HTMLButtonElementEvents2_onbeforecutEventHandler m_onbeforecutDelegate;
@@ -638,6 +639,28 @@ namespace mshtml
             m_ondragendDelegate = null;
             m_ondragenterDelegate = null;
             m_ondragoverDelegate = null;
+        }
+
+        /// <summary>
+        /// Creates a sink and advises it on the source's connection point for HTMLButtonElementEvents2;
+        /// the caller then assigns its handlers to the sink's m_...Delegate fields.
+        /// </summary>
+        public static HTMLButtonElementEvents2_SinkHelper Connect(object source)
+        {
+            HTMLButtonElementEvents2_SinkHelper sink = new HTMLButtonElementEvents2_SinkHelper();
+            Guid iid = typeof(HTMLButtonElementEvents2).GUID;
+            ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)source).FindConnectionPoint(ref iid, out sink.m_connectionPoint);
+            sink.m_connectionPoint.Advise(sink, out sink.m_dwCookie);
+            return sink;
+        }
+
+        /// <summary>
+        /// Ends the connection that Connect made.
+        /// </summary>
+        public void Disconnect()
+        {
+            m_connectionPoint.Unadvise(m_dwCookie);
+            m_dwCookie = 0;
         }
     }
 }
