@@ -78,497 +78,497 @@ namespace mshtml
         /// <summary>
         /// Event sink entry point
         /// </summary>
-        public void ondragleave(IHTMLEventObj a)
+        public void ondragleave(IHTMLEventObj pEvtObj)
         {
-            if(m_ondragleaveDelegate != null) m_ondragleaveDelegate(a);
+            if(m_ondragleaveDelegate != null) m_ondragleaveDelegate(pEvtObj);
         }
 
         /// <summary>
         /// Event sink entry point
         /// </summary>
-        public System.Boolean ondrop(IHTMLEventObj a)
+        public System.Boolean ondrop(IHTMLEventObj pEvtObj)
         {
-            return (m_ondropDelegate == null)?true:m_ondropDelegate(a);
+            return (m_ondropDelegate == null)?true:m_ondropDelegate(pEvtObj);
         }
 
         /// <summary>
         /// Event sink entry point
         /// </summary>
-        public System.Boolean onbeforecut(IHTMLEventObj a)
+        public System.Boolean onbeforecut(IHTMLEventObj pEvtObj)
         {
-            return (m_onbeforecutDelegate == null)?true:m_onbeforecutDelegate(a);
+            return (m_onbeforecutDelegate == null)?true:m_onbeforecutDelegate(pEvtObj);
         }
 
         /// <summary>
         /// Event sink entry point
         /// </summary>
-        public System.Boolean oncut(IHTMLEventObj a)
+        public System.Boolean oncut(IHTMLEventObj pEvtObj)
         {
-            return (m_oncutDelegate == null)?true:m_oncutDelegate(a);
+            return (m_oncutDelegate == null)?true:m_oncutDelegate(pEvtObj);
         }
 
         /// <summary>
         /// Event sink entry point
         /// </summary>
-        public System.Boolean onbeforecopy(IHTMLEventObj a)
+        public System.Boolean onbeforecopy(IHTMLEventObj pEvtObj)
         {
-            return (m_onbeforecopyDelegate == null)?true:m_onbeforecopyDelegate(a);
+            return (m_onbeforecopyDelegate == null)?true:m_onbeforecopyDelegate(pEvtObj);
         }
 
         /// <summary>
         /// Event sink entry point
         /// </summary>
-        public System.Boolean oncopy(IHTMLEventObj a)
+        public System.Boolean oncopy(IHTMLEventObj pEvtObj)
         {
-            return (m_oncopyDelegate == null)?true:m_oncopyDelegate(a);
+            return (m_oncopyDelegate == null)?true:m_oncopyDelegate(pEvtObj);
         }
 
         /// <summary>
         /// Event sink entry point
         /// </summary>
-        public System.Boolean onbeforepaste(IHTMLEventObj a)
+        public System.Boolean onbeforepaste(IHTMLEventObj pEvtObj)
         {
-            return (m_onbeforepasteDelegate == null)?true:m_onbeforepasteDelegate(a);
+            return (m_onbeforepasteDelegate == null)?true:m_onbeforepasteDelegate(pEvtObj);
         }
 
         /// <summary>
         /// Event sink entry point
         /// </summary>
-        public System.Boolean onpaste(IHTMLEventObj a)
+        public System.Boolean onpaste(IHTMLEventObj pEvtObj)
         {
-            return (m_onpasteDelegate == null)?true:m_onpasteDelegate(a);
+            return (m_onpasteDelegate == null)?true:m_onpasteDelegate(pEvtObj);
         }
 
         /// <summary>
         /// Event sink entry point
         /// </summary>
-        public System.Boolean oncontextmenu(IHTMLEventObj a)
+        public System.Boolean oncontextmenu(IHTMLEventObj pEvtObj)
         {
-            return (m_oncontextmenuDelegate == null)?true:m_oncontextmenuDelegate(a);
+            return (m_oncontextmenuDelegate == null)?true:m_oncontextmenuDelegate(pEvtObj);
         }
 
         /// <summary>
         /// Event sink entry point
         /// </summary>
-        public void onrowsdelete(IHTMLEventObj a)
+        public void onrowsdelete(IHTMLEventObj pEvtObj)
         {
-            if(m_onrowsdeleteDelegate != null) m_onrowsdeleteDelegate(a);
+            if(m_onrowsdeleteDelegate != null) m_onrowsdeleteDelegate(pEvtObj);
         }
 
         /// <summary>
         /// Event sink entry point
         /// </summary>
-        public void onrowsinserted(IHTMLEventObj a)
+        public void onrowsinserted(IHTMLEventObj pEvtObj)
         {
-            if(m_onrowsinsertedDelegate != null) m_onrowsinsertedDelegate(a);
+            if(m_onrowsinsertedDelegate != null) m_onrowsinsertedDelegate(pEvtObj);
         }
 
         /// <summary>
         /// Event sink entry point
         /// </summary>
-        public void oncellchange(IHTMLEventObj a)
+        public void oncellchange(IHTMLEventObj pEvtObj)
         {
-            if(m_oncellchangeDelegate != null) m_oncellchangeDelegate(a);
+            if(m_oncellchangeDelegate != null) m_oncellchangeDelegate(pEvtObj);
         }
 
         /// <summary>
         /// Event sink entry point
         /// </summary>
-        public void onreadystatechange(IHTMLEventObj a)
+        public void onreadystatechange(IHTMLEventObj pEvtObj)
         {
-            if(m_onreadystatechangeDelegate != null) m_onreadystatechangeDelegate(a);
+            if(m_onreadystatechangeDelegate != null) m_onreadystatechangeDelegate(pEvtObj);
         }
 
         /// <summary>
         /// Event sink entry point
         /// </summary>
-        public void onlayoutcomplete(IHTMLEventObj a)
+        public void onlayoutcomplete(IHTMLEventObj pEvtObj)
         {
-            if(m_onlayoutcompleteDelegate != null) m_onlayoutcompleteDelegate(a);
+            if(m_onlayoutcompleteDelegate != null) m_onlayoutcompleteDelegate(pEvtObj);
         }
 
         /// <summary>
         /// Event sink entry point
         /// </summary>
-        public void onpage(IHTMLEventObj a)
+        public void onpage(IHTMLEventObj pEvtObj)
         {
-            if(m_onpageDelegate != null) m_onpageDelegate(a);
+            if(m_onpageDelegate != null) m_onpageDelegate(pEvtObj);
         }
 
         /// <summary>
         /// Event sink entry point
         /// </summary>
-        public void onmouseenter(IHTMLEventObj a)
+        public void onmouseenter(IHTMLEventObj pEvtObj)
         {
-            if(m_onmouseenterDelegate != null) m_onmouseenterDelegate(a);
+            if(m_onmouseenterDelegate != null) m_onmouseenterDelegate(pEvtObj);
         }
 
         /// <summary>
         /// Event sink entry point
         /// </summary>
-        public void onmouseleave(IHTMLEventObj a)
+        public void onmouseleave(IHTMLEventObj pEvtObj)
         {
-            if(m_onmouseleaveDelegate != null) m_onmouseleaveDelegate(a);
+            if(m_onmouseleaveDelegate != null) m_onmouseleaveDelegate(pEvtObj);
         }
 
         /// <summary>
         /// Event sink entry point
         /// </summary>
-        public void onactivate(IHTMLEventObj a)
+        public void onactivate(IHTMLEventObj pEvtObj)
         {
-            if(m_onactivateDelegate != null) m_onactivateDelegate(a);
+            if(m_onactivateDelegate != null) m_onactivateDelegate(pEvtObj);
         }
 
         /// <summary>
         /// Event sink entry point
         /// </summary>
-        public void ondeactivate(IHTMLEventObj a)
+        public void ondeactivate(IHTMLEventObj pEvtObj)
         {
-            if(m_ondeactivateDelegate != null) m_ondeactivateDelegate(a);
+            if(m_ondeactivateDelegate != null) m_ondeactivateDelegate(pEvtObj);
         }
 
         /// <summary>
         /// Event sink entry point
         /// </summary>
-        public System.Boolean onbeforedeactivate(IHTMLEventObj a)
+        public System.Boolean onbeforedeactivate(IHTMLEventObj pEvtObj)
         {
-            return (m_onbeforedeactivateDelegate == null)?true:m_onbeforedeactivateDelegate(a);
+            return (m_onbeforedeactivateDelegate == null)?true:m_onbeforedeactivateDelegate(pEvtObj);
         }
 
         /// <summary>
         /// Event sink entry point
         /// </summary>
-        public System.Boolean onbeforeactivate(IHTMLEventObj a)
+        public System.Boolean onbeforeactivate(IHTMLEventObj pEvtObj)
         {
-            return (m_onbeforeactivateDelegate == null)?true:m_onbeforeactivateDelegate(a);
+            return (m_onbeforeactivateDelegate == null)?true:m_onbeforeactivateDelegate(pEvtObj);
         }
 
         /// <summary>
         /// Event sink entry point
         /// </summary>
-        public void onfocusin(IHTMLEventObj a)
+        public void onfocusin(IHTMLEventObj pEvtObj)
         {
-            if(m_onfocusinDelegate != null) m_onfocusinDelegate(a);
+            if(m_onfocusinDelegate != null) m_onfocusinDelegate(pEvtObj);
         }
 
         /// <summary>
         /// Event sink entry point
         /// </summary>
-        public void onfocusout(IHTMLEventObj a)
+        public void onfocusout(IHTMLEventObj pEvtObj)
         {
-            if(m_onfocusoutDelegate != null) m_onfocusoutDelegate(a);
+            if(m_onfocusoutDelegate != null) m_onfocusoutDelegate(pEvtObj);
         }
 
         /// <summary>
         /// Event sink entry point
         /// </summary>
-        public void onmove(IHTMLEventObj a)
+        public void onmove(IHTMLEventObj pEvtObj)
         {
-            if(m_onmoveDelegate != null) m_onmoveDelegate(a);
+            if(m_onmoveDelegate != null) m_onmoveDelegate(pEvtObj);
         }
 
         /// <summary>
         /// Event sink entry point
         /// </summary>
-        public System.Boolean oncontrolselect(IHTMLEventObj a)
+        public System.Boolean oncontrolselect(IHTMLEventObj pEvtObj)
         {
-            return (m_oncontrolselectDelegate == null)?true:m_oncontrolselectDelegate(a);
+            return (m_oncontrolselectDelegate == null)?true:m_oncontrolselectDelegate(pEvtObj);
         }
 
         /// <summary>
         /// Event sink entry point
         /// </summary>
-        public System.Boolean onmovestart(IHTMLEventObj a)
+        public System.Boolean onmovestart(IHTMLEventObj pEvtObj)
         {
-            return (m_onmovestartDelegate == null)?true:m_onmovestartDelegate(a);
+            return (m_onmovestartDelegate == null)?true:m_onmovestartDelegate(pEvtObj);
         }
 
         /// <summary>
         /// Event sink entry point
         /// </summary>
-        public void onmoveend(IHTMLEventObj a)
+        public void onmoveend(IHTMLEventObj pEvtObj)
         {
-            if(m_onmoveendDelegate != null) m_onmoveendDelegate(a);
+            if(m_onmoveendDelegate != null) m_onmoveendDelegate(pEvtObj);
         }
 
         /// <summary>
         /// Event sink entry point
         /// </summary>
-        public System.Boolean onresizestart(IHTMLEventObj a)
+        public System.Boolean onresizestart(IHTMLEventObj pEvtObj)
         {
-            return (m_onresizestartDelegate == null)?true:m_onresizestartDelegate(a);
+            return (m_onresizestartDelegate == null)?true:m_onresizestartDelegate(pEvtObj);
         }
 
         /// <summary>
         /// Event sink entry point
         /// </summary>
-        public void onresizeend(IHTMLEventObj a)
+        public void onresizeend(IHTMLEventObj pEvtObj)
         {
-            if(m_onresizeendDelegate != null) m_onresizeendDelegate(a);
+            if(m_onresizeendDelegate != null) m_onresizeendDelegate(pEvtObj);
         }
 
         /// <summary>
         /// Event sink entry point
         /// </summary>
-        public System.Boolean onmousewheel(IHTMLEventObj a)
+        public System.Boolean onmousewheel(IHTMLEventObj pEvtObj)
         {
-            return (m_onmousewheelDelegate == null)?true:m_onmousewheelDelegate(a);
+            return (m_onmousewheelDelegate == null)?true:m_onmousewheelDelegate(pEvtObj);
         }
 
         /// <summary>
         /// Event sink entry point
         /// </summary>
-        public System.Boolean onhelp(IHTMLEventObj a)
+        public System.Boolean onhelp(IHTMLEventObj pEvtObj)
         {
-            return (m_onhelpDelegate == null)?true:m_onhelpDelegate(a);
+            return (m_onhelpDelegate == null)?true:m_onhelpDelegate(pEvtObj);
         }
 
         /// <summary>
         /// Event sink entry point
         /// </summary>
-        public System.Boolean onclick(IHTMLEventObj a)
+        public System.Boolean onclick(IHTMLEventObj pEvtObj)
         {
-            return (m_onclickDelegate == null)?true:m_onclickDelegate(a);
+            return (m_onclickDelegate == null)?true:m_onclickDelegate(pEvtObj);
         }
 
         /// <summary>
         /// Event sink entry point
         /// </summary>
-        public System.Boolean ondblclick(IHTMLEventObj a)
+        public System.Boolean ondblclick(IHTMLEventObj pEvtObj)
         {
-            return (m_ondblclickDelegate == null)?true:m_ondblclickDelegate(a);
+            return (m_ondblclickDelegate == null)?true:m_ondblclickDelegate(pEvtObj);
         }
 
         /// <summary>
         /// Event sink entry point
         /// </summary>
-        public System.Boolean onkeypress(IHTMLEventObj a)
+        public System.Boolean onkeypress(IHTMLEventObj pEvtObj)
         {
-            return (m_onkeypressDelegate == null)?true:m_onkeypressDelegate(a);
+            return (m_onkeypressDelegate == null)?true:m_onkeypressDelegate(pEvtObj);
         }
 
         /// <summary>
         /// Event sink entry point
         /// </summary>
-        public void onkeydown(IHTMLEventObj a)
+        public void onkeydown(IHTMLEventObj pEvtObj)
         {
-            if(m_onkeydownDelegate != null) m_onkeydownDelegate(a);
+            if(m_onkeydownDelegate != null) m_onkeydownDelegate(pEvtObj);
         }
 
         /// <summary>
         /// Event sink entry point
         /// </summary>
-        public void onkeyup(IHTMLEventObj a)
+        public void onkeyup(IHTMLEventObj pEvtObj)
         {
-            if(m_onkeyupDelegate != null) m_onkeyupDelegate(a);
+            if(m_onkeyupDelegate != null) m_onkeyupDelegate(pEvtObj);
         }
 
         /// <summary>
         /// Event sink entry point
         /// </summary>
-        public void onmouseout(IHTMLEventObj a)
+        public void onmouseout(IHTMLEventObj pEvtObj)
         {
-            if(m_onmouseoutDelegate != null) m_onmouseoutDelegate(a);
+            if(m_onmouseoutDelegate != null) m_onmouseoutDelegate(pEvtObj);
         }
 
         /// <summary>
         /// Event sink entry point
         /// </summary>
-        public void onmouseover(IHTMLEventObj a)
+        public void onmouseover(IHTMLEventObj pEvtObj)
         {
-            if(m_onmouseoverDelegate != null) m_onmouseoverDelegate(a);
+            if(m_onmouseoverDelegate != null) m_onmouseoverDelegate(pEvtObj);
         }
 
         /// <summary>
         /// Event sink entry point
         /// </summary>
-        public void onmousemove(IHTMLEventObj a)
+        public void onmousemove(IHTMLEventObj pEvtObj)
         {
-            if(m_onmousemoveDelegate != null) m_onmousemoveDelegate(a);
+            if(m_onmousemoveDelegate != null) m_onmousemoveDelegate(pEvtObj);
         }
 
         /// <summary>
         /// Event sink entry point
         /// </summary>
-        public void onmousedown(IHTMLEventObj a)
+        public void onmousedown(IHTMLEventObj pEvtObj)
         {
-            if(m_onmousedownDelegate != null) m_onmousedownDelegate(a);
+            if(m_onmousedownDelegate != null) m_onmousedownDelegate(pEvtObj);
         }
 
         /// <summary>
         /// Event sink entry point
         /// </summary>
-        public void onmouseup(IHTMLEventObj a)
+        public void onmouseup(IHTMLEventObj pEvtObj)
         {
-            if(m_onmouseupDelegate != null) m_onmouseupDelegate(a);
+            if(m_onmouseupDelegate != null) m_onmouseupDelegate(pEvtObj);
         }
 
         /// <summary>
         /// Event sink entry point
         /// </summary>
-        public System.Boolean onselectstart(IHTMLEventObj a)
+        public System.Boolean onselectstart(IHTMLEventObj pEvtObj)
         {
-            return (m_onselectstartDelegate == null)?true:m_onselectstartDelegate(a);
+            return (m_onselectstartDelegate == null)?true:m_onselectstartDelegate(pEvtObj);
         }
 
         /// <summary>
         /// Event sink entry point
         /// </summary>
-        public void onfilterchange(IHTMLEventObj a)
+        public void onfilterchange(IHTMLEventObj pEvtObj)
         {
-            if(m_onfilterchangeDelegate != null) m_onfilterchangeDelegate(a);
+            if(m_onfilterchangeDelegate != null) m_onfilterchangeDelegate(pEvtObj);
         }
 
         /// <summary>
         /// Event sink entry point
         /// </summary>
-        public System.Boolean ondragstart(IHTMLEventObj a)
+        public System.Boolean ondragstart(IHTMLEventObj pEvtObj)
         {
-            return (m_ondragstartDelegate == null)?true:m_ondragstartDelegate(a);
+            return (m_ondragstartDelegate == null)?true:m_ondragstartDelegate(pEvtObj);
         }
 
         /// <summary>
         /// Event sink entry point
         /// </summary>
-        public System.Boolean onbeforeupdate(IHTMLEventObj a)
+        public System.Boolean onbeforeupdate(IHTMLEventObj pEvtObj)
         {
-            return (m_onbeforeupdateDelegate == null)?true:m_onbeforeupdateDelegate(a);
+            return (m_onbeforeupdateDelegate == null)?true:m_onbeforeupdateDelegate(pEvtObj);
         }
 
         /// <summary>
         /// Event sink entry point
         /// </summary>
-        public void onafterupdate(IHTMLEventObj a)
+        public void onafterupdate(IHTMLEventObj pEvtObj)
         {
-            if(m_onafterupdateDelegate != null) m_onafterupdateDelegate(a);
+            if(m_onafterupdateDelegate != null) m_onafterupdateDelegate(pEvtObj);
         }
 
         /// <summary>
         /// Event sink entry point
         /// </summary>
-        public System.Boolean onerrorupdate(IHTMLEventObj a)
+        public System.Boolean onerrorupdate(IHTMLEventObj pEvtObj)
         {
-            return (m_onerrorupdateDelegate == null)?true:m_onerrorupdateDelegate(a);
+            return (m_onerrorupdateDelegate == null)?true:m_onerrorupdateDelegate(pEvtObj);
         }
 
         /// <summary>
         /// Event sink entry point
         /// </summary>
-        public System.Boolean onrowexit(IHTMLEventObj a)
+        public System.Boolean onrowexit(IHTMLEventObj pEvtObj)
         {
-            return (m_onrowexitDelegate == null)?true:m_onrowexitDelegate(a);
+            return (m_onrowexitDelegate == null)?true:m_onrowexitDelegate(pEvtObj);
         }
 
         /// <summary>
         /// Event sink entry point
         /// </summary>
-        public void onrowenter(IHTMLEventObj a)
+        public void onrowenter(IHTMLEventObj pEvtObj)
         {
-            if(m_onrowenterDelegate != null) m_onrowenterDelegate(a);
+            if(m_onrowenterDelegate != null) m_onrowenterDelegate(pEvtObj);
         }
 
         /// <summary>
         /// Event sink entry point
         /// </summary>
-        public void ondatasetchanged(IHTMLEventObj a)
+        public void ondatasetchanged(IHTMLEventObj pEvtObj)
         {
-            if(m_ondatasetchangedDelegate != null) m_ondatasetchangedDelegate(a);
+            if(m_ondatasetchangedDelegate != null) m_ondatasetchangedDelegate(pEvtObj);
         }
 
         /// <summary>
         /// Event sink entry point
         /// </summary>
-        public void ondataavailable(IHTMLEventObj a)
+        public void ondataavailable(IHTMLEventObj pEvtObj)
         {
-            if(m_ondataavailableDelegate != null) m_ondataavailableDelegate(a);
+            if(m_ondataavailableDelegate != null) m_ondataavailableDelegate(pEvtObj);
         }
 
         /// <summary>
         /// Event sink entry point
         /// </summary>
-        public void ondatasetcomplete(IHTMLEventObj a)
+        public void ondatasetcomplete(IHTMLEventObj pEvtObj)
         {
-            if(m_ondatasetcompleteDelegate != null) m_ondatasetcompleteDelegate(a);
+            if(m_ondatasetcompleteDelegate != null) m_ondatasetcompleteDelegate(pEvtObj);
         }
 
         /// <summary>
         /// Event sink entry point
         /// </summary>
-        public void onlosecapture(IHTMLEventObj a)
+        public void onlosecapture(IHTMLEventObj pEvtObj)
         {
-            if(m_onlosecaptureDelegate != null) m_onlosecaptureDelegate(a);
+            if(m_onlosecaptureDelegate != null) m_onlosecaptureDelegate(pEvtObj);
         }
 
         /// <summary>
         /// Event sink entry point
         /// </summary>
-        public void onpropertychange(IHTMLEventObj a)
+        public void onpropertychange(IHTMLEventObj pEvtObj)
         {
-            if(m_onpropertychangeDelegate != null) m_onpropertychangeDelegate(a);
+            if(m_onpropertychangeDelegate != null) m_onpropertychangeDelegate(pEvtObj);
         }
 
         /// <summary>
         /// Event sink entry point
         /// </summary>
-        public void onscroll(IHTMLEventObj a)
+        public void onscroll(IHTMLEventObj pEvtObj)
         {
-            if(m_onscrollDelegate != null) m_onscrollDelegate(a);
+            if(m_onscrollDelegate != null) m_onscrollDelegate(pEvtObj);
         }
 
         /// <summary>
         /// Event sink entry point
         /// </summary>
-        public void onfocus(IHTMLEventObj a)
+        public void onfocus(IHTMLEventObj pEvtObj)
         {
-            if(m_onfocusDelegate != null) m_onfocusDelegate(a);
+            if(m_onfocusDelegate != null) m_onfocusDelegate(pEvtObj);
         }
 
         /// <summary>
         /// Event sink entry point
         /// </summary>
-        public void onblur(IHTMLEventObj a)
+        public void onblur(IHTMLEventObj pEvtObj)
         {
-            if(m_onblurDelegate != null) m_onblurDelegate(a);
+            if(m_onblurDelegate != null) m_onblurDelegate(pEvtObj);
         }
 
         /// <summary>
         /// Event sink entry point
         /// </summary>
-        public void onresize(IHTMLEventObj a)
+        public void onresize(IHTMLEventObj pEvtObj)
         {
-            if(m_onresizeDelegate != null) m_onresizeDelegate(a);
+            if(m_onresizeDelegate != null) m_onresizeDelegate(pEvtObj);
         }
 
         /// <summary>
         /// Event sink entry point
         /// </summary>
-        public System.Boolean ondrag(IHTMLEventObj a)
+        public System.Boolean ondrag(IHTMLEventObj pEvtObj)
         {
-            return (m_ondragDelegate == null)?true:m_ondragDelegate(a);
+            return (m_ondragDelegate == null)?true:m_ondragDelegate(pEvtObj);
         }
 
         /// <summary>
         /// Event sink entry point
         /// </summary>
-        public void ondragend(IHTMLEventObj a)
+        public void ondragend(IHTMLEventObj pEvtObj)
         {
-            if(m_ondragendDelegate != null) m_ondragendDelegate(a);
+            if(m_ondragendDelegate != null) m_ondragendDelegate(pEvtObj);
         }
 
         /// <summary>
         /// Event sink entry point
         /// </summary>
-        public System.Boolean ondragenter(IHTMLEventObj a)
+        public System.Boolean ondragenter(IHTMLEventObj pEvtObj)
         {
-            return (m_ondragenterDelegate == null)?true:m_ondragenterDelegate(a);
+            return (m_ondragenterDelegate == null)?true:m_ondragenterDelegate(pEvtObj);
         }
 
         /// <summary>
         /// Event sink entry point
         /// </summary>
-        public System.Boolean ondragover(IHTMLEventObj a)
+        public System.Boolean ondragover(IHTMLEventObj pEvtObj)
         {
-            return (m_ondragoverDelegate == null)?true:m_ondragoverDelegate(a);
+            return (m_ondragoverDelegate == null)?true:m_ondragoverDelegate(pEvtObj);
         }
 
         /// <summary>

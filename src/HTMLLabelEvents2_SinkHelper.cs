@@ -78,145 +78,145 @@ namespace mshtml
         /// returning void never report a result back. Methods returning bool report the handler's
         /// answer, or false when no handler is attached.
         /// </summary>
-        public void ondragleave(IHTMLEventObj a)
+        public void ondragleave(IHTMLEventObj pEvtObj)
         {
             // Without this null check, invoking an unset delegate would throw
             // NullReferenceException back into the page engine's call. With it, an event that has
             // no handler is dropped silently.
             if (this.m_ondragleaveDelegate != null)
             {
-                this.m_ondragleaveDelegate(a);
+                this.m_ondragleaveDelegate(pEvtObj);
             }
         }
 
-        public bool ondrop(IHTMLEventObj a)
+        public bool ondrop(IHTMLEventObj pEvtObj)
         {
             // The && short-circuits, so the handler is only invoked when it is set, and an unset
             // handler yields false. For example, with no drop handler attached the engine is told
             // false; with one attached that returns true, it is told true.
-            return ((this.m_ondropDelegate != null) && this.m_ondropDelegate(a));
+            return ((this.m_ondropDelegate != null) && this.m_ondropDelegate(pEvtObj));
         }
 
-        public bool onbeforecut(IHTMLEventObj a)
+        public bool onbeforecut(IHTMLEventObj pEvtObj)
         {
             // Same pattern as ondrop: false when no handler is attached, otherwise the handler's
             // own return value.
-            return ((this.m_onbeforecutDelegate != null) && this.m_onbeforecutDelegate(a));
+            return ((this.m_onbeforecutDelegate != null) && this.m_onbeforecutDelegate(pEvtObj));
         }
 
-        public bool oncut(IHTMLEventObj a)
+        public bool oncut(IHTMLEventObj pEvtObj)
         {
-            return ((this.m_oncutDelegate != null) && this.m_oncutDelegate(a));
+            return ((this.m_oncutDelegate != null) && this.m_oncutDelegate(pEvtObj));
         }
 
-        public bool onbeforecopy(IHTMLEventObj a)
+        public bool onbeforecopy(IHTMLEventObj pEvtObj)
         {
-            return ((this.m_onbeforecopyDelegate != null) && this.m_onbeforecopyDelegate(a));
+            return ((this.m_onbeforecopyDelegate != null) && this.m_onbeforecopyDelegate(pEvtObj));
         }
 
-        public bool oncopy(IHTMLEventObj a)
+        public bool oncopy(IHTMLEventObj pEvtObj)
         {
-            return ((this.m_oncopyDelegate != null) && this.m_oncopyDelegate(a));
+            return ((this.m_oncopyDelegate != null) && this.m_oncopyDelegate(pEvtObj));
         }
 
-        public bool onbeforepaste(IHTMLEventObj a)
+        public bool onbeforepaste(IHTMLEventObj pEvtObj)
         {
-            return ((this.m_onbeforepasteDelegate != null) && this.m_onbeforepasteDelegate(a));
+            return ((this.m_onbeforepasteDelegate != null) && this.m_onbeforepasteDelegate(pEvtObj));
         }
 
-        public bool onpaste(IHTMLEventObj a)
+        public bool onpaste(IHTMLEventObj pEvtObj)
         {
-            return ((this.m_onpasteDelegate != null) && this.m_onpasteDelegate(a));
+            return ((this.m_onpasteDelegate != null) && this.m_onpasteDelegate(pEvtObj));
         }
 
-        public bool oncontextmenu(IHTMLEventObj a)
+        public bool oncontextmenu(IHTMLEventObj pEvtObj)
         {
             // The engine is told false here unless an attached handler returns true, so the
             // default response to the context menu event is whatever false means to the engine.
-            return ((this.m_oncontextmenuDelegate != null) && this.m_oncontextmenuDelegate(a));
+            return ((this.m_oncontextmenuDelegate != null) && this.m_oncontextmenuDelegate(pEvtObj));
         }
 
         /// <summary>
         /// Unlike the bool events above, row, cell and state notifications return nothing, so the
         /// handler cannot influence the engine's behaviour through a return value.
         /// </summary>
-        public void onrowsdelete(IHTMLEventObj a)
+        public void onrowsdelete(IHTMLEventObj pEvtObj)
         {
             if (this.m_onrowsdeleteDelegate != null)
             {
-                this.m_onrowsdeleteDelegate(a);
+                this.m_onrowsdeleteDelegate(pEvtObj);
             }
         }
 
-        public void onrowsinserted(IHTMLEventObj a)
+        public void onrowsinserted(IHTMLEventObj pEvtObj)
         {
             if (this.m_onrowsinsertedDelegate != null)
             {
-                this.m_onrowsinsertedDelegate(a);
+                this.m_onrowsinsertedDelegate(pEvtObj);
             }
         }
 
-        public void oncellchange(IHTMLEventObj a)
+        public void oncellchange(IHTMLEventObj pEvtObj)
         {
             if (this.m_oncellchangeDelegate != null)
             {
-                this.m_oncellchangeDelegate(a);
+                this.m_oncellchangeDelegate(pEvtObj);
             }
         }
 
-        public void onreadystatechange(IHTMLEventObj a)
+        public void onreadystatechange(IHTMLEventObj pEvtObj)
         {
             if (this.m_onreadystatechangeDelegate != null)
             {
-                this.m_onreadystatechangeDelegate(a);
+                this.m_onreadystatechangeDelegate(pEvtObj);
             }
         }
 
-        public void onlayoutcomplete(IHTMLEventObj a)
+        public void onlayoutcomplete(IHTMLEventObj pEvtObj)
         {
             if (this.m_onlayoutcompleteDelegate != null)
             {
-                this.m_onlayoutcompleteDelegate(a);
+                this.m_onlayoutcompleteDelegate(pEvtObj);
             }
         }
 
-        public void onpage(IHTMLEventObj a)
+        public void onpage(IHTMLEventObj pEvtObj)
         {
             if (this.m_onpageDelegate != null)
             {
-                this.m_onpageDelegate(a);
+                this.m_onpageDelegate(pEvtObj);
             }
         }
 
-        public void onmouseenter(IHTMLEventObj a)
+        public void onmouseenter(IHTMLEventObj pEvtObj)
         {
             if (this.m_onmouseenterDelegate != null)
             {
-                this.m_onmouseenterDelegate(a);
+                this.m_onmouseenterDelegate(pEvtObj);
             }
         }
 
-        public void onmouseleave(IHTMLEventObj a)
+        public void onmouseleave(IHTMLEventObj pEvtObj)
         {
             if (this.m_onmouseleaveDelegate != null)
             {
-                this.m_onmouseleaveDelegate(a);
+                this.m_onmouseleaveDelegate(pEvtObj);
             }
         }
 
-        public void onactivate(IHTMLEventObj a)
+        public void onactivate(IHTMLEventObj pEvtObj)
         {
             if (this.m_onactivateDelegate != null)
             {
-                this.m_onactivateDelegate(a);
+                this.m_onactivateDelegate(pEvtObj);
             }
         }
 
-        public void ondeactivate(IHTMLEventObj a)
+        public void ondeactivate(IHTMLEventObj pEvtObj)
         {
             if (this.m_ondeactivateDelegate != null)
             {
-                this.m_ondeactivateDelegate(a);
+                this.m_ondeactivateDelegate(pEvtObj);
             }
         }
 
@@ -224,37 +224,37 @@ namespace mshtml
         /// Unlike ondeactivate and onactivate, the "before" variants return bool, so the handler's
         /// answer is passed back to the engine. The answer is false when no handler is attached.
         /// </summary>
-        public bool onbeforedeactivate(IHTMLEventObj a)
+        public bool onbeforedeactivate(IHTMLEventObj pEvtObj)
         {
-            return ((this.m_onbeforedeactivateDelegate != null) && this.m_onbeforedeactivateDelegate(a));
+            return ((this.m_onbeforedeactivateDelegate != null) && this.m_onbeforedeactivateDelegate(pEvtObj));
         }
 
-        public bool onbeforeactivate(IHTMLEventObj a)
+        public bool onbeforeactivate(IHTMLEventObj pEvtObj)
         {
-            return ((this.m_onbeforeactivateDelegate != null) && this.m_onbeforeactivateDelegate(a));
+            return ((this.m_onbeforeactivateDelegate != null) && this.m_onbeforeactivateDelegate(pEvtObj));
         }
 
-        public void onfocusin(IHTMLEventObj a)
+        public void onfocusin(IHTMLEventObj pEvtObj)
         {
             if (this.m_onfocusinDelegate != null)
             {
-                this.m_onfocusinDelegate(a);
+                this.m_onfocusinDelegate(pEvtObj);
             }
         }
 
-        public void onfocusout(IHTMLEventObj a)
+        public void onfocusout(IHTMLEventObj pEvtObj)
         {
             if (this.m_onfocusoutDelegate != null)
             {
-                this.m_onfocusoutDelegate(a);
+                this.m_onfocusoutDelegate(pEvtObj);
             }
         }
 
-        public void onmove(IHTMLEventObj a)
+        public void onmove(IHTMLEventObj pEvtObj)
         {
             if (this.m_onmoveDelegate != null)
             {
-                this.m_onmoveDelegate(a);
+                this.m_onmoveDelegate(pEvtObj);
             }
         }
 
@@ -263,34 +263,34 @@ namespace mshtml
         /// events (onmoveend, onresizeend) return void, so only the start of each action carries
         /// the handler's result back.
         /// </summary>
-        public bool oncontrolselect(IHTMLEventObj a)
+        public bool oncontrolselect(IHTMLEventObj pEvtObj)
         {
-            return ((this.m_oncontrolselectDelegate != null) && this.m_oncontrolselectDelegate(a));
+            return ((this.m_oncontrolselectDelegate != null) && this.m_oncontrolselectDelegate(pEvtObj));
         }
 
-        public bool onmovestart(IHTMLEventObj a)
+        public bool onmovestart(IHTMLEventObj pEvtObj)
         {
-            return ((this.m_onmovestartDelegate != null) && this.m_onmovestartDelegate(a));
+            return ((this.m_onmovestartDelegate != null) && this.m_onmovestartDelegate(pEvtObj));
         }
 
-        public void onmoveend(IHTMLEventObj a)
+        public void onmoveend(IHTMLEventObj pEvtObj)
         {
             if (this.m_onmoveendDelegate != null)
             {
-                this.m_onmoveendDelegate(a);
+                this.m_onmoveendDelegate(pEvtObj);
             }
         }
 
-        public bool onresizestart(IHTMLEventObj a)
+        public bool onresizestart(IHTMLEventObj pEvtObj)
         {
-            return ((this.m_onresizestartDelegate != null) && this.m_onresizestartDelegate(a));
+            return ((this.m_onresizestartDelegate != null) && this.m_onresizestartDelegate(pEvtObj));
         }
 
-        public void onresizeend(IHTMLEventObj a)
+        public void onresizeend(IHTMLEventObj pEvtObj)
         {
             if (this.m_onresizeendDelegate != null)
             {
-                this.m_onresizeendDelegate(a);
+                this.m_onresizeendDelegate(pEvtObj);
             }
         }
 
@@ -298,14 +298,14 @@ namespace mshtml
         /// The mouse wheel is the only mouse event here with a bool result. The button and movement
         /// events (onmousedown, onmouseup, onmousemove, onmouseover, onmouseout) return void.
         /// </summary>
-        public bool onmousewheel(IHTMLEventObj a)
+        public bool onmousewheel(IHTMLEventObj pEvtObj)
         {
-            return ((this.m_onmousewheelDelegate != null) && this.m_onmousewheelDelegate(a));
+            return ((this.m_onmousewheelDelegate != null) && this.m_onmousewheelDelegate(pEvtObj));
         }
 
-        public bool onhelp(IHTMLEventObj a)
+        public bool onhelp(IHTMLEventObj pEvtObj)
         {
-            return ((this.m_onhelpDelegate != null) && this.m_onhelpDelegate(a));
+            return ((this.m_onhelpDelegate != null) && this.m_onhelpDelegate(pEvtObj));
         }
 
         /// <summary>
@@ -313,202 +313,202 @@ namespace mshtml
         /// onkeyup return void. Changing a delegate field's type between these two shapes breaks
         /// the matching method.
         /// </summary>
-        public bool onclick(IHTMLEventObj a)
+        public bool onclick(IHTMLEventObj pEvtObj)
         {
-            return ((this.m_onclickDelegate != null) && this.m_onclickDelegate(a));
+            return ((this.m_onclickDelegate != null) && this.m_onclickDelegate(pEvtObj));
         }
 
-        public bool ondblclick(IHTMLEventObj a)
+        public bool ondblclick(IHTMLEventObj pEvtObj)
         {
-            return ((this.m_ondblclickDelegate != null) && this.m_ondblclickDelegate(a));
+            return ((this.m_ondblclickDelegate != null) && this.m_ondblclickDelegate(pEvtObj));
         }
 
-        public bool onkeypress(IHTMLEventObj a)
+        public bool onkeypress(IHTMLEventObj pEvtObj)
         {
-            return ((this.m_onkeypressDelegate != null) && this.m_onkeypressDelegate(a));
+            return ((this.m_onkeypressDelegate != null) && this.m_onkeypressDelegate(pEvtObj));
         }
 
-        public void onkeydown(IHTMLEventObj a)
+        public void onkeydown(IHTMLEventObj pEvtObj)
         {
             if (this.m_onkeydownDelegate != null)
             {
-                this.m_onkeydownDelegate(a);
+                this.m_onkeydownDelegate(pEvtObj);
             }
         }
 
-        public void onkeyup(IHTMLEventObj a)
+        public void onkeyup(IHTMLEventObj pEvtObj)
         {
             if (this.m_onkeyupDelegate != null)
             {
-                this.m_onkeyupDelegate(a);
+                this.m_onkeyupDelegate(pEvtObj);
             }
         }
 
-        public void onmouseout(IHTMLEventObj a)
+        public void onmouseout(IHTMLEventObj pEvtObj)
         {
             if (this.m_onmouseoutDelegate != null)
             {
-                this.m_onmouseoutDelegate(a);
+                this.m_onmouseoutDelegate(pEvtObj);
             }
         }
 
-        public void onmouseover(IHTMLEventObj a)
+        public void onmouseover(IHTMLEventObj pEvtObj)
         {
             if (this.m_onmouseoverDelegate != null)
             {
-                this.m_onmouseoverDelegate(a);
+                this.m_onmouseoverDelegate(pEvtObj);
             }
         }
 
-        public void onmousemove(IHTMLEventObj a)
+        public void onmousemove(IHTMLEventObj pEvtObj)
         {
             if (this.m_onmousemoveDelegate != null)
             {
-                this.m_onmousemoveDelegate(a);
+                this.m_onmousemoveDelegate(pEvtObj);
             }
         }
 
-        public void onmousedown(IHTMLEventObj a)
+        public void onmousedown(IHTMLEventObj pEvtObj)
         {
             if (this.m_onmousedownDelegate != null)
             {
-                this.m_onmousedownDelegate(a);
+                this.m_onmousedownDelegate(pEvtObj);
             }
         }
 
-        public void onmouseup(IHTMLEventObj a)
+        public void onmouseup(IHTMLEventObj pEvtObj)
         {
             if (this.m_onmouseupDelegate != null)
             {
-                this.m_onmouseupDelegate(a);
+                this.m_onmouseupDelegate(pEvtObj);
             }
         }
 
         /// <summary>
         /// Returns false when no handler is attached, as with the other bool events.
         /// </summary>
-        public bool onselectstart(IHTMLEventObj a)
+        public bool onselectstart(IHTMLEventObj pEvtObj)
         {
-            return ((this.m_onselectstartDelegate != null) && this.m_onselectstartDelegate(a));
+            return ((this.m_onselectstartDelegate != null) && this.m_onselectstartDelegate(pEvtObj));
         }
 
-        public void onfilterchange(IHTMLEventObj a)
+        public void onfilterchange(IHTMLEventObj pEvtObj)
         {
             if (this.m_onfilterchangeDelegate != null)
             {
-                this.m_onfilterchangeDelegate(a);
+                this.m_onfilterchangeDelegate(pEvtObj);
             }
         }
 
-        public bool ondragstart(IHTMLEventObj a)
+        public bool ondragstart(IHTMLEventObj pEvtObj)
         {
-            return ((this.m_ondragstartDelegate != null) && this.m_ondragstartDelegate(a));
+            return ((this.m_ondragstartDelegate != null) && this.m_ondragstartDelegate(pEvtObj));
         }
 
         /// <summary>
         /// onbeforeupdate, onerrorupdate and onrowexit pass the handler's bool back. onafterupdate
         /// and onrowenter return void.
         /// </summary>
-        public bool onbeforeupdate(IHTMLEventObj a)
+        public bool onbeforeupdate(IHTMLEventObj pEvtObj)
         {
-            return ((this.m_onbeforeupdateDelegate != null) && this.m_onbeforeupdateDelegate(a));
+            return ((this.m_onbeforeupdateDelegate != null) && this.m_onbeforeupdateDelegate(pEvtObj));
         }
 
-        public void onafterupdate(IHTMLEventObj a)
+        public void onafterupdate(IHTMLEventObj pEvtObj)
         {
             if (this.m_onafterupdateDelegate != null)
             {
-                this.m_onafterupdateDelegate(a);
+                this.m_onafterupdateDelegate(pEvtObj);
             }
         }
 
-        public bool onerrorupdate(IHTMLEventObj a)
+        public bool onerrorupdate(IHTMLEventObj pEvtObj)
         {
-            return ((this.m_onerrorupdateDelegate != null) && this.m_onerrorupdateDelegate(a));
+            return ((this.m_onerrorupdateDelegate != null) && this.m_onerrorupdateDelegate(pEvtObj));
         }
 
-        public bool onrowexit(IHTMLEventObj a)
+        public bool onrowexit(IHTMLEventObj pEvtObj)
         {
-            return ((this.m_onrowexitDelegate != null) && this.m_onrowexitDelegate(a));
+            return ((this.m_onrowexitDelegate != null) && this.m_onrowexitDelegate(pEvtObj));
         }
 
-        public void onrowenter(IHTMLEventObj a)
+        public void onrowenter(IHTMLEventObj pEvtObj)
         {
             if (this.m_onrowenterDelegate != null)
             {
-                this.m_onrowenterDelegate(a);
+                this.m_onrowenterDelegate(pEvtObj);
             }
         }
 
-        public void ondatasetchanged(IHTMLEventObj a)
+        public void ondatasetchanged(IHTMLEventObj pEvtObj)
         {
             if (this.m_ondatasetchangedDelegate != null)
             {
-                this.m_ondatasetchangedDelegate(a);
+                this.m_ondatasetchangedDelegate(pEvtObj);
             }
         }
 
-        public void ondataavailable(IHTMLEventObj a)
+        public void ondataavailable(IHTMLEventObj pEvtObj)
         {
             if (this.m_ondataavailableDelegate != null)
             {
-                this.m_ondataavailableDelegate(a);
+                this.m_ondataavailableDelegate(pEvtObj);
             }
         }
 
-        public void ondatasetcomplete(IHTMLEventObj a)
+        public void ondatasetcomplete(IHTMLEventObj pEvtObj)
         {
             if (this.m_ondatasetcompleteDelegate != null)
             {
-                this.m_ondatasetcompleteDelegate(a);
+                this.m_ondatasetcompleteDelegate(pEvtObj);
             }
         }
 
-        public void onlosecapture(IHTMLEventObj a)
+        public void onlosecapture(IHTMLEventObj pEvtObj)
         {
             if (this.m_onlosecaptureDelegate != null)
             {
-                this.m_onlosecaptureDelegate(a);
+                this.m_onlosecaptureDelegate(pEvtObj);
             }
         }
 
-        public void onpropertychange(IHTMLEventObj a)
+        public void onpropertychange(IHTMLEventObj pEvtObj)
         {
             if (this.m_onpropertychangeDelegate != null)
             {
-                this.m_onpropertychangeDelegate(a);
+                this.m_onpropertychangeDelegate(pEvtObj);
             }
         }
 
-        public void onscroll(IHTMLEventObj a)
+        public void onscroll(IHTMLEventObj pEvtObj)
         {
             if (this.m_onscrollDelegate != null)
             {
-                this.m_onscrollDelegate(a);
+                this.m_onscrollDelegate(pEvtObj);
             }
         }
 
-        public void onfocus(IHTMLEventObj a)
+        public void onfocus(IHTMLEventObj pEvtObj)
         {
             if (this.m_onfocusDelegate != null)
             {
-                this.m_onfocusDelegate(a);
+                this.m_onfocusDelegate(pEvtObj);
             }
         }
 
-        public void onblur(IHTMLEventObj a)
+        public void onblur(IHTMLEventObj pEvtObj)
         {
             if (this.m_onblurDelegate != null)
             {
-                this.m_onblurDelegate(a);
+                this.m_onblurDelegate(pEvtObj);
             }
         }
 
-        public void onresize(IHTMLEventObj a)
+        public void onresize(IHTMLEventObj pEvtObj)
         {
             if (this.m_onresizeDelegate != null)
             {
-                this.m_onresizeDelegate(a);
+                this.m_onresizeDelegate(pEvtObj);
             }
         }
 
@@ -516,27 +516,27 @@ namespace mshtml
         /// Among the drag events, ondrag, ondragstart, ondragenter and ondragover return the
         /// handler's bool. ondragend and ondragleave return void, and ondrop returns bool.
         /// </summary>
-        public bool ondrag(IHTMLEventObj a)
+        public bool ondrag(IHTMLEventObj pEvtObj)
         {
-            return ((this.m_ondragDelegate != null) && this.m_ondragDelegate(a));
+            return ((this.m_ondragDelegate != null) && this.m_ondragDelegate(pEvtObj));
         }
 
-        public void ondragend(IHTMLEventObj a)
+        public void ondragend(IHTMLEventObj pEvtObj)
         {
             if (this.m_ondragendDelegate != null)
             {
-                this.m_ondragendDelegate(a);
+                this.m_ondragendDelegate(pEvtObj);
             }
         }
 
-        public bool ondragenter(IHTMLEventObj a)
+        public bool ondragenter(IHTMLEventObj pEvtObj)
         {
-            return ((this.m_ondragenterDelegate != null) && this.m_ondragenterDelegate(a));
+            return ((this.m_ondragenterDelegate != null) && this.m_ondragenterDelegate(pEvtObj));
         }
 
-        public bool ondragover(IHTMLEventObj a)
+        public bool ondragover(IHTMLEventObj pEvtObj)
         {
-            return ((this.m_ondragoverDelegate != null) && this.m_ondragoverDelegate(a));
+            return ((this.m_ondragoverDelegate != null) && this.m_ondragoverDelegate(pEvtObj));
         }
 
         /// <summary>

@@ -188,7 +188,7 @@ namespace mshtml
         /// Notification event with no answer: it calls the handler if one is set and otherwise
         /// returns without effect.
         /// </summary>
-        public void ondragleave(global::mshtml.IHTMLEventObj a)
+        public void ondragleave(global::mshtml.IHTMLEventObj pEvtObj)
         {
             // The field is read twice, once for the check and once for the call. If another thread
             // clears it in between, the call throws.
@@ -196,7 +196,7 @@ namespace mshtml
             {
                 // Any exception from the handler goes straight back to the engine's call into this
                 // object. Nothing here catches it.
-                this.m_ondragleaveDelegate(a);
+                this.m_ondragleaveDelegate(pEvtObj);
                 return;
             }
         }
@@ -205,11 +205,11 @@ namespace mshtml
         /// A question event: the handler's bool goes back to the engine unchanged. For example, a
         /// handler returning true gives true, and no handler gives false.
         /// </summary>
-        public bool ondrop(global::mshtml.IHTMLEventObj a)
+        public bool ondrop(global::mshtml.IHTMLEventObj pEvtObj)
         {
             if ((this.m_ondropDelegate != null))
             {
-                return this.m_ondropDelegate(a);
+                return this.m_ondropDelegate(pEvtObj);
             }
             // Fallback when no handler is set. Every bool event in this class gives false here,
             // never true.
@@ -220,56 +220,56 @@ namespace mshtml
         /// Same rule as ondrop. The handler's answer is passed through, and false is returned when
         /// the field is null.
         /// </summary>
-        public bool onbeforecut(global::mshtml.IHTMLEventObj a)
+        public bool onbeforecut(global::mshtml.IHTMLEventObj pEvtObj)
         {
             if ((this.m_onbeforecutDelegate != null))
             {
-                return this.m_onbeforecutDelegate(a);
+                return this.m_onbeforecutDelegate(pEvtObj);
             }
             return false;
         }
         
-        public bool oncut(global::mshtml.IHTMLEventObj a)
+        public bool oncut(global::mshtml.IHTMLEventObj pEvtObj)
         {
             if ((this.m_oncutDelegate != null))
             {
-                return this.m_oncutDelegate(a);
+                return this.m_oncutDelegate(pEvtObj);
             }
             return false;
         }
         
-        public bool onbeforecopy(global::mshtml.IHTMLEventObj a)
+        public bool onbeforecopy(global::mshtml.IHTMLEventObj pEvtObj)
         {
             if ((this.m_onbeforecopyDelegate != null))
             {
-                return this.m_onbeforecopyDelegate(a);
+                return this.m_onbeforecopyDelegate(pEvtObj);
             }
             return false;
         }
         
-        public bool oncopy(global::mshtml.IHTMLEventObj a)
+        public bool oncopy(global::mshtml.IHTMLEventObj pEvtObj)
         {
             if ((this.m_oncopyDelegate != null))
             {
-                return this.m_oncopyDelegate(a);
+                return this.m_oncopyDelegate(pEvtObj);
             }
             return false;
         }
         
-        public bool onbeforepaste(global::mshtml.IHTMLEventObj a)
+        public bool onbeforepaste(global::mshtml.IHTMLEventObj pEvtObj)
         {
             if ((this.m_onbeforepasteDelegate != null))
             {
-                return this.m_onbeforepasteDelegate(a);
+                return this.m_onbeforepasteDelegate(pEvtObj);
             }
             return false;
         }
         
-        public bool onpaste(global::mshtml.IHTMLEventObj a)
+        public bool onpaste(global::mshtml.IHTMLEventObj pEvtObj)
         {
             if ((this.m_onpasteDelegate != null))
             {
-                return this.m_onpasteDelegate(a);
+                return this.m_onpasteDelegate(pEvtObj);
             }
             return false;
         }
@@ -278,101 +278,101 @@ namespace mshtml
         /// The context menu query follows the same pattern. With no handler the engine always
         /// receives false.
         /// </summary>
-        public bool oncontextmenu(global::mshtml.IHTMLEventObj a)
+        public bool oncontextmenu(global::mshtml.IHTMLEventObj pEvtObj)
         {
             if ((this.m_oncontextmenuDelegate != null))
             {
-                return this.m_oncontextmenuDelegate(a);
+                return this.m_oncontextmenuDelegate(pEvtObj);
             }
             return false;
         }
         
-        public void onrowsdelete(global::mshtml.IHTMLEventObj a)
+        public void onrowsdelete(global::mshtml.IHTMLEventObj pEvtObj)
         {
             if ((this.m_onrowsdeleteDelegate != null))
             {
-                this.m_onrowsdeleteDelegate(a);
+                this.m_onrowsdeleteDelegate(pEvtObj);
                 return;
             }
         }
         
-        public void onrowsinserted(global::mshtml.IHTMLEventObj a)
+        public void onrowsinserted(global::mshtml.IHTMLEventObj pEvtObj)
         {
             if ((this.m_onrowsinsertedDelegate != null))
             {
-                this.m_onrowsinsertedDelegate(a);
+                this.m_onrowsinsertedDelegate(pEvtObj);
                 return;
             }
         }
         
-        public void oncellchange(global::mshtml.IHTMLEventObj a)
+        public void oncellchange(global::mshtml.IHTMLEventObj pEvtObj)
         {
             if ((this.m_oncellchangeDelegate != null))
             {
-                this.m_oncellchangeDelegate(a);
+                this.m_oncellchangeDelegate(pEvtObj);
                 return;
             }
         }
         
-        public void onreadystatechange(global::mshtml.IHTMLEventObj a)
+        public void onreadystatechange(global::mshtml.IHTMLEventObj pEvtObj)
         {
             if ((this.m_onreadystatechangeDelegate != null))
             {
-                this.m_onreadystatechangeDelegate(a);
+                this.m_onreadystatechangeDelegate(pEvtObj);
                 return;
             }
         }
         
-        public void onlayoutcomplete(global::mshtml.IHTMLEventObj a)
+        public void onlayoutcomplete(global::mshtml.IHTMLEventObj pEvtObj)
         {
             if ((this.m_onlayoutcompleteDelegate != null))
             {
-                this.m_onlayoutcompleteDelegate(a);
+                this.m_onlayoutcompleteDelegate(pEvtObj);
                 return;
             }
         }
         
-        public void onpage(global::mshtml.IHTMLEventObj a)
+        public void onpage(global::mshtml.IHTMLEventObj pEvtObj)
         {
             if ((this.m_onpageDelegate != null))
             {
-                this.m_onpageDelegate(a);
+                this.m_onpageDelegate(pEvtObj);
                 return;
             }
         }
         
-        public void onmouseenter(global::mshtml.IHTMLEventObj a)
+        public void onmouseenter(global::mshtml.IHTMLEventObj pEvtObj)
         {
             if ((this.m_onmouseenterDelegate != null))
             {
-                this.m_onmouseenterDelegate(a);
+                this.m_onmouseenterDelegate(pEvtObj);
                 return;
             }
         }
         
-        public void onmouseleave(global::mshtml.IHTMLEventObj a)
+        public void onmouseleave(global::mshtml.IHTMLEventObj pEvtObj)
         {
             if ((this.m_onmouseleaveDelegate != null))
             {
-                this.m_onmouseleaveDelegate(a);
+                this.m_onmouseleaveDelegate(pEvtObj);
                 return;
             }
         }
         
-        public void onactivate(global::mshtml.IHTMLEventObj a)
+        public void onactivate(global::mshtml.IHTMLEventObj pEvtObj)
         {
             if ((this.m_onactivateDelegate != null))
             {
-                this.m_onactivateDelegate(a);
+                this.m_onactivateDelegate(pEvtObj);
                 return;
             }
         }
         
-        public void ondeactivate(global::mshtml.IHTMLEventObj a)
+        public void ondeactivate(global::mshtml.IHTMLEventObj pEvtObj)
         {
             if ((this.m_ondeactivateDelegate != null))
             {
-                this.m_ondeactivateDelegate(a);
+                this.m_ondeactivateDelegate(pEvtObj);
                 return;
             }
         }
@@ -381,47 +381,47 @@ namespace mshtml
         /// onbeforedeactivate and onbeforeactivate return the handler's answer before the change
         /// happens. With no handler, both answer false.
         /// </summary>
-        public bool onbeforedeactivate(global::mshtml.IHTMLEventObj a)
+        public bool onbeforedeactivate(global::mshtml.IHTMLEventObj pEvtObj)
         {
             if ((this.m_onbeforedeactivateDelegate != null))
             {
-                return this.m_onbeforedeactivateDelegate(a);
+                return this.m_onbeforedeactivateDelegate(pEvtObj);
             }
             return false;
         }
         
-        public bool onbeforeactivate(global::mshtml.IHTMLEventObj a)
+        public bool onbeforeactivate(global::mshtml.IHTMLEventObj pEvtObj)
         {
             if ((this.m_onbeforeactivateDelegate != null))
             {
-                return this.m_onbeforeactivateDelegate(a);
+                return this.m_onbeforeactivateDelegate(pEvtObj);
             }
             return false;
         }
         
-        public void onfocusin(global::mshtml.IHTMLEventObj a)
+        public void onfocusin(global::mshtml.IHTMLEventObj pEvtObj)
         {
             if ((this.m_onfocusinDelegate != null))
             {
-                this.m_onfocusinDelegate(a);
+                this.m_onfocusinDelegate(pEvtObj);
                 return;
             }
         }
         
-        public void onfocusout(global::mshtml.IHTMLEventObj a)
+        public void onfocusout(global::mshtml.IHTMLEventObj pEvtObj)
         {
             if ((this.m_onfocusoutDelegate != null))
             {
-                this.m_onfocusoutDelegate(a);
+                this.m_onfocusoutDelegate(pEvtObj);
                 return;
             }
         }
         
-        public void onmove(global::mshtml.IHTMLEventObj a)
+        public void onmove(global::mshtml.IHTMLEventObj pEvtObj)
         {
             if ((this.m_onmoveDelegate != null))
             {
-                this.m_onmoveDelegate(a);
+                this.m_onmoveDelegate(pEvtObj);
                 return;
             }
         }
@@ -430,20 +430,20 @@ namespace mshtml
         /// oncontrolselect, onmovestart and onresizestart are start-of-action queries. Each returns
         /// the handler's answer, or false when no handler is set.
         /// </summary>
-        public bool oncontrolselect(global::mshtml.IHTMLEventObj a)
+        public bool oncontrolselect(global::mshtml.IHTMLEventObj pEvtObj)
         {
             if ((this.m_oncontrolselectDelegate != null))
             {
-                return this.m_oncontrolselectDelegate(a);
+                return this.m_oncontrolselectDelegate(pEvtObj);
             }
             return false;
         }
         
-        public bool onmovestart(global::mshtml.IHTMLEventObj a)
+        public bool onmovestart(global::mshtml.IHTMLEventObj pEvtObj)
         {
             if ((this.m_onmovestartDelegate != null))
             {
-                return this.m_onmovestartDelegate(a);
+                return this.m_onmovestartDelegate(pEvtObj);
             }
             return false;
         }
@@ -452,29 +452,29 @@ namespace mshtml
         /// onmoveend and onresizeend are notification counterparts to the start queries above. They
         /// return nothing, so a handler cannot answer them.
         /// </summary>
-        public void onmoveend(global::mshtml.IHTMLEventObj a)
+        public void onmoveend(global::mshtml.IHTMLEventObj pEvtObj)
         {
             if ((this.m_onmoveendDelegate != null))
             {
-                this.m_onmoveendDelegate(a);
+                this.m_onmoveendDelegate(pEvtObj);
                 return;
             }
         }
         
-        public bool onresizestart(global::mshtml.IHTMLEventObj a)
+        public bool onresizestart(global::mshtml.IHTMLEventObj pEvtObj)
         {
             if ((this.m_onresizestartDelegate != null))
             {
-                return this.m_onresizestartDelegate(a);
+                return this.m_onresizestartDelegate(pEvtObj);
             }
             return false;
         }
         
-        public void onresizeend(global::mshtml.IHTMLEventObj a)
+        public void onresizeend(global::mshtml.IHTMLEventObj pEvtObj)
         {
             if ((this.m_onresizeendDelegate != null))
             {
-                this.m_onresizeendDelegate(a);
+                this.m_onresizeendDelegate(pEvtObj);
                 return;
             }
         }
@@ -483,29 +483,29 @@ namespace mshtml
         /// The mouse wheel query passes the handler's answer through, and false is returned when
         /// none is registered.
         /// </summary>
-        public bool onmousewheel(global::mshtml.IHTMLEventObj a)
+        public bool onmousewheel(global::mshtml.IHTMLEventObj pEvtObj)
         {
             if ((this.m_onmousewheelDelegate != null))
             {
-                return this.m_onmousewheelDelegate(a);
+                return this.m_onmousewheelDelegate(pEvtObj);
             }
             return false;
         }
         
-        public void onload(global::mshtml.IHTMLEventObj a)
+        public void onload(global::mshtml.IHTMLEventObj pEvtObj)
         {
             if ((this.m_onloadDelegate != null))
             {
-                this.m_onloadDelegate(a);
+                this.m_onloadDelegate(pEvtObj);
                 return;
             }
         }
         
-        public void onerror(global::mshtml.IHTMLEventObj a)
+        public void onerror(global::mshtml.IHTMLEventObj pEvtObj)
         {
             if ((this.m_onerrorDelegate != null))
             {
-                this.m_onerrorDelegate(a);
+                this.m_onerrorDelegate(pEvtObj);
                 return;
             }
         }
@@ -514,101 +514,101 @@ namespace mshtml
         /// onhelp, onclick, ondblclick and onkeypress are queries. onkeydown, onkeyup and the other
         /// mouse events are notifications that return nothing.
         /// </summary>
-        public bool onhelp(global::mshtml.IHTMLEventObj a)
+        public bool onhelp(global::mshtml.IHTMLEventObj pEvtObj)
         {
             if ((this.m_onhelpDelegate != null))
             {
-                return this.m_onhelpDelegate(a);
+                return this.m_onhelpDelegate(pEvtObj);
             }
             return false;
         }
         
-        public bool onclick(global::mshtml.IHTMLEventObj a)
+        public bool onclick(global::mshtml.IHTMLEventObj pEvtObj)
         {
             if ((this.m_onclickDelegate != null))
             {
-                return this.m_onclickDelegate(a);
+                return this.m_onclickDelegate(pEvtObj);
             }
             return false;
         }
         
-        public bool ondblclick(global::mshtml.IHTMLEventObj a)
+        public bool ondblclick(global::mshtml.IHTMLEventObj pEvtObj)
         {
             if ((this.m_ondblclickDelegate != null))
             {
-                return this.m_ondblclickDelegate(a);
+                return this.m_ondblclickDelegate(pEvtObj);
             }
             return false;
         }
         
-        public bool onkeypress(global::mshtml.IHTMLEventObj a)
+        public bool onkeypress(global::mshtml.IHTMLEventObj pEvtObj)
         {
             if ((this.m_onkeypressDelegate != null))
             {
-                return this.m_onkeypressDelegate(a);
+                return this.m_onkeypressDelegate(pEvtObj);
             }
             return false;
         }
         
-        public void onkeydown(global::mshtml.IHTMLEventObj a)
+        public void onkeydown(global::mshtml.IHTMLEventObj pEvtObj)
         {
             if ((this.m_onkeydownDelegate != null))
             {
-                this.m_onkeydownDelegate(a);
+                this.m_onkeydownDelegate(pEvtObj);
                 return;
             }
         }
         
-        public void onkeyup(global::mshtml.IHTMLEventObj a)
+        public void onkeyup(global::mshtml.IHTMLEventObj pEvtObj)
         {
             if ((this.m_onkeyupDelegate != null))
             {
-                this.m_onkeyupDelegate(a);
+                this.m_onkeyupDelegate(pEvtObj);
                 return;
             }
         }
         
-        public void onmouseout(global::mshtml.IHTMLEventObj a)
+        public void onmouseout(global::mshtml.IHTMLEventObj pEvtObj)
         {
             if ((this.m_onmouseoutDelegate != null))
             {
-                this.m_onmouseoutDelegate(a);
+                this.m_onmouseoutDelegate(pEvtObj);
                 return;
             }
         }
         
-        public void onmouseover(global::mshtml.IHTMLEventObj a)
+        public void onmouseover(global::mshtml.IHTMLEventObj pEvtObj)
         {
             if ((this.m_onmouseoverDelegate != null))
             {
-                this.m_onmouseoverDelegate(a);
+                this.m_onmouseoverDelegate(pEvtObj);
                 return;
             }
         }
         
-        public void onmousemove(global::mshtml.IHTMLEventObj a)
+        public void onmousemove(global::mshtml.IHTMLEventObj pEvtObj)
         {
             if ((this.m_onmousemoveDelegate != null))
             {
-                this.m_onmousemoveDelegate(a);
+                this.m_onmousemoveDelegate(pEvtObj);
                 return;
             }
         }
         
-        public void onmousedown(global::mshtml.IHTMLEventObj a)
+        public void onmousedown(global::mshtml.IHTMLEventObj pEvtObj)
         {
             if ((this.m_onmousedownDelegate != null))
             {
-                this.m_onmousedownDelegate(a);
+                this.m_onmousedownDelegate(pEvtObj);
                 return;
             }
         }
         
-        public void onmouseup(global::mshtml.IHTMLEventObj a)
+        public void onmouseup(global::mshtml.IHTMLEventObj pEvtObj)
         {
             if ((this.m_onmouseupDelegate != null))
             {
-                this.m_onmouseupDelegate(a);
+                this.m_onmouseupDelegate(pEvtObj);
                 return;
             }
         }
@@ -616,20 +616,20 @@ namespace mshtml
         /// <summary>
         /// The selection start query follows the same rule: the handler's answer, or false.
         /// </summary>
-        public bool onselectstart(global::mshtml.IHTMLEventObj a)
+        public bool onselectstart(global::mshtml.IHTMLEventObj pEvtObj)
         {
             if ((this.m_onselectstartDelegate != null))
             {
-                return this.m_onselectstartDelegate(a);
+                return this.m_onselectstartDelegate(pEvtObj);
             }
             return false;
         }
         
-        public void onfilterchange(global::mshtml.IHTMLEventObj a)
+        public void onfilterchange(global::mshtml.IHTMLEventObj pEvtObj)
         {
             if ((this.m_onfilterchangeDelegate != null))
             {
-                this.m_onfilterchangeDelegate(a);
+                this.m_onfilterchangeDelegate(pEvtObj);
                 return;
             }
         }
@@ -638,11 +638,11 @@ namespace mshtml
         /// The drag start query follows the same rule. ondrag, ondragenter, ondragover and ondrop
         /// are also queries, while ondragend and ondragleave are notifications.
         /// </summary>
-        public bool ondragstart(global::mshtml.IHTMLEventObj a)
+        public bool ondragstart(global::mshtml.IHTMLEventObj pEvtObj)
         {
             if ((this.m_ondragstartDelegate != null))
             {
-                return this.m_ondragstartDelegate(a);
+                return this.m_ondragstartDelegate(pEvtObj);
             }
             return false;
         }
@@ -651,128 +651,128 @@ namespace mshtml
         /// The update queries onbeforeupdate and onerrorupdate, and the row exit query onrowexit,
         /// return the handler's answer, or false. onafterupdate and onrowenter are notifications.
         /// </summary>
-        public bool onbeforeupdate(global::mshtml.IHTMLEventObj a)
+        public bool onbeforeupdate(global::mshtml.IHTMLEventObj pEvtObj)
         {
             if ((this.m_onbeforeupdateDelegate != null))
             {
-                return this.m_onbeforeupdateDelegate(a);
+                return this.m_onbeforeupdateDelegate(pEvtObj);
             }
             return false;
         }
         
-        public void onafterupdate(global::mshtml.IHTMLEventObj a)
+        public void onafterupdate(global::mshtml.IHTMLEventObj pEvtObj)
         {
             if ((this.m_onafterupdateDelegate != null))
             {
-                this.m_onafterupdateDelegate(a);
+                this.m_onafterupdateDelegate(pEvtObj);
                 return;
             }
         }
         
-        public bool onerrorupdate(global::mshtml.IHTMLEventObj a)
+        public bool onerrorupdate(global::mshtml.IHTMLEventObj pEvtObj)
         {
             if ((this.m_onerrorupdateDelegate != null))
             {
-                return this.m_onerrorupdateDelegate(a);
+                return this.m_onerrorupdateDelegate(pEvtObj);
             }
             return false;
         }
         
-        public bool onrowexit(global::mshtml.IHTMLEventObj a)
+        public bool onrowexit(global::mshtml.IHTMLEventObj pEvtObj)
         {
             if ((this.m_onrowexitDelegate != null))
             {
-                return this.m_onrowexitDelegate(a);
+                return this.m_onrowexitDelegate(pEvtObj);
             }
             return false;
         }
         
-        public void onrowenter(global::mshtml.IHTMLEventObj a)
+        public void onrowenter(global::mshtml.IHTMLEventObj pEvtObj)
         {
             if ((this.m_onrowenterDelegate != null))
             {
-                this.m_onrowenterDelegate(a);
+                this.m_onrowenterDelegate(pEvtObj);
                 return;
             }
         }
         
-        public void ondatasetchanged(global::mshtml.IHTMLEventObj a)
+        public void ondatasetchanged(global::mshtml.IHTMLEventObj pEvtObj)
         {
             if ((this.m_ondatasetchangedDelegate != null))
             {
-                this.m_ondatasetchangedDelegate(a);
+                this.m_ondatasetchangedDelegate(pEvtObj);
                 return;
             }
         }
         
-        public void ondataavailable(global::mshtml.IHTMLEventObj a)
+        public void ondataavailable(global::mshtml.IHTMLEventObj pEvtObj)
         {
             if ((this.m_ondataavailableDelegate != null))
             {
-                this.m_ondataavailableDelegate(a);
+                this.m_ondataavailableDelegate(pEvtObj);
                 return;
             }
         }
         
-        public void ondatasetcomplete(global::mshtml.IHTMLEventObj a)
+        public void ondatasetcomplete(global::mshtml.IHTMLEventObj pEvtObj)
         {
             if ((this.m_ondatasetcompleteDelegate != null))
             {
-                this.m_ondatasetcompleteDelegate(a);
+                this.m_ondatasetcompleteDelegate(pEvtObj);
                 return;
             }
         }
         
-        public void onlosecapture(global::mshtml.IHTMLEventObj a)
+        public void onlosecapture(global::mshtml.IHTMLEventObj pEvtObj)
         {
             if ((this.m_onlosecaptureDelegate != null))
             {
-                this.m_onlosecaptureDelegate(a);
+                this.m_onlosecaptureDelegate(pEvtObj);
                 return;
             }
         }
         
-        public void onpropertychange(global::mshtml.IHTMLEventObj a)
+        public void onpropertychange(global::mshtml.IHTMLEventObj pEvtObj)
         {
             if ((this.m_onpropertychangeDelegate != null))
             {
-                this.m_onpropertychangeDelegate(a);
+                this.m_onpropertychangeDelegate(pEvtObj);
                 return;
             }
         }
         
-        public void onscroll(global::mshtml.IHTMLEventObj a)
+        public void onscroll(global::mshtml.IHTMLEventObj pEvtObj)
         {
             if ((this.m_onscrollDelegate != null))
             {
-                this.m_onscrollDelegate(a);
+                this.m_onscrollDelegate(pEvtObj);
                 return;
             }
         }
         
-        public void onfocus(global::mshtml.IHTMLEventObj a)
+        public void onfocus(global::mshtml.IHTMLEventObj pEvtObj)
         {
             if ((this.m_onfocusDelegate != null))
             {
-                this.m_onfocusDelegate(a);
+                this.m_onfocusDelegate(pEvtObj);
                 return;
             }
         }
         
-        public void onblur(global::mshtml.IHTMLEventObj a)
+        public void onblur(global::mshtml.IHTMLEventObj pEvtObj)
         {
             if ((this.m_onblurDelegate != null))
             {
-                this.m_onblurDelegate(a);
+                this.m_onblurDelegate(pEvtObj);
                 return;
             }
         }
         
-        public void onresize(global::mshtml.IHTMLEventObj a)
+        public void onresize(global::mshtml.IHTMLEventObj pEvtObj)
         {
             if ((this.m_onresizeDelegate != null))
             {
-                this.m_onresizeDelegate(a);
+                this.m_onresizeDelegate(pEvtObj);
                 return;
             }
         }
@@ -781,11 +781,11 @@ namespace mshtml
         /// Called repeatedly during a drag. Each call reads the field again, so a handler assigned
         /// mid-drag takes effect on the next call.
         /// </summary>
-        public bool ondrag(global::mshtml.IHTMLEventObj a)
+        public bool ondrag(global::mshtml.IHTMLEventObj pEvtObj)
         {
             if ((this.m_ondragDelegate != null))
             {
-                return this.m_ondragDelegate(a);
+                return this.m_ondragDelegate(pEvtObj);
             }
             return false;
         }
@@ -793,20 +793,20 @@ namespace mshtml
         /// <summary>
         /// End of drag is a notification. It has no return value, whether or not a handler is set.
         /// </summary>
-        public void ondragend(global::mshtml.IHTMLEventObj a)
+        public void ondragend(global::mshtml.IHTMLEventObj pEvtObj)
         {
             if ((this.m_ondragendDelegate != null))
             {
-                this.m_ondragendDelegate(a);
+                this.m_ondragendDelegate(pEvtObj);
                 return;
             }
         }
         
-        public bool ondragenter(global::mshtml.IHTMLEventObj a)
+        public bool ondragenter(global::mshtml.IHTMLEventObj pEvtObj)
         {
             if ((this.m_ondragenterDelegate != null))
             {
-                return this.m_ondragenterDelegate(a);
+                return this.m_ondragenterDelegate(pEvtObj);
             }
             return false;
         }
@@ -814,11 +814,11 @@ namespace mshtml
         /// <summary>
         /// Last of the drag queries. Like the others, it answers false when no handler is set.
         /// </summary>
-        public bool ondragover(global::mshtml.IHTMLEventObj a)
+        public bool ondragover(global::mshtml.IHTMLEventObj pEvtObj)
         {
             if ((this.m_ondragoverDelegate != null))
             {
-                return this.m_ondragoverDelegate(a);
+                return this.m_ondragoverDelegate(pEvtObj);
             }
             return false;
         }

@@ -174,7 +174,7 @@ namespace mshtml
 			m_dwCookie = 0;
 		}
 
-		public void ondragleave( IHTMLEventObj a)
+		public void ondragleave( IHTMLEventObj pEvtObj)
 		{
 			// Void events are only forwarded. A missing handler makes the call do nothing, and no
 			// result goes back to the page.
@@ -184,7 +184,7 @@ namespace mshtml
 				// thread clears it between the two reads, the call fails with a
 				// NullReferenceException, so handlers should only be detached on the thread that
 				// raises the events.
-				m_ondragleaveDelegate(a);
+				m_ondragleaveDelegate(pEvtObj);
 			}
 		}
 
@@ -193,13 +193,13 @@ namespace mshtml
 		/// handler is attached the answer is false, so the same "no" goes back whether or not the
 		/// host listens.
 		/// </summary>
-		public bool ondrop( IHTMLEventObj a)
+		public bool ondrop( IHTMLEventObj pEvtObj)
 		{
 			if (m_ondropDelegate != null)
 			{
 				// Any exception thrown by the handler is not caught here and goes up to whatever
 				// raised the event.
-				return m_ondropDelegate(a);
+				return m_ondropDelegate(pEvtObj);
 			}
 			return false;
 		}
@@ -208,146 +208,146 @@ namespace mshtml
 		/// The "before" clipboard events (cut, copy, paste) use the same rule: the handler's bool
 		/// is returned unchanged, otherwise false.
 		/// </summary>
-		public bool onbeforecut( IHTMLEventObj a)
+		public bool onbeforecut( IHTMLEventObj pEvtObj)
 		{
 			if (m_onbeforecutDelegate != null)
 			{
-				return m_onbeforecutDelegate(a);
+				return m_onbeforecutDelegate(pEvtObj);
 			}
 			return false;
 		}
 
-		public bool oncut( IHTMLEventObj a)
+		public bool oncut( IHTMLEventObj pEvtObj)
 		{
 			if (m_oncutDelegate != null)
 			{
-				return m_oncutDelegate(a);
+				return m_oncutDelegate(pEvtObj);
 			}
 			return false;
 		}
 
-		public bool onbeforecopy( IHTMLEventObj a)
+		public bool onbeforecopy( IHTMLEventObj pEvtObj)
 		{
 			if (m_onbeforecopyDelegate != null)
 			{
-				return m_onbeforecopyDelegate(a);
+				return m_onbeforecopyDelegate(pEvtObj);
 			}
 			return false;
 		}
 
-		public bool oncopy( IHTMLEventObj a)
+		public bool oncopy( IHTMLEventObj pEvtObj)
 		{
 			if (m_oncopyDelegate != null)
 			{
-				return m_oncopyDelegate(a);
+				return m_oncopyDelegate(pEvtObj);
 			}
 			return false;
 		}
 
-		public bool onbeforepaste( IHTMLEventObj a)
+		public bool onbeforepaste( IHTMLEventObj pEvtObj)
 		{
 			if (m_onbeforepasteDelegate != null)
 			{
-				return m_onbeforepasteDelegate(a);
+				return m_onbeforepasteDelegate(pEvtObj);
 			}
 			return false;
 		}
 
-		public bool onpaste( IHTMLEventObj a)
+		public bool onpaste( IHTMLEventObj pEvtObj)
 		{
 			if (m_onpasteDelegate != null)
 			{
-				return m_onpasteDelegate(a);
+				return m_onpasteDelegate(pEvtObj);
 			}
 			return false;
 		}
 
-		public bool oncontextmenu( IHTMLEventObj a)
+		public bool oncontextmenu( IHTMLEventObj pEvtObj)
 		{
 			if (m_oncontextmenuDelegate != null)
 			{
-				return m_oncontextmenuDelegate(a);
+				return m_oncontextmenuDelegate(pEvtObj);
 			}
 			return false;
 		}
 
-		public void onrowsdelete( IHTMLEventObj a)
+		public void onrowsdelete( IHTMLEventObj pEvtObj)
 		{
 			if(m_onrowsdeleteDelegate != null)
 			{
-				m_onrowsdeleteDelegate(a);
+				m_onrowsdeleteDelegate(pEvtObj);
 			}
 		}
 
-		public void onrowsinserted( IHTMLEventObj a)
+		public void onrowsinserted( IHTMLEventObj pEvtObj)
 		{
 			if(m_onrowsinsertedDelegate != null)
 			{
-				m_onrowsinsertedDelegate(a);
+				m_onrowsinsertedDelegate(pEvtObj);
 			}
 		}
 
-		public void oncellchange( IHTMLEventObj a)
+		public void oncellchange( IHTMLEventObj pEvtObj)
 		{
 			if(m_oncellchangeDelegate != null)
 			{
-				m_oncellchangeDelegate(a);
+				m_oncellchangeDelegate(pEvtObj);
 			}
 		}
 
-		public void onreadystatechange( IHTMLEventObj a)
+		public void onreadystatechange( IHTMLEventObj pEvtObj)
 		{
 			if(m_onreadystatechangeDelegate != null)
 			{
-				m_onreadystatechangeDelegate(a);
+				m_onreadystatechangeDelegate(pEvtObj);
 			}
 		}
 
-		public void onlayoutcomplete( IHTMLEventObj a)
+		public void onlayoutcomplete( IHTMLEventObj pEvtObj)
 		{
 			if(m_onlayoutcompleteDelegate != null)
 			{
-				m_onlayoutcompleteDelegate(a);
+				m_onlayoutcompleteDelegate(pEvtObj);
 			}
 		}
 
-		public void onpage( IHTMLEventObj a)
+		public void onpage( IHTMLEventObj pEvtObj)
 		{
 			if(m_onpageDelegate != null)
 			{
-				m_onpageDelegate(a);
+				m_onpageDelegate(pEvtObj);
 			}
 		}
 
-		public void onmouseenter( IHTMLEventObj a)
+		public void onmouseenter( IHTMLEventObj pEvtObj)
 		{
 			if(m_onmouseenterDelegate != null)
 			{
-				m_onmouseenterDelegate(a);
+				m_onmouseenterDelegate(pEvtObj);
 			}
 		}
 
-		public void onmouseleave( IHTMLEventObj a)
+		public void onmouseleave( IHTMLEventObj pEvtObj)
 		{
 			if(m_onmouseleaveDelegate != null)
 			{
-				m_onmouseleaveDelegate(a);
+				m_onmouseleaveDelegate(pEvtObj);
 			}
 		}
 
-		public void onactivate( IHTMLEventObj a)
+		public void onactivate( IHTMLEventObj pEvtObj)
 		{
 			if(m_onactivateDelegate != null)
 			{
-				m_onactivateDelegate(a);
+				m_onactivateDelegate(pEvtObj);
 			}
 		}
 
-		public void ondeactivate( IHTMLEventObj a)
+		public void ondeactivate( IHTMLEventObj pEvtObj)
 		{
 			if(m_ondeactivateDelegate != null)
 			{
-				m_ondeactivateDelegate(a);
+				m_ondeactivateDelegate(pEvtObj);
 			}
 		}
 
@@ -355,45 +355,45 @@ namespace mshtml
 		/// onbeforedeactivate and onbeforeactivate return a bool like the other "before" events.
 		/// Their counterparts onactivate and ondeactivate are void.
 		/// </summary>
-		public bool onbeforedeactivate( IHTMLEventObj a)
+		public bool onbeforedeactivate( IHTMLEventObj pEvtObj)
 		{
 			if (m_onbeforedeactivateDelegate != null)
 			{
-				return m_onbeforedeactivateDelegate(a);
+				return m_onbeforedeactivateDelegate(pEvtObj);
 			}
 			return false;
 		}
 
-		public bool onbeforeactivate( IHTMLEventObj a)
+		public bool onbeforeactivate( IHTMLEventObj pEvtObj)
 		{
 			if (m_onbeforeactivateDelegate != null)
 			{
-				return m_onbeforeactivateDelegate(a);
+				return m_onbeforeactivateDelegate(pEvtObj);
 			}
 			return false;
 		}
 
-		public void onfocusin( IHTMLEventObj a)
+		public void onfocusin( IHTMLEventObj pEvtObj)
 		{
 			if(m_onfocusinDelegate != null)
 			{
-				m_onfocusinDelegate(a);
+				m_onfocusinDelegate(pEvtObj);
 			}
 		}
 
-		public void onfocusout( IHTMLEventObj a)
+		public void onfocusout( IHTMLEventObj pEvtObj)
 		{
 			if(m_onfocusoutDelegate != null)
 			{
-				m_onfocusoutDelegate(a);
+				m_onfocusoutDelegate(pEvtObj);
 			}
 		}
 
-		public void onmove( IHTMLEventObj a)
+		public void onmove( IHTMLEventObj pEvtObj)
 		{
 			if(m_onmoveDelegate != null)
 			{
-				m_onmoveDelegate(a);
+				m_onmoveDelegate(pEvtObj);
 			}
 		}
 
@@ -401,46 +401,46 @@ namespace mshtml
 		/// oncontrolselect, onmovestart and onresizestart return bool, but onmove, onmoveend and
 		/// onresizeend are void. Only the start of a move or resize sends an answer back.
 		/// </summary>
-		public bool oncontrolselect( IHTMLEventObj a)
+		public bool oncontrolselect( IHTMLEventObj pEvtObj)
 		{
 			if (m_oncontrolselectDelegate != null)
 			{
-				return m_oncontrolselectDelegate(a);
+				return m_oncontrolselectDelegate(pEvtObj);
 			}
 			return false;
 		}
 
-		public bool onmovestart( IHTMLEventObj a)
+		public bool onmovestart( IHTMLEventObj pEvtObj)
 		{
 			if (m_onmovestartDelegate != null)
 			{
-				return m_onmovestartDelegate(a);
+				return m_onmovestartDelegate(pEvtObj);
 			}
 			return false;
 		}
 
-		public void onmoveend( IHTMLEventObj a)
+		public void onmoveend( IHTMLEventObj pEvtObj)
 		{
 			if(m_onmoveendDelegate != null)
 			{
-				m_onmoveendDelegate(a);
+				m_onmoveendDelegate(pEvtObj);
 			}
 		}
 
-		public bool onresizestart( IHTMLEventObj a)
+		public bool onresizestart( IHTMLEventObj pEvtObj)
 		{
 			if (m_onresizestartDelegate != null)
 			{
-				return m_onresizestartDelegate(a);
+				return m_onresizestartDelegate(pEvtObj);
 			}
 			return false;
 		}
 
-		public void onresizeend( IHTMLEventObj a)
+		public void onresizeend( IHTMLEventObj pEvtObj)
 		{
 			if(m_onresizeendDelegate != null)
 			{
-				m_onresizeendDelegate(a);
+				m_onresizeendDelegate(pEvtObj);
 			}
 		}
 
@@ -448,28 +448,28 @@ namespace mshtml
 		/// onmousewheel is the only mouse event here that returns bool. Enter, leave, over, out,
 		/// move, down and up are all void.
 		/// </summary>
-		public bool onmousewheel( IHTMLEventObj a)
+		public bool onmousewheel( IHTMLEventObj pEvtObj)
 		{
 			if (m_onmousewheelDelegate != null)
 			{
-				return m_onmousewheelDelegate(a);
+				return m_onmousewheelDelegate(pEvtObj);
 			}
 			return false;
 		}
 
-		public void onchange( IHTMLEventObj a)
+		public void onchange( IHTMLEventObj pEvtObj)
 		{
 			if(m_onchangeDelegate != null)
 			{
-				m_onchangeDelegate(a);
+				m_onchangeDelegate(pEvtObj);
 			}
 		}
 
-		public bool onhelp( IHTMLEventObj a)
+		public bool onhelp( IHTMLEventObj pEvtObj)
 		{
 			if (m_onhelpDelegate != null)
 			{
-				return m_onhelpDelegate(a);
+				return m_onhelpDelegate(pEvtObj);
 			}
 			return false;
 		}
@@ -479,111 +479,111 @@ namespace mshtml
 		/// The return type has to match the event interface exactly, so it cannot be changed to
 		/// make them consistent.
 		/// </summary>
-		public bool onclick( IHTMLEventObj a)
+		public bool onclick( IHTMLEventObj pEvtObj)
 		{
 			if (m_onclickDelegate != null)
 			{
-				return m_onclickDelegate(a);
+				return m_onclickDelegate(pEvtObj);
 			}
 			return false;
 		}
 
-		public bool ondblclick( IHTMLEventObj a)
+		public bool ondblclick( IHTMLEventObj pEvtObj)
 		{
 			if (m_ondblclickDelegate != null)
 			{
-				return m_ondblclickDelegate(a);
+				return m_ondblclickDelegate(pEvtObj);
 			}
 			return false;
 		}
 
-		public bool onkeypress( IHTMLEventObj a)
+		public bool onkeypress( IHTMLEventObj pEvtObj)
 		{
 			if (m_onkeypressDelegate != null)
 			{
-				return m_onkeypressDelegate(a);
+				return m_onkeypressDelegate(pEvtObj);
 			}
 			return false;
 		}
 
-		public void onkeydown( IHTMLEventObj a)
+		public void onkeydown( IHTMLEventObj pEvtObj)
 		{
 			if(m_onkeydownDelegate != null)
 			{
-				m_onkeydownDelegate(a);
+				m_onkeydownDelegate(pEvtObj);
 			}
 		}
 
-		public void onkeyup( IHTMLEventObj a)
+		public void onkeyup( IHTMLEventObj pEvtObj)
 		{
 			if(m_onkeyupDelegate != null)
 			{
-				m_onkeyupDelegate(a);
+				m_onkeyupDelegate(pEvtObj);
 			}
 		}
 
-		public void onmouseout( IHTMLEventObj a)
+		public void onmouseout( IHTMLEventObj pEvtObj)
 		{
 			if(m_onmouseoutDelegate != null)
 			{
-				m_onmouseoutDelegate(a);
+				m_onmouseoutDelegate(pEvtObj);
 			}
 		}
 
-		public void onmouseover( IHTMLEventObj a)
+		public void onmouseover( IHTMLEventObj pEvtObj)
 		{
 			if(m_onmouseoverDelegate != null)
 			{
-				m_onmouseoverDelegate(a);
+				m_onmouseoverDelegate(pEvtObj);
 			}
 		}
 
-		public void onmousemove( IHTMLEventObj a)
+		public void onmousemove( IHTMLEventObj pEvtObj)
 		{
 			if(m_onmousemoveDelegate != null)
 			{
-				m_onmousemoveDelegate(a);
+				m_onmousemoveDelegate(pEvtObj);
 			}
 		}
 
-		public void onmousedown( IHTMLEventObj a)
+		public void onmousedown( IHTMLEventObj pEvtObj)
 		{
 			if(m_onmousedownDelegate != null)
 			{
-				m_onmousedownDelegate(a);
+				m_onmousedownDelegate(pEvtObj);
 			}
 		}
 
-		public void onmouseup( IHTMLEventObj a)
+		public void onmouseup( IHTMLEventObj pEvtObj)
 		{
 			if(m_onmouseupDelegate != null)
 			{
-				m_onmouseupDelegate(a);
+				m_onmouseupDelegate(pEvtObj);
 			}
 		}
 
-		public bool onselectstart( IHTMLEventObj a)
+		public bool onselectstart( IHTMLEventObj pEvtObj)
 		{
 			if (m_onselectstartDelegate != null)
 			{
-				return m_onselectstartDelegate(a);
+				return m_onselectstartDelegate(pEvtObj);
 			}
 			return false;
 		}
 
-		public void onfilterchange( IHTMLEventObj a)
+		public void onfilterchange( IHTMLEventObj pEvtObj)
 		{
 			if(m_onfilterchangeDelegate != null)
 			{
-				m_onfilterchangeDelegate(a);
+				m_onfilterchangeDelegate(pEvtObj);
 			}
 		}
 
-		public bool ondragstart( IHTMLEventObj a)
+		public bool ondragstart( IHTMLEventObj pEvtObj)
 		{
 			if (m_ondragstartDelegate != null)
 			{
-				return m_ondragstartDelegate(a);
+				return m_ondragstartDelegate(pEvtObj);
 			}
 			return false;
 		}
@@ -592,118 +592,118 @@ namespace mshtml
 		/// onbeforeupdate, onerrorupdate and onrowexit pass back the handler's bool. onafterupdate
 		/// and onrowenter are void, so their handlers' results are not used.
 		/// </summary>
-		public bool onbeforeupdate( IHTMLEventObj a)
+		public bool onbeforeupdate( IHTMLEventObj pEvtObj)
 		{
 			if (m_onbeforeupdateDelegate != null)
 			{
-				return m_onbeforeupdateDelegate(a);
+				return m_onbeforeupdateDelegate(pEvtObj);
 			}
 			return false;
 		}
 
-		public void onafterupdate( IHTMLEventObj a)
+		public void onafterupdate( IHTMLEventObj pEvtObj)
 		{
 			if(m_onafterupdateDelegate != null)
 			{
-				m_onafterupdateDelegate(a);
+				m_onafterupdateDelegate(pEvtObj);
 			}
 		}
 
-		public bool onerrorupdate( IHTMLEventObj a)
+		public bool onerrorupdate( IHTMLEventObj pEvtObj)
 		{
 			if (m_onerrorupdateDelegate != null)
 			{
-				return m_onerrorupdateDelegate(a);
+				return m_onerrorupdateDelegate(pEvtObj);
 			}
 			return false;
 		}
 
-		public bool onrowexit( IHTMLEventObj a)
+		public bool onrowexit( IHTMLEventObj pEvtObj)
 		{
 			if (m_onrowexitDelegate != null)
 			{
-				return m_onrowexitDelegate(a);
+				return m_onrowexitDelegate(pEvtObj);
 			}
 			return false;
 		}
 
-		public void onrowenter( IHTMLEventObj a)
+		public void onrowenter( IHTMLEventObj pEvtObj)
 		{
 			if(m_onrowenterDelegate != null)
 			{
-				m_onrowenterDelegate(a);
+				m_onrowenterDelegate(pEvtObj);
 			}
 		}
 
-		public void ondatasetchanged( IHTMLEventObj a)
+		public void ondatasetchanged( IHTMLEventObj pEvtObj)
 		{
 			if(m_ondatasetchangedDelegate != null)
 			{
-				m_ondatasetchangedDelegate(a);
+				m_ondatasetchangedDelegate(pEvtObj);
 			}
 		}
 
-		public void ondataavailable( IHTMLEventObj a)
+		public void ondataavailable( IHTMLEventObj pEvtObj)
 		{
 			if(m_ondataavailableDelegate != null)
 			{
-				m_ondataavailableDelegate(a);
+				m_ondataavailableDelegate(pEvtObj);
 			}
 		}
 
-		public void ondatasetcomplete( IHTMLEventObj a)
+		public void ondatasetcomplete( IHTMLEventObj pEvtObj)
 		{
 			if(m_ondatasetcompleteDelegate != null)
 			{
-				m_ondatasetcompleteDelegate(a);
+				m_ondatasetcompleteDelegate(pEvtObj);
 			}
 		}
 
-		public void onlosecapture( IHTMLEventObj a)
+		public void onlosecapture( IHTMLEventObj pEvtObj)
 		{
 			if(m_onlosecaptureDelegate != null)
 			{
-				m_onlosecaptureDelegate(a);
+				m_onlosecaptureDelegate(pEvtObj);
 			}
 		}
 
-		public void onpropertychange( IHTMLEventObj a)
+		public void onpropertychange( IHTMLEventObj pEvtObj)
 		{
 			if(m_onpropertychangeDelegate != null)
 			{
-				m_onpropertychangeDelegate(a);
+				m_onpropertychangeDelegate(pEvtObj);
 			}
 		}
 
-		public void onscroll( IHTMLEventObj a)
+		public void onscroll( IHTMLEventObj pEvtObj)
 		{
 			if(m_onscrollDelegate != null)
 			{
-				m_onscrollDelegate(a);
+				m_onscrollDelegate(pEvtObj);
 			}
 		}
 
-		public void onfocus( IHTMLEventObj a)
+		public void onfocus( IHTMLEventObj pEvtObj)
 		{
 			if(m_onfocusDelegate != null)
 			{
-				m_onfocusDelegate(a);
+				m_onfocusDelegate(pEvtObj);
 			}
 		}
 
-		public void onblur( IHTMLEventObj a)
+		public void onblur( IHTMLEventObj pEvtObj)
 		{
 			if(m_onblurDelegate != null)
 			{
-				m_onblurDelegate(a);
+				m_onblurDelegate(pEvtObj);
 			}
 		}
 
-		public void onresize( IHTMLEventObj a)
+		public void onresize( IHTMLEventObj pEvtObj)
 		{
 			if(m_onresizeDelegate != null)
 			{
-				m_onresizeDelegate(a);
+				m_onresizeDelegate(pEvtObj);
 			}
 		}
 
@@ -711,37 +711,37 @@ namespace mshtml
 		/// Among the drag events, ondrag, ondragenter, ondragover, ondragstart and ondrop return
 		/// bool. ondragleave and ondragend are void.
 		/// </summary>
-		public bool ondrag( IHTMLEventObj a)
+		public bool ondrag( IHTMLEventObj pEvtObj)
 		{
 			if (m_ondragDelegate != null)
 			{
-				return m_ondragDelegate(a);
+				return m_ondragDelegate(pEvtObj);
 			}
 			return false;
 		}
 
-		public void ondragend( IHTMLEventObj a)
+		public void ondragend( IHTMLEventObj pEvtObj)
 		{
 			if(m_ondragendDelegate != null)
 			{
-				m_ondragendDelegate(a);
+				m_ondragendDelegate(pEvtObj);
 			}
 		}
 
-		public bool ondragenter( IHTMLEventObj a)
+		public bool ondragenter( IHTMLEventObj pEvtObj)
 		{
 			if (m_ondragenterDelegate != null)
 			{
-				return m_ondragenterDelegate(a);
+				return m_ondragenterDelegate(pEvtObj);
 			}
 			return false;
 		}
 
-		public bool ondragover( IHTMLEventObj a)
+		public bool ondragover( IHTMLEventObj pEvtObj)
 		{
 			if (m_ondragoverDelegate != null)
 			{
-				return m_ondragoverDelegate(a);
+				return m_ondragoverDelegate(pEvtObj);
 			}
 			return false;
 		}

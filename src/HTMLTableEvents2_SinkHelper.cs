@@ -79,22 +79,22 @@ namespace mshtml
 		/// <summary>
 		/// This member supports the .NET Framework infrastructure for component object model connectivity, and is not intended to be used directly from your code.
 		/// </summary>
-		public void ondragleave(IHTMLEventObj a)
+		public void ondragleave(IHTMLEventObj pEvtObj)
 		{
 			// Events with no result only invoke the handler when one is set. With no handler the
 			// call returns without doing anything, so unregistered events are silently ignored.
 			if (m_ondragleaveDelegate != null)
-				m_ondragleaveDelegate(a);
+				m_ondragleaveDelegate(pEvtObj);
 		}
 		/// <summary>
 		/// This member supports the .NET Framework infrastructure for component object model connectivity, and is not intended to be used directly from your code.
 		/// </summary>
-		public bool ondrop(IHTMLEventObj a)
+		public bool ondrop(IHTMLEventObj pEvtObj)
 		{
 			// The handler's own return value is passed back unchanged. Whatever the registered
 			// delegate decides for a drop is what the caller of the sink sees.
 			if (m_ondropDelegate != null)
-				return m_ondropDelegate(a);
+				return m_ondropDelegate(pEvtObj);
 			// With no handler, this method returns false instead of throwing or leaving the result
 			// undefined. Every bool-returning event method in this class follows the same rule. A
 			// caller that checks the result always gets a definite answer, whether or not a
@@ -104,563 +104,563 @@ namespace mshtml
 		/// <summary>
 		/// This member supports the .NET Framework infrastructure for component object model connectivity, and is not intended to be used directly from your code.
 		/// </summary>
-		public bool onbeforecut(IHTMLEventObj a)
+		public bool onbeforecut(IHTMLEventObj pEvtObj)
 		{
 			// The handler's result for the pre-cut notification is returned unchanged. With no
 			// handler the method falls through to false below.
 			if (m_onbeforecutDelegate != null)
-				return m_onbeforecutDelegate(a);
+				return m_onbeforecutDelegate(pEvtObj);
 			// When no pre-cut handler is registered, the result is false.
 			return false;
 		}
 		/// <summary>
 		/// This member supports the .NET Framework infrastructure for component object model connectivity, and is not intended to be used directly from your code.
 		/// </summary>
-		public bool oncut(IHTMLEventObj a)
+		public bool oncut(IHTMLEventObj pEvtObj)
 		{
 			// The cut handler's result is returned unchanged. With no handler the method falls
 			// through to false below.
 			if (m_oncutDelegate != null)
-				return m_oncutDelegate(a);
+				return m_oncutDelegate(pEvtObj);
 			return false;
 		}
 		/// <summary>
 		/// This member supports the .NET Framework infrastructure for component object model connectivity, and is not intended to be used directly from your code.
 		/// </summary>
-		public bool onbeforecopy(IHTMLEventObj a)
+		public bool onbeforecopy(IHTMLEventObj pEvtObj)
 		{
 			// The handler's result for the pre-copy notification is returned unchanged. With no
 			// handler the method returns false.
 			if (m_onbeforecopyDelegate != null)
-				return m_onbeforecopyDelegate(a);
+				return m_onbeforecopyDelegate(pEvtObj);
 			return false;
 		}
 		/// <summary>
 		/// This member supports the .NET Framework infrastructure for component object model connectivity, and is not intended to be used directly from your code.
 		/// </summary>
-		public bool oncopy(IHTMLEventObj a)
+		public bool oncopy(IHTMLEventObj pEvtObj)
 		{
 			// The copy handler's result is returned unchanged. With no handler the method returns
 			// false.
 			if (m_oncopyDelegate != null)
-				return m_oncopyDelegate(a);
+				return m_oncopyDelegate(pEvtObj);
 			return false;
 		}
 		/// <summary>
 		/// This member supports the .NET Framework infrastructure for component object model connectivity, and is not intended to be used directly from your code.
 		/// </summary>
-		public bool onbeforepaste(IHTMLEventObj a)
+		public bool onbeforepaste(IHTMLEventObj pEvtObj)
 		{
 			// The handler's result for the pre-paste notification is returned unchanged. With no
 			// handler the method returns false.
 			if (m_onbeforepasteDelegate != null)
-				return m_onbeforepasteDelegate(a);
+				return m_onbeforepasteDelegate(pEvtObj);
 			return false;
 		}
 		/// <summary>
 		/// This member supports the .NET Framework infrastructure for component object model connectivity, and is not intended to be used directly from your code.
 		/// </summary>
-		public bool onpaste(IHTMLEventObj a)
+		public bool onpaste(IHTMLEventObj pEvtObj)
 		{
 			// The paste handler's result is returned unchanged. With no handler the method returns
 			// false.
 			if (m_onpasteDelegate != null)
-				return m_onpasteDelegate(a);
+				return m_onpasteDelegate(pEvtObj);
 			return false;
 		}
 		/// <summary>
 		/// This member supports the .NET Framework infrastructure for component object model connectivity, and is not intended to be used directly from your code.
 		/// </summary>
-		public bool oncontextmenu(IHTMLEventObj a)
+		public bool oncontextmenu(IHTMLEventObj pEvtObj)
 		{
 			// The context menu handler's result is returned unchanged. With no handler the method
 			// returns false.
 			if (m_oncontextmenuDelegate != null)
-				return m_oncontextmenuDelegate(a);
+				return m_oncontextmenuDelegate(pEvtObj);
 			return false;
 		}
 		/// <summary>
 		/// This member supports the .NET Framework infrastructure for component object model connectivity, and is not intended to be used directly from your code.
 		/// </summary>
-		public void onrowsdelete(IHTMLEventObj a)
+		public void onrowsdelete(IHTMLEventObj pEvtObj)
 		{
 			// Row deletion has no result. Without a handler, this call does nothing.
 			if (m_onrowsdeleteDelegate != null)
-				m_onrowsdeleteDelegate(a);
+				m_onrowsdeleteDelegate(pEvtObj);
 		}
 		/// <summary>
 		/// This member supports the .NET Framework infrastructure for component object model connectivity, and is not intended to be used directly from your code.
 		/// </summary>
-		public void onrowsinserted(IHTMLEventObj a)
+		public void onrowsinserted(IHTMLEventObj pEvtObj)
 		{
 			// Row insertion has no result. Without a handler, this call does nothing.
 			if (m_onrowsinsertedDelegate != null)
-				m_onrowsinsertedDelegate(a);
+				m_onrowsinsertedDelegate(pEvtObj);
 		}
 		/// <summary>
 		/// This member supports the .NET Framework infrastructure for component object model connectivity, and is not intended to be used directly from your code.
 		/// </summary>
-		public void oncellchange(IHTMLEventObj a)
+		public void oncellchange(IHTMLEventObj pEvtObj)
 		{
 			// A cell change has no result. Without a handler, this call does nothing.
 			if (m_oncellchangeDelegate != null)
-				m_oncellchangeDelegate(a);
+				m_oncellchangeDelegate(pEvtObj);
 		}
 		/// <summary>
 		/// This member supports the .NET Framework infrastructure for component object model connectivity, and is not intended to be used directly from your code.
 		/// </summary>
-		public void onreadystatechange(IHTMLEventObj a)
+		public void onreadystatechange(IHTMLEventObj pEvtObj)
 		{
 			if (m_onreadystatechangeDelegate != null)
-				m_onreadystatechangeDelegate(a);
+				m_onreadystatechangeDelegate(pEvtObj);
 		}
 		/// <summary>
 		/// This member supports the .NET Framework infrastructure for component object model connectivity, and is not intended to be used directly from your code.
 		/// </summary>
-		public void onlayoutcomplete(IHTMLEventObj a)
+		public void onlayoutcomplete(IHTMLEventObj pEvtObj)
 		{
 			if (m_onlayoutcompleteDelegate != null)
-				m_onlayoutcompleteDelegate(a);
+				m_onlayoutcompleteDelegate(pEvtObj);
 		}
 		/// <summary>
 		/// This member supports the .NET Framework infrastructure for component object model connectivity, and is not intended to be used directly from your code.
 		/// </summary>
-		public void onpage(IHTMLEventObj a)
+		public void onpage(IHTMLEventObj pEvtObj)
 		{
 			if (m_onpageDelegate != null)
-				m_onpageDelegate(a);
+				m_onpageDelegate(pEvtObj);
 		}
 		/// <summary>
 		/// This member supports the .NET Framework infrastructure for component object model connectivity, and is not intended to be used directly from your code.
 		/// </summary>
-		public void onmouseenter(IHTMLEventObj a)
+		public void onmouseenter(IHTMLEventObj pEvtObj)
 		{
 			if (m_onmouseenterDelegate != null)
-				m_onmouseenterDelegate(a);
+				m_onmouseenterDelegate(pEvtObj);
 		}
 		/// <summary>
 		/// This member supports the .NET Framework infrastructure for component object model connectivity, and is not intended to be used directly from your code.
 		/// </summary>
-		public void onmouseleave(IHTMLEventObj a)
+		public void onmouseleave(IHTMLEventObj pEvtObj)
 		{
 			if (m_onmouseleaveDelegate != null)
-				m_onmouseleaveDelegate(a);
+				m_onmouseleaveDelegate(pEvtObj);
 		}
 		/// <summary>
 		/// This member supports the .NET Framework infrastructure for component object model connectivity, and is not intended to be used directly from your code.
 		/// </summary>
-		public void onactivate(IHTMLEventObj a)
+		public void onactivate(IHTMLEventObj pEvtObj)
 		{
 			if (m_onactivateDelegate != null)
-				m_onactivateDelegate(a);
+				m_onactivateDelegate(pEvtObj);
 		}
 		/// <summary>
 		/// This member supports the .NET Framework infrastructure for component object model connectivity, and is not intended to be used directly from your code.
 		/// </summary>
-		public void ondeactivate(IHTMLEventObj a)
+		public void ondeactivate(IHTMLEventObj pEvtObj)
 		{
 			if (m_ondeactivateDelegate != null)
-				m_ondeactivateDelegate(a);
+				m_ondeactivateDelegate(pEvtObj);
 		}
 		/// <summary>
 		/// This member supports the .NET Framework infrastructure for component object model connectivity, and is not intended to be used directly from your code.
 		/// </summary>
-		public bool onbeforedeactivate(IHTMLEventObj a)
+		public bool onbeforedeactivate(IHTMLEventObj pEvtObj)
 		{
 			// The handler's result for the pre-deactivation notification is returned unchanged.
 			// With no handler the method returns false.
 			if (m_onbeforedeactivateDelegate != null)
-				return m_onbeforedeactivateDelegate(a);
+				return m_onbeforedeactivateDelegate(pEvtObj);
 			return false;
 		}
 		/// <summary>
 		/// This member supports the .NET Framework infrastructure for component object model connectivity, and is not intended to be used directly from your code.
 		/// </summary>
-		public bool onbeforeactivate(IHTMLEventObj a)
+		public bool onbeforeactivate(IHTMLEventObj pEvtObj)
 		{
 			// The handler's result for the pre-activation notification is returned unchanged. With
 			// no handler the method returns false.
 			if (m_onbeforeactivateDelegate != null)
-				return m_onbeforeactivateDelegate(a);
+				return m_onbeforeactivateDelegate(pEvtObj);
 			return false;
 		}
 		/// <summary>
 		/// This member supports the .NET Framework infrastructure for component object model connectivity, and is not intended to be used directly from your code.
 		/// </summary>
-		public void onfocusin(IHTMLEventObj a)
+		public void onfocusin(IHTMLEventObj pEvtObj)
 		{
 			if (m_onfocusinDelegate != null)
-				m_onfocusinDelegate(a);
+				m_onfocusinDelegate(pEvtObj);
 		}
 		/// <summary>
 		/// This member supports the .NET Framework infrastructure for component object model connectivity, and is not intended to be used directly from your code.
 		/// </summary>
-		public void onfocusout(IHTMLEventObj a)
+		public void onfocusout(IHTMLEventObj pEvtObj)
 		{
 			if (m_onfocusoutDelegate != null)
-				m_onfocusoutDelegate(a);
+				m_onfocusoutDelegate(pEvtObj);
 		}
 		/// <summary>
 		/// This member supports the .NET Framework infrastructure for component object model connectivity, and is not intended to be used directly from your code.
 		/// </summary>
-		public void onmove(IHTMLEventObj a)
+		public void onmove(IHTMLEventObj pEvtObj)
 		{
 			if (m_onmoveDelegate != null)
-				m_onmoveDelegate(a);
+				m_onmoveDelegate(pEvtObj);
 		}
 		/// <summary>
 		/// This member supports the .NET Framework infrastructure for component object model connectivity, and is not intended to be used directly from your code.
 		/// </summary>
-		public bool oncontrolselect(IHTMLEventObj a)
+		public bool oncontrolselect(IHTMLEventObj pEvtObj)
 		{
 			// The control selection handler's result is returned unchanged. With no handler the
 			// method returns false.
 			if (m_oncontrolselectDelegate != null)
-				return m_oncontrolselectDelegate(a);
+				return m_oncontrolselectDelegate(pEvtObj);
 			return false;
 		}
 		/// <summary>
 		/// This member supports the .NET Framework infrastructure for component object model connectivity, and is not intended to be used directly from your code.
 		/// </summary>
-		public bool onmovestart(IHTMLEventObj a)
+		public bool onmovestart(IHTMLEventObj pEvtObj)
 		{
 			// The move start handler's result is returned unchanged. With no handler the method
 			// returns false.
 			if (m_onmovestartDelegate != null)
-				return m_onmovestartDelegate(a);
+				return m_onmovestartDelegate(pEvtObj);
 			return false;
 		}
 		/// <summary>
 		/// This member supports the .NET Framework infrastructure for component object model connectivity, and is not intended to be used directly from your code.
 		/// </summary>
-		public void onmoveend(IHTMLEventObj a)
+		public void onmoveend(IHTMLEventObj pEvtObj)
 		{
 			if (m_onmoveendDelegate != null)
-				m_onmoveendDelegate(a);
+				m_onmoveendDelegate(pEvtObj);
 		}
 		/// <summary>
 		/// This member supports the .NET Framework infrastructure for component object model connectivity, and is not intended to be used directly from your code.
 		/// </summary>
-		public bool onresizestart(IHTMLEventObj a)
+		public bool onresizestart(IHTMLEventObj pEvtObj)
 		{
 			// The resize start handler's result is returned unchanged. With no handler the method
 			// returns false.
 			if (m_onresizestartDelegate != null)
-				return m_onresizestartDelegate(a);
+				return m_onresizestartDelegate(pEvtObj);
 			return false;
 		}
 		/// <summary>
 		/// This member supports the .NET Framework infrastructure for component object model connectivity, and is not intended to be used directly from your code.
 		/// </summary>
-		public void onresizeend(IHTMLEventObj a)
+		public void onresizeend(IHTMLEventObj pEvtObj)
 		{
 			if (m_onresizeendDelegate != null)
-				m_onresizeendDelegate(a);
+				m_onresizeendDelegate(pEvtObj);
 		}
 		/// <summary>
 		/// This member supports the .NET Framework infrastructure for component object model connectivity, and is not intended to be used directly from your code.
 		/// </summary>
-		public bool onmousewheel(IHTMLEventObj a)
+		public bool onmousewheel(IHTMLEventObj pEvtObj)
 		{
 			// The mouse wheel handler's result is returned unchanged. With no handler the method
 			// returns false.
 			if (m_onmousewheelDelegate != null)
-				return m_onmousewheelDelegate(a);
+				return m_onmousewheelDelegate(pEvtObj);
 			return false;
 		}
 		/// <summary>
 		/// This member supports the .NET Framework infrastructure for component object model connectivity, and is not intended to be used directly from your code.
 		/// </summary>
-		public bool onhelp(IHTMLEventObj a)
+		public bool onhelp(IHTMLEventObj pEvtObj)
 		{
 			// The help handler's result is returned unchanged. With no handler the method returns
 			// false.
 			if (m_onhelpDelegate != null)
-				return m_onhelpDelegate(a);
+				return m_onhelpDelegate(pEvtObj);
 			return false;
 		}
 		/// <summary>
 		/// This member supports the .NET Framework infrastructure for component object model connectivity, and is not intended to be used directly from your code.
 		/// </summary>
-		public bool onclick(IHTMLEventObj a)
+		public bool onclick(IHTMLEventObj pEvtObj)
 		{
 			// The click handler's result is returned unchanged. With no handler the method returns
 			// false.
 			if (m_onclickDelegate != null)
-				return m_onclickDelegate(a);
+				return m_onclickDelegate(pEvtObj);
 			return false;
 		}
 		/// <summary>
 		/// This member supports the .NET Framework infrastructure for component object model connectivity, and is not intended to be used directly from your code.
 		/// </summary>
-		public bool ondblclick(IHTMLEventObj a)
+		public bool ondblclick(IHTMLEventObj pEvtObj)
 		{
 			// The double-click handler's result is returned unchanged. With no handler the method
 			// returns false.
 			if (m_ondblclickDelegate != null)
-				return m_ondblclickDelegate(a);
+				return m_ondblclickDelegate(pEvtObj);
 			return false;
 		}
 		/// <summary>
 		/// This member supports the .NET Framework infrastructure for component object model connectivity, and is not intended to be used directly from your code.
 		/// </summary>
-		public bool onkeypress(IHTMLEventObj a)
+		public bool onkeypress(IHTMLEventObj pEvtObj)
 		{
 			// Key press returns the handler's result, but key down and key up below return
 			// nothing. Only key press can report a value back to the caller.
 			if (m_onkeypressDelegate != null)
-				return m_onkeypressDelegate(a);
+				return m_onkeypressDelegate(pEvtObj);
 			return false;
 		}
 		/// <summary>
 		/// This member supports the .NET Framework infrastructure for component object model connectivity, and is not intended to be used directly from your code.
 		/// </summary>
-		public void onkeydown(IHTMLEventObj a)
+		public void onkeydown(IHTMLEventObj pEvtObj)
 		{
 			// Key down has no result, unlike key press. Without a handler, this call does nothing.
 			if (m_onkeydownDelegate != null)
-				m_onkeydownDelegate(a);
+				m_onkeydownDelegate(pEvtObj);
 		}
 		/// <summary>
 		/// This member supports the .NET Framework infrastructure for component object model connectivity, and is not intended to be used directly from your code.
 		/// </summary>
-		public void onkeyup(IHTMLEventObj a)
+		public void onkeyup(IHTMLEventObj pEvtObj)
 		{
 			if (m_onkeyupDelegate != null)
-				m_onkeyupDelegate(a);
+				m_onkeyupDelegate(pEvtObj);
 		}
 		/// <summary>
 		/// This member supports the .NET Framework infrastructure for component object model connectivity, and is not intended to be used directly from your code.
 		/// </summary>
-		public void onmouseout(IHTMLEventObj a)
+		public void onmouseout(IHTMLEventObj pEvtObj)
 		{
 			if (m_onmouseoutDelegate != null)
-				m_onmouseoutDelegate(a);
+				m_onmouseoutDelegate(pEvtObj);
 		}
 		/// <summary>
 		/// This member supports the .NET Framework infrastructure for component object model connectivity, and is not intended to be used directly from your code.
 		/// </summary>
-		public void onmouseover(IHTMLEventObj a)
+		public void onmouseover(IHTMLEventObj pEvtObj)
 		{
 			if (m_onmouseoverDelegate != null)
-				m_onmouseoverDelegate(a);
+				m_onmouseoverDelegate(pEvtObj);
 		}
 		/// <summary>
 		/// This member supports the .NET Framework infrastructure for component object model connectivity, and is not intended to be used directly from your code.
 		/// </summary>
-		public void onmousemove(IHTMLEventObj a)
+		public void onmousemove(IHTMLEventObj pEvtObj)
 		{
 			if (m_onmousemoveDelegate != null)
-				m_onmousemoveDelegate(a);
+				m_onmousemoveDelegate(pEvtObj);
 		}
 		/// <summary>
 		/// This member supports the .NET Framework infrastructure for component object model connectivity, and is not intended to be used directly from your code.
 		/// </summary>
-		public void onmousedown(IHTMLEventObj a)
+		public void onmousedown(IHTMLEventObj pEvtObj)
 		{
 			if (m_onmousedownDelegate != null)
-				m_onmousedownDelegate(a);
+				m_onmousedownDelegate(pEvtObj);
 		}
 		/// <summary>
 		/// This member supports the .NET Framework infrastructure for component object model connectivity, and is not intended to be used directly from your code.
 		/// </summary>
-		public void onmouseup(IHTMLEventObj a)
+		public void onmouseup(IHTMLEventObj pEvtObj)
 		{
 			if (m_onmouseupDelegate != null)
-				m_onmouseupDelegate(a);
+				m_onmouseupDelegate(pEvtObj);
 		}
 		/// <summary>
 		/// This member supports the .NET Framework infrastructure for component object model connectivity, and is not intended to be used directly from your code.
 		/// </summary>
-		public bool onselectstart(IHTMLEventObj a)
+		public bool onselectstart(IHTMLEventObj pEvtObj)
 		{
 			// The select start handler's result is returned unchanged. With no handler the method
 			// returns false.
 			if (m_onselectstartDelegate != null)
-				return m_onselectstartDelegate(a);
+				return m_onselectstartDelegate(pEvtObj);
 			return false;
 		}
 		/// <summary>
 		/// This member supports the .NET Framework infrastructure for component object model connectivity, and is not intended to be used directly from your code.
 		/// </summary>
-		public void onfilterchange(IHTMLEventObj a)
+		public void onfilterchange(IHTMLEventObj pEvtObj)
 		{
 			if (m_onfilterchangeDelegate != null)
-				m_onfilterchangeDelegate(a);
+				m_onfilterchangeDelegate(pEvtObj);
 		}
 		/// <summary>
 		/// This member supports the .NET Framework infrastructure for component object model connectivity, and is not intended to be used directly from your code.
 		/// </summary>
-		public bool ondragstart(IHTMLEventObj a)
+		public bool ondragstart(IHTMLEventObj pEvtObj)
 		{
 			// The drag start handler's result is returned unchanged. With no handler the method
 			// returns false.
 			if (m_ondragstartDelegate != null)
-				return m_ondragstartDelegate(a);
+				return m_ondragstartDelegate(pEvtObj);
 			return false;
 		}
 		/// <summary>
 		/// This member supports the .NET Framework infrastructure for component object model connectivity, and is not intended to be used directly from your code.
 		/// </summary>
-		public bool onbeforeupdate(IHTMLEventObj a)
+		public bool onbeforeupdate(IHTMLEventObj pEvtObj)
 		{
 			// The handler's result for the pre-update notification is returned unchanged. With no
 			// handler the method returns false.
 			if (m_onbeforeupdateDelegate != null)
-				return m_onbeforeupdateDelegate(a);
+				return m_onbeforeupdateDelegate(pEvtObj);
 			return false;
 		}
 		/// <summary>
 		/// This member supports the .NET Framework infrastructure for component object model connectivity, and is not intended to be used directly from your code.
 		/// </summary>
-		public void onafterupdate(IHTMLEventObj a)
+		public void onafterupdate(IHTMLEventObj pEvtObj)
 		{
 			// The after-update notification has no result. Without a handler, this call does
 			// nothing.
 			if (m_onafterupdateDelegate != null)
-				m_onafterupdateDelegate(a);
+				m_onafterupdateDelegate(pEvtObj);
 		}
 		/// <summary>
 		/// This member supports the .NET Framework infrastructure for component object model connectivity, and is not intended to be used directly from your code.
 		/// </summary>
-		public bool onerrorupdate(IHTMLEventObj a)
+		public bool onerrorupdate(IHTMLEventObj pEvtObj)
 		{
 			// The update error handler's result is returned unchanged. With no handler the method
 			// returns false.
 			if (m_onerrorupdateDelegate != null)
-				return m_onerrorupdateDelegate(a);
+				return m_onerrorupdateDelegate(pEvtObj);
 			return false;
 		}
 		/// <summary>
 		/// This member supports the .NET Framework infrastructure for component object model connectivity, and is not intended to be used directly from your code.
 		/// </summary>
-		public bool onrowexit(IHTMLEventObj a)
+		public bool onrowexit(IHTMLEventObj pEvtObj)
 		{
 			// Row exit returns the handler's result, while row enter below returns nothing. Only
 			// leaving a row can report a value back to the caller.
 			if (m_onrowexitDelegate != null)
-				return m_onrowexitDelegate(a);
+				return m_onrowexitDelegate(pEvtObj);
 			return false;
 		}
 		/// <summary>
 		/// This member supports the .NET Framework infrastructure for component object model connectivity, and is not intended to be used directly from your code.
 		/// </summary>
-		public void onrowenter(IHTMLEventObj a)
+		public void onrowenter(IHTMLEventObj pEvtObj)
 		{
 			if (m_onrowenterDelegate != null)
-				m_onrowenterDelegate(a);
+				m_onrowenterDelegate(pEvtObj);
 		}
 		/// <summary>
 		/// This member supports the .NET Framework infrastructure for component object model connectivity, and is not intended to be used directly from your code.
 		/// </summary>
-		public void ondatasetchanged(IHTMLEventObj a)
+		public void ondatasetchanged(IHTMLEventObj pEvtObj)
 		{
 			if (m_ondatasetchangedDelegate != null)
-				m_ondatasetchangedDelegate(a);
+				m_ondatasetchangedDelegate(pEvtObj);
 		}
 		/// <summary>
 		/// This member supports the .NET Framework infrastructure for component object model connectivity, and is not intended to be used directly from your code.
 		/// </summary>
-		public void ondataavailable(IHTMLEventObj a)
+		public void ondataavailable(IHTMLEventObj pEvtObj)
 		{
 			if (m_ondataavailableDelegate != null)
-				m_ondataavailableDelegate(a);
+				m_ondataavailableDelegate(pEvtObj);
 		}
 		/// <summary>
 		/// This member supports the .NET Framework infrastructure for component object model connectivity, and is not intended to be used directly from your code.
 		/// </summary>
-		public void ondatasetcomplete(IHTMLEventObj a)
+		public void ondatasetcomplete(IHTMLEventObj pEvtObj)
 		{
 			if (m_ondatasetcompleteDelegate != null)
-				m_ondatasetcompleteDelegate(a);
+				m_ondatasetcompleteDelegate(pEvtObj);
 		}
 		/// <summary>
 		/// This member supports the .NET Framework infrastructure for component object model connectivity, and is not intended to be used directly from your code.
 		/// </summary>
-		public void onlosecapture(IHTMLEventObj a)
+		public void onlosecapture(IHTMLEventObj pEvtObj)
 		{
 			if (m_onlosecaptureDelegate != null)
-				m_onlosecaptureDelegate(a);
+				m_onlosecaptureDelegate(pEvtObj);
 		}
 		/// <summary>
 		/// This member supports the .NET Framework infrastructure for component object model connectivity, and is not intended to be used directly from your code.
 		/// </summary>
-		public void onpropertychange(IHTMLEventObj a)
+		public void onpropertychange(IHTMLEventObj pEvtObj)
 		{
 			if (m_onpropertychangeDelegate != null)
-				m_onpropertychangeDelegate(a);
+				m_onpropertychangeDelegate(pEvtObj);
 		}
 		/// <summary>
 		/// This member supports the .NET Framework infrastructure for component object model connectivity, and is not intended to be used directly from your code.
 		/// </summary>
-		public void onscroll(IHTMLEventObj a)
+		public void onscroll(IHTMLEventObj pEvtObj)
 		{
 			if (m_onscrollDelegate != null)
-				m_onscrollDelegate(a);
+				m_onscrollDelegate(pEvtObj);
 		}
 		/// <summary>
 		/// This member supports the .NET Framework infrastructure for component object model connectivity, and is not intended to be used directly from your code.
 		/// </summary>
-		public void onfocus(IHTMLEventObj a)
+		public void onfocus(IHTMLEventObj pEvtObj)
 		{
 			if (m_onfocusDelegate != null)
-				m_onfocusDelegate(a);
+				m_onfocusDelegate(pEvtObj);
 		}
 		/// <summary>
 		/// This member supports the .NET Framework infrastructure for component object model connectivity, and is not intended to be used directly from your code.
 		/// </summary>
-		public void onblur(IHTMLEventObj a)
+		public void onblur(IHTMLEventObj pEvtObj)
 		{
 			if (m_onblurDelegate != null)
-				m_onblurDelegate(a);
+				m_onblurDelegate(pEvtObj);
 		}
 		/// <summary>
 		/// This member supports the .NET Framework infrastructure for component object model connectivity, and is not intended to be used directly from your code.
 		/// </summary>
-		public void onresize(IHTMLEventObj a)
+		public void onresize(IHTMLEventObj pEvtObj)
 		{
 			if (m_onresizeDelegate != null)
-				m_onresizeDelegate(a);
+				m_onresizeDelegate(pEvtObj);
 		}
 		/// <summary>
 		/// This member supports the .NET Framework infrastructure for component object model connectivity, and is not intended to be used directly from your code.
 		/// </summary>
-		public bool ondrag(IHTMLEventObj a)
+		public bool ondrag(IHTMLEventObj pEvtObj)
 		{
 			// Drag returns the handler's result, while drag end below returns nothing. With no
 			// handler the method returns false.
 			if (m_ondragDelegate != null)
-				return m_ondragDelegate(a);
+				return m_ondragDelegate(pEvtObj);
 			return false;
 		}
 		/// <summary>
 		/// This member supports the .NET Framework infrastructure for component object model connectivity, and is not intended to be used directly from your code.
 		/// </summary>
-		public void ondragend(IHTMLEventObj a)
+		public void ondragend(IHTMLEventObj pEvtObj)
 		{
 			if (m_ondragendDelegate != null)
-				m_ondragendDelegate(a);
+				m_ondragendDelegate(pEvtObj);
 		}
 		/// <summary>
 		/// This member supports the .NET Framework infrastructure for component object model connectivity, and is not intended to be used directly from your code.
 		/// </summary>
-		public bool ondragenter(IHTMLEventObj a)
+		public bool ondragenter(IHTMLEventObj pEvtObj)
 		{
 			// The drag enter handler's result is returned unchanged. With no handler the method
 			// returns false.
 			if (m_ondragenterDelegate != null)
-				return m_ondragenterDelegate(a);
+				return m_ondragenterDelegate(pEvtObj);
 			return false;
 		}
 		/// <summary>
 		/// This member supports the .NET Framework infrastructure for component object model connectivity, and is not intended to be used directly from your code.
 		/// </summary>
-		public bool ondragover(IHTMLEventObj a)
+		public bool ondragover(IHTMLEventObj pEvtObj)
 		{
 			// Drag over returns the handler's result, while drag leave at the top of the class
 			// returns nothing. With no handler the method returns false.
 			if (m_ondragoverDelegate != null)
-				return m_ondragoverDelegate(a);
+				return m_ondragoverDelegate(pEvtObj);
 			return false;
 		}
 		/// <summary>

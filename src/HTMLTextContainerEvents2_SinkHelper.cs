@@ -79,18 +79,18 @@ namespace mshtml{
 		/// Handlers that return nothing only run when a delegate is attached; with none attached
 		/// the event is ignored and nothing is returned to the page.
 		/// </summary>
-		public void ondragleave(IHTMLEventObj a)
+		public void ondragleave(IHTMLEventObj pEvtObj)
 		{
-			if (m_ondragleaveDelegate != null) m_ondragleaveDelegate(a);
+			if (m_ondragleaveDelegate != null) m_ondragleaveDelegate(pEvtObj);
 		}
 
 		/// <summary>
 		/// Handlers that return bool give back the delegate's answer. With no delegate attached,
 		/// &amp;&amp; short-circuits, so the delegate is never invoked and the result is false.
 		/// </summary>
-		public bool ondrop(IHTMLEventObj a)
+		public bool ondrop(IHTMLEventObj pEvtObj)
 		{
-			return (m_ondropDelegate != null) && m_ondropDelegate(a);
+			return (m_ondropDelegate != null) && m_ondropDelegate(pEvtObj);
 		}
 
 		/// <summary>
@@ -98,349 +98,349 @@ namespace mshtml{
 		/// beforepaste and paste), and each side has its own delegate. Attaching one side leaves
 		/// the other answering false.
 		/// </summary>
-		public bool onbeforecut(IHTMLEventObj a)
+		public bool onbeforecut(IHTMLEventObj pEvtObj)
 		{
-			return (m_onbeforecutDelegate != null) && m_onbeforecutDelegate(a);
+			return (m_onbeforecutDelegate != null) && m_onbeforecutDelegate(pEvtObj);
 		}
 
-		public bool oncut(IHTMLEventObj a)
+		public bool oncut(IHTMLEventObj pEvtObj)
 		{
-			return (m_oncutDelegate != null) && m_oncutDelegate(a);
+			return (m_oncutDelegate != null) && m_oncutDelegate(pEvtObj);
 		}
 
-		public bool onbeforecopy(IHTMLEventObj a)
+		public bool onbeforecopy(IHTMLEventObj pEvtObj)
 		{
-			return (m_onbeforecopyDelegate != null) && m_onbeforecopyDelegate(a);
+			return (m_onbeforecopyDelegate != null) && m_onbeforecopyDelegate(pEvtObj);
 		}
 
-		public bool oncopy(IHTMLEventObj a)
+		public bool oncopy(IHTMLEventObj pEvtObj)
 		{
-			return (m_oncopyDelegate != null) && m_oncopyDelegate(a);
+			return (m_oncopyDelegate != null) && m_oncopyDelegate(pEvtObj);
 		}
 
-		public bool onbeforepaste(IHTMLEventObj a)
+		public bool onbeforepaste(IHTMLEventObj pEvtObj)
 		{
-			return (m_onbeforepasteDelegate != null) && m_onbeforepasteDelegate(a);
+			return (m_onbeforepasteDelegate != null) && m_onbeforepasteDelegate(pEvtObj);
 		}
 
-		public bool onpaste(IHTMLEventObj a)
+		public bool onpaste(IHTMLEventObj pEvtObj)
 		{
-			return (m_onpasteDelegate != null) && m_onpasteDelegate(a);
+			return (m_onpasteDelegate != null) && m_onpasteDelegate(pEvtObj);
 		}
 
 		/// <summary>
 		/// This is cancellable like the clipboard events, so it returns false whenever no context
 		/// menu handler is attached.
 		/// </summary>
-		public bool oncontextmenu(IHTMLEventObj a)
+		public bool oncontextmenu(IHTMLEventObj pEvtObj)
 		{
-			return (m_oncontextmenuDelegate != null) && m_oncontextmenuDelegate(a);
+			return (m_oncontextmenuDelegate != null) && m_oncontextmenuDelegate(pEvtObj);
 		}
 
-		public void onrowsdelete(IHTMLEventObj a)
+		public void onrowsdelete(IHTMLEventObj pEvtObj)
 		{
-			if (m_onrowsdeleteDelegate != null) m_onrowsdeleteDelegate(a);
+			if (m_onrowsdeleteDelegate != null) m_onrowsdeleteDelegate(pEvtObj);
 		}
 
-		public void onrowsinserted(IHTMLEventObj a)
+		public void onrowsinserted(IHTMLEventObj pEvtObj)
 		{
-			if (m_onrowsinsertedDelegate != null) m_onrowsinsertedDelegate(a);
+			if (m_onrowsinsertedDelegate != null) m_onrowsinsertedDelegate(pEvtObj);
 		}
 
-		public void oncellchange(IHTMLEventObj a)
+		public void oncellchange(IHTMLEventObj pEvtObj)
 		{
-			if (m_oncellchangeDelegate != null) m_oncellchangeDelegate(a);
+			if (m_oncellchangeDelegate != null) m_oncellchangeDelegate(pEvtObj);
 		}
 
-		public void onreadystatechange(IHTMLEventObj a)
+		public void onreadystatechange(IHTMLEventObj pEvtObj)
 		{
-			if (m_onreadystatechangeDelegate != null) m_onreadystatechangeDelegate(a);
+			if (m_onreadystatechangeDelegate != null) m_onreadystatechangeDelegate(pEvtObj);
 		}
 
-		public void onlayoutcomplete(IHTMLEventObj a)
+		public void onlayoutcomplete(IHTMLEventObj pEvtObj)
 		{
-			if (m_onlayoutcompleteDelegate != null) m_onlayoutcompleteDelegate(a);
+			if (m_onlayoutcompleteDelegate != null) m_onlayoutcompleteDelegate(pEvtObj);
 		}
 
-		public void onpage(IHTMLEventObj a)
+		public void onpage(IHTMLEventObj pEvtObj)
 		{
-			if (m_onpageDelegate != null) m_onpageDelegate(a);
+			if (m_onpageDelegate != null) m_onpageDelegate(pEvtObj);
 		}
 
-		public void onmouseenter(IHTMLEventObj a)
+		public void onmouseenter(IHTMLEventObj pEvtObj)
 		{
-			if (m_onmouseenterDelegate != null) m_onmouseenterDelegate(a);
+			if (m_onmouseenterDelegate != null) m_onmouseenterDelegate(pEvtObj);
 		}
 
-		public void onmouseleave(IHTMLEventObj a)
+		public void onmouseleave(IHTMLEventObj pEvtObj)
 		{
-			if (m_onmouseleaveDelegate != null) m_onmouseleaveDelegate(a);
+			if (m_onmouseleaveDelegate != null) m_onmouseleaveDelegate(pEvtObj);
 		}
 
-		public void onactivate(IHTMLEventObj a)
+		public void onactivate(IHTMLEventObj pEvtObj)
 		{
-			if (m_onactivateDelegate != null) m_onactivateDelegate(a);
+			if (m_onactivateDelegate != null) m_onactivateDelegate(pEvtObj);
 		}
 
-		public void ondeactivate(IHTMLEventObj a)
+		public void ondeactivate(IHTMLEventObj pEvtObj)
 		{
-			if (m_ondeactivateDelegate != null) m_ondeactivateDelegate(a);
+			if (m_ondeactivateDelegate != null) m_ondeactivateDelegate(pEvtObj);
 		}
 
 		/// <summary>
 		/// The "before" activation events return bool while activate and deactivate return nothing.
 		/// Only these two pass the handler's answer back.
 		/// </summary>
-		public bool onbeforedeactivate(IHTMLEventObj a)
+		public bool onbeforedeactivate(IHTMLEventObj pEvtObj)
 		{
-			return (m_onbeforedeactivateDelegate != null) && m_onbeforedeactivateDelegate(a);
+			return (m_onbeforedeactivateDelegate != null) && m_onbeforedeactivateDelegate(pEvtObj);
 		}
 
 		/// <summary>
 		/// This returns false when unhandled, the same as onbeforedeactivate. Each event reads only
 		/// its own delegate field, so order of attachment does not matter.
 		/// </summary>
-		public bool onbeforeactivate(IHTMLEventObj a)
+		public bool onbeforeactivate(IHTMLEventObj pEvtObj)
 		{
-			return (m_onbeforeactivateDelegate != null) && m_onbeforeactivateDelegate(a);
+			return (m_onbeforeactivateDelegate != null) && m_onbeforeactivateDelegate(pEvtObj);
 		}
 
-		public void onfocusin(IHTMLEventObj a)
+		public void onfocusin(IHTMLEventObj pEvtObj)
 		{
-			if (m_onfocusinDelegate != null) m_onfocusinDelegate(a);
+			if (m_onfocusinDelegate != null) m_onfocusinDelegate(pEvtObj);
 		}
 
-		public void onfocusout(IHTMLEventObj a)
+		public void onfocusout(IHTMLEventObj pEvtObj)
 		{
-			if (m_onfocusoutDelegate != null) m_onfocusoutDelegate(a);
+			if (m_onfocusoutDelegate != null) m_onfocusoutDelegate(pEvtObj);
 		}
 
-		public void onmove(IHTMLEventObj a)
+		public void onmove(IHTMLEventObj pEvtObj)
 		{
-			if (m_onmoveDelegate != null) m_onmoveDelegate(a);
+			if (m_onmoveDelegate != null) m_onmoveDelegate(pEvtObj);
 		}
 
 		/// <summary>
 		/// This answers false when no delegate is attached, as do onmovestart and onresizestart.
 		/// Their end events (onmoveend, onresizeend) return nothing.
 		/// </summary>
-		public bool oncontrolselect(IHTMLEventObj a)
+		public bool oncontrolselect(IHTMLEventObj pEvtObj)
 		{
-			return (m_oncontrolselectDelegate != null) && m_oncontrolselectDelegate(a);
+			return (m_oncontrolselectDelegate != null) && m_oncontrolselectDelegate(pEvtObj);
 		}
 
-		public bool onmovestart(IHTMLEventObj a)
+		public bool onmovestart(IHTMLEventObj pEvtObj)
 		{
-			return (m_onmovestartDelegate != null) && m_onmovestartDelegate(a);
+			return (m_onmovestartDelegate != null) && m_onmovestartDelegate(pEvtObj);
 		}
 
-		public void onmoveend(IHTMLEventObj a)
+		public void onmoveend(IHTMLEventObj pEvtObj)
 		{
-			if (m_onmoveendDelegate != null) m_onmoveendDelegate(a);
+			if (m_onmoveendDelegate != null) m_onmoveendDelegate(pEvtObj);
 		}
 
-		public bool onresizestart(IHTMLEventObj a)
+		public bool onresizestart(IHTMLEventObj pEvtObj)
 		{
-			return (m_onresizestartDelegate != null) && m_onresizestartDelegate(a);
+			return (m_onresizestartDelegate != null) && m_onresizestartDelegate(pEvtObj);
 		}
 
-		public void onresizeend(IHTMLEventObj a)
+		public void onresizeend(IHTMLEventObj pEvtObj)
 		{
-			if (m_onresizeendDelegate != null) m_onresizeendDelegate(a);
+			if (m_onresizeendDelegate != null) m_onresizeendDelegate(pEvtObj);
 		}
 
 		/// <summary>
 		/// The wheel event is cancellable, unlike the other mouse movement events in this class,
 		/// which return nothing.
 		/// </summary>
-		public bool onmousewheel(IHTMLEventObj a)
+		public bool onmousewheel(IHTMLEventObj pEvtObj)
 		{
-			return (m_onmousewheelDelegate != null) && m_onmousewheelDelegate(a);
+			return (m_onmousewheelDelegate != null) && m_onmousewheelDelegate(pEvtObj);
 		}
 
-		public void onchange(IHTMLEventObj a)
+		public void onchange(IHTMLEventObj pEvtObj)
 		{
-			if (m_onchangeDelegate != null) m_onchangeDelegate(a);
+			if (m_onchangeDelegate != null) m_onchangeDelegate(pEvtObj);
 		}
 
-		public void onselect(IHTMLEventObj a)
+		public void onselect(IHTMLEventObj pEvtObj)
 		{
-			if (m_onselectDelegate != null) m_onselectDelegate(a);
+			if (m_onselectDelegate != null) m_onselectDelegate(pEvtObj);
 		}
 
-		public bool onhelp(IHTMLEventObj a)
+		public bool onhelp(IHTMLEventObj pEvtObj)
 		{
-			return (m_onhelpDelegate != null) && m_onhelpDelegate(a);
+			return (m_onhelpDelegate != null) && m_onhelpDelegate(pEvtObj);
 		}
 
 		/// <summary>
 		/// Click, double click and key press return the handler's answer. Key down and key up,
 		/// further down, return nothing.
 		/// </summary>
-		public bool onclick(IHTMLEventObj a)
+		public bool onclick(IHTMLEventObj pEvtObj)
 		{
-			return (m_onclickDelegate != null) && m_onclickDelegate(a);
+			return (m_onclickDelegate != null) && m_onclickDelegate(pEvtObj);
 		}
 
-		public bool ondblclick(IHTMLEventObj a)
+		public bool ondblclick(IHTMLEventObj pEvtObj)
 		{
-			return (m_ondblclickDelegate != null) && m_ondblclickDelegate(a);
+			return (m_ondblclickDelegate != null) && m_ondblclickDelegate(pEvtObj);
 		}
 
-		public bool onkeypress(IHTMLEventObj a)
+		public bool onkeypress(IHTMLEventObj pEvtObj)
 		{
-			return (m_onkeypressDelegate != null) && m_onkeypressDelegate(a);
+			return (m_onkeypressDelegate != null) && m_onkeypressDelegate(pEvtObj);
 		}
 
-		public void onkeydown(IHTMLEventObj a)
+		public void onkeydown(IHTMLEventObj pEvtObj)
 		{
-			if (m_onkeydownDelegate != null) m_onkeydownDelegate(a);
+			if (m_onkeydownDelegate != null) m_onkeydownDelegate(pEvtObj);
 		}
 
-		public void onkeyup(IHTMLEventObj a)
+		public void onkeyup(IHTMLEventObj pEvtObj)
 		{
-			if (m_onkeyupDelegate != null) m_onkeyupDelegate(a);
+			if (m_onkeyupDelegate != null) m_onkeyupDelegate(pEvtObj);
 		}
 
-		public void onmouseout(IHTMLEventObj a)
+		public void onmouseout(IHTMLEventObj pEvtObj)
 		{
-			if (m_onmouseoutDelegate != null) m_onmouseoutDelegate(a);
+			if (m_onmouseoutDelegate != null) m_onmouseoutDelegate(pEvtObj);
 		}
 
-		public void onmouseover(IHTMLEventObj a)
+		public void onmouseover(IHTMLEventObj pEvtObj)
 		{
-			if (m_onmouseoverDelegate != null) m_onmouseoverDelegate(a);
+			if (m_onmouseoverDelegate != null) m_onmouseoverDelegate(pEvtObj);
 		}
 
-		public void onmousemove(IHTMLEventObj a)
+		public void onmousemove(IHTMLEventObj pEvtObj)
 		{
-			if (m_onmousemoveDelegate != null) m_onmousemoveDelegate(a);
+			if (m_onmousemoveDelegate != null) m_onmousemoveDelegate(pEvtObj);
 		}
 
-		public void onmousedown(IHTMLEventObj a)
+		public void onmousedown(IHTMLEventObj pEvtObj)
 		{
-			if (m_onmousedownDelegate != null) m_onmousedownDelegate(a);
+			if (m_onmousedownDelegate != null) m_onmousedownDelegate(pEvtObj);
 		}
 
-		public void onmouseup(IHTMLEventObj a)
+		public void onmouseup(IHTMLEventObj pEvtObj)
 		{
-			if (m_onmouseupDelegate != null) m_onmouseupDelegate(a);
+			if (m_onmouseupDelegate != null) m_onmouseupDelegate(pEvtObj);
 		}
 
-		public bool onselectstart(IHTMLEventObj a)
+		public bool onselectstart(IHTMLEventObj pEvtObj)
 		{
-			return (m_onselectstartDelegate != null) && m_onselectstartDelegate(a);
+			return (m_onselectstartDelegate != null) && m_onselectstartDelegate(pEvtObj);
 		}
 
-		public void onfilterchange(IHTMLEventObj a)
+		public void onfilterchange(IHTMLEventObj pEvtObj)
 		{
-			if (m_onfilterchangeDelegate != null) m_onfilterchangeDelegate(a);
+			if (m_onfilterchangeDelegate != null) m_onfilterchangeDelegate(pEvtObj);
 		}
 
-		public bool ondragstart(IHTMLEventObj a)
+		public bool ondragstart(IHTMLEventObj pEvtObj)
 		{
-			return (m_ondragstartDelegate != null) && m_ondragstartDelegate(a);
+			return (m_ondragstartDelegate != null) && m_ondragstartDelegate(pEvtObj);
 		}
 
 		/// <summary>
 		/// The data binding update events come in a set: before and error return the handler's
 		/// bool, while after returns nothing.
 		/// </summary>
-		public bool onbeforeupdate(IHTMLEventObj a)
+		public bool onbeforeupdate(IHTMLEventObj pEvtObj)
 		{
-			return (m_onbeforeupdateDelegate != null) && m_onbeforeupdateDelegate(a);
+			return (m_onbeforeupdateDelegate != null) && m_onbeforeupdateDelegate(pEvtObj);
 		}
 
-		public void onafterupdate(IHTMLEventObj a)
+		public void onafterupdate(IHTMLEventObj pEvtObj)
 		{
-			if (m_onafterupdateDelegate != null) m_onafterupdateDelegate(a);
+			if (m_onafterupdateDelegate != null) m_onafterupdateDelegate(pEvtObj);
 		}
 
-		public bool onerrorupdate(IHTMLEventObj a)
+		public bool onerrorupdate(IHTMLEventObj pEvtObj)
 		{
-			return (m_onerrorupdateDelegate != null) && m_onerrorupdateDelegate(a);
+			return (m_onerrorupdateDelegate != null) && m_onerrorupdateDelegate(pEvtObj);
 		}
 
 		/// <summary>
 		/// Row exit is cancellable and returns false when unhandled. Row enter only notifies.
 		/// </summary>
-		public bool onrowexit(IHTMLEventObj a)
+		public bool onrowexit(IHTMLEventObj pEvtObj)
 		{
-			return (m_onrowexitDelegate != null) && m_onrowexitDelegate(a);
+			return (m_onrowexitDelegate != null) && m_onrowexitDelegate(pEvtObj);
 		}
 
-		public void onrowenter(IHTMLEventObj a)
+		public void onrowenter(IHTMLEventObj pEvtObj)
 		{
-			if (m_onrowenterDelegate != null) m_onrowenterDelegate(a);
+			if (m_onrowenterDelegate != null) m_onrowenterDelegate(pEvtObj);
 		}
 
-		public void ondatasetchanged(IHTMLEventObj a)
+		public void ondatasetchanged(IHTMLEventObj pEvtObj)
 		{
-			if (m_ondatasetchangedDelegate != null) m_ondatasetchangedDelegate(a);
+			if (m_ondatasetchangedDelegate != null) m_ondatasetchangedDelegate(pEvtObj);
 		}
 
-		public void ondataavailable(IHTMLEventObj a)
+		public void ondataavailable(IHTMLEventObj pEvtObj)
 		{
-			if (m_ondataavailableDelegate != null) m_ondataavailableDelegate(a);
+			if (m_ondataavailableDelegate != null) m_ondataavailableDelegate(pEvtObj);
 		}
 
-		public void ondatasetcomplete(IHTMLEventObj a)
+		public void ondatasetcomplete(IHTMLEventObj pEvtObj)
 		{
-			if (m_ondatasetcompleteDelegate != null) m_ondatasetcompleteDelegate(a);
+			if (m_ondatasetcompleteDelegate != null) m_ondatasetcompleteDelegate(pEvtObj);
 		}
 
-		public void onlosecapture(IHTMLEventObj a)
+		public void onlosecapture(IHTMLEventObj pEvtObj)
 		{
-			if (m_onlosecaptureDelegate != null) m_onlosecaptureDelegate(a);
+			if (m_onlosecaptureDelegate != null) m_onlosecaptureDelegate(pEvtObj);
 		}
 
-		public void onpropertychange(IHTMLEventObj a)
+		public void onpropertychange(IHTMLEventObj pEvtObj)
 		{
-			if (m_onpropertychangeDelegate != null) m_onpropertychangeDelegate(a);
+			if (m_onpropertychangeDelegate != null) m_onpropertychangeDelegate(pEvtObj);
 		}
 
-		public void onscroll(IHTMLEventObj a)
+		public void onscroll(IHTMLEventObj pEvtObj)
 		{
-			if (m_onscrollDelegate != null) m_onscrollDelegate(a);
+			if (m_onscrollDelegate != null) m_onscrollDelegate(pEvtObj);
 		}
 
-		public void onfocus(IHTMLEventObj a)
+		public void onfocus(IHTMLEventObj pEvtObj)
 		{
-			if (m_onfocusDelegate != null) m_onfocusDelegate(a);
+			if (m_onfocusDelegate != null) m_onfocusDelegate(pEvtObj);
 		}
 
-		public void onblur(IHTMLEventObj a)
+		public void onblur(IHTMLEventObj pEvtObj)
 		{
-			if (m_onblurDelegate != null) m_onblurDelegate(a);
+			if (m_onblurDelegate != null) m_onblurDelegate(pEvtObj);
 		}
 
-		public void onresize(IHTMLEventObj a)
+		public void onresize(IHTMLEventObj pEvtObj)
 		{
-			if (m_onresizeDelegate != null) m_onresizeDelegate(a);
+			if (m_onresizeDelegate != null) m_onresizeDelegate(pEvtObj);
 		}
 
 		/// <summary>
 		/// Drag, drag enter and drag over return the handler's answer. Drag start and drop above do
 		/// the same. Drag end and drag leave only notify.
 		/// </summary>
-		public bool ondrag(IHTMLEventObj a)
+		public bool ondrag(IHTMLEventObj pEvtObj)
 		{
-			return (m_ondragDelegate != null) && m_ondragDelegate(a);
+			return (m_ondragDelegate != null) && m_ondragDelegate(pEvtObj);
 		}
 
-		public void ondragend(IHTMLEventObj a)
+		public void ondragend(IHTMLEventObj pEvtObj)
 		{
-			if (m_ondragendDelegate != null) m_ondragendDelegate(a);
+			if (m_ondragendDelegate != null) m_ondragendDelegate(pEvtObj);
 		}
 
-		public bool ondragenter(IHTMLEventObj a)
+		public bool ondragenter(IHTMLEventObj pEvtObj)
 		{
-			return (m_ondragenterDelegate != null) && m_ondragenterDelegate(a);
+			return (m_ondragenterDelegate != null) && m_ondragenterDelegate(pEvtObj);
 		}
 
-		public bool ondragover(IHTMLEventObj a)
+		public bool ondragover(IHTMLEventObj pEvtObj)
 		{
-			return (m_ondragoverDelegate != null) && m_ondragoverDelegate(a);
+			return (m_ondragoverDelegate != null) && m_ondragoverDelegate(pEvtObj);
 		}
 
         /// <summary>
