@@ -501,7 +501,7 @@ public sealed partial class HTMLElementEvents_SinkHelper : HTMLElementEvents {
         return flag;
     }
 
-    internal HTMLElementEvents_SinkHelper() : base() {
+    internal HTMLElementEvents_SinkHelper() {
         m_dwCookie = 0;
         m_ondragleaveDelegate = null;
         m_ondropDelegate = null;

@@ -23,13 +23,13 @@ namespace mshtml {
             // InternalCall with extern tells the runtime to dispatch into the COM object rather
             // than look for IL; adding a body here would break the interop dispatch.
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute((System.Int16)((short)20))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute((short)20)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
             get;
             // Each accessor carries the same TypeLibFunc flag value as the getter; keep the pair
             // consistent when editing so type-library metadata stays aligned for both directions.
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute((System.Int16)((short)20))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute((short)20)]
             [param: System.Runtime.InteropServices.In()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
             set;
@@ -37,11 +37,11 @@ namespace mshtml {
         
         extern string mshtml.IHTMLRenderStyle.textUnderlineStyle {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute((System.Int16)((short)20))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute((short)20)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
             get;
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute((System.Int16)((short)20))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute((short)20)]
             [param: System.Runtime.InteropServices.In()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
             set;
@@ -49,11 +49,11 @@ namespace mshtml {
         
         extern string mshtml.IHTMLRenderStyle.textEffect {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute((System.Int16)((short)20))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute((short)20)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
             get;
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute((System.Int16)((short)20))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute((short)20)]
             [param: System.Runtime.InteropServices.In()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
             set;
@@ -66,13 +66,13 @@ namespace mshtml {
         /// </summary>
         extern object mshtml.IHTMLRenderStyle.textColor {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute((System.Int16)((short)20))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute((short)20)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             get;
             // In() marks the VARIANT as passed to native code only; changes the callee makes to it
             // are not copied back to the caller.
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute((System.Int16)((short)20))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute((short)20)]
             [param: System.Runtime.InteropServices.In()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             set;
@@ -80,11 +80,11 @@ namespace mshtml {
         
         extern object mshtml.IHTMLRenderStyle.textBackgroundColor {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute((System.Int16)((short)20))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute((short)20)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             get;
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute((System.Int16)((short)20))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute((short)20)]
             [param: System.Runtime.InteropServices.In()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             set;
@@ -92,11 +92,11 @@ namespace mshtml {
         
         extern object mshtml.IHTMLRenderStyle.textDecorationColor {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute((System.Int16)((short)20))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute((short)20)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             get;
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute((System.Int16)((short)20))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute((short)20)]
             [param: System.Runtime.InteropServices.In()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
             set;
@@ -108,10 +108,10 @@ namespace mshtml {
         /// </summary>
         extern int mshtml.IHTMLRenderStyle.renderingPriority {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute((System.Int16)((short)20))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute((short)20)]
             get;
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute((System.Int16)((short)20))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute((short)20)]
             [param: System.Runtime.InteropServices.In()]
             set;
         }
@@ -122,11 +122,11 @@ namespace mshtml {
         /// </summary>
         extern string mshtml.IHTMLRenderStyle.defaultTextSelection {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute((System.Int16)((short)20))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute((short)20)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
             get;
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute((System.Int16)((short)20))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute((short)20)]
             [param: System.Runtime.InteropServices.In()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
             set;
@@ -139,11 +139,11 @@ namespace mshtml {
         /// </summary>
         extern string mshtml.IHTMLRenderStyle.textDecoration {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute((System.Int16)((short)20))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute((short)20)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
             get;
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute((System.Int16)((short)20))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute((short)20)]
             [param: System.Runtime.InteropServices.In()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
             set;

@@ -493,7 +493,7 @@ public sealed partial class HTMLTableEvents_SinkHelper : HTMLTableEvents {
     /// value, returns false until a handler is assigned. The constructor is internal, so only code
     /// in this assembly can create a sink.
     /// </summary>
-    internal HTMLTableEvents_SinkHelper() : base() {
+    internal HTMLTableEvents_SinkHelper() {
         // Zero marks the cookie as unset. It is expected to hold a nonzero value only while the
         // sink is attached to a table's event source.
         m_dwCookie = 0;
