@@ -86,7 +86,7 @@ namespace mshtml
         /// <summary>
         /// Event sink entry point
         /// </summary>
-        public System.Boolean ondrop(IHTMLEventObj pEvtObj)
+        public bool ondrop(IHTMLEventObj pEvtObj)
         {
             return (m_ondropDelegate == null)?true:m_ondropDelegate(pEvtObj);
         }
@@ -94,7 +94,7 @@ namespace mshtml
         /// <summary>
         /// Event sink entry point
         /// </summary>
-        public System.Boolean onbeforecut(IHTMLEventObj pEvtObj)
+        public bool onbeforecut(IHTMLEventObj pEvtObj)
         {
             return (m_onbeforecutDelegate == null)?true:m_onbeforecutDelegate(pEvtObj);
         }
@@ -102,7 +102,7 @@ namespace mshtml
         /// <summary>
         /// Event sink entry point
         /// </summary>
-        public System.Boolean oncut(IHTMLEventObj pEvtObj)
+        public bool oncut(IHTMLEventObj pEvtObj)
         {
             return (m_oncutDelegate == null)?true:m_oncutDelegate(pEvtObj);
         }
@@ -110,7 +110,7 @@ namespace mshtml
         /// <summary>
         /// Event sink entry point
         /// </summary>
-        public System.Boolean onbeforecopy(IHTMLEventObj pEvtObj)
+        public bool onbeforecopy(IHTMLEventObj pEvtObj)
         {
             return (m_onbeforecopyDelegate == null)?true:m_onbeforecopyDelegate(pEvtObj);
         }
@@ -118,7 +118,7 @@ namespace mshtml
         /// <summary>
         /// Event sink entry point
         /// </summary>
-        public System.Boolean oncopy(IHTMLEventObj pEvtObj)
+        public bool oncopy(IHTMLEventObj pEvtObj)
         {
             return (m_oncopyDelegate == null)?true:m_oncopyDelegate(pEvtObj);
         }
@@ -126,7 +126,7 @@ namespace mshtml
         /// <summary>
         /// Event sink entry point
         /// </summary>
-        public System.Boolean onbeforepaste(IHTMLEventObj pEvtObj)
+        public bool onbeforepaste(IHTMLEventObj pEvtObj)
         {
             return (m_onbeforepasteDelegate == null)?true:m_onbeforepasteDelegate(pEvtObj);
         }
@@ -134,7 +134,7 @@ namespace mshtml
         /// <summary>
         /// Event sink entry point
         /// </summary>
-        public System.Boolean onpaste(IHTMLEventObj pEvtObj)
+        public bool onpaste(IHTMLEventObj pEvtObj)
         {
             return (m_onpasteDelegate == null)?true:m_onpasteDelegate(pEvtObj);
         }
@@ -142,7 +142,7 @@ namespace mshtml
         /// <summary>
         /// Event sink entry point
         /// </summary>
-        public System.Boolean oncontextmenu(IHTMLEventObj pEvtObj)
+        public bool oncontextmenu(IHTMLEventObj pEvtObj)
         {
             return (m_oncontextmenuDelegate == null)?true:m_oncontextmenuDelegate(pEvtObj);
         }
@@ -230,7 +230,7 @@ namespace mshtml
         /// <summary>
         /// Event sink entry point
         /// </summary>
-        public System.Boolean onbeforedeactivate(IHTMLEventObj pEvtObj)
+        public bool onbeforedeactivate(IHTMLEventObj pEvtObj)
         {
             return (m_onbeforedeactivateDelegate == null)?true:m_onbeforedeactivateDelegate(pEvtObj);
         }
@@ -238,7 +238,7 @@ namespace mshtml
         /// <summary>
         /// Event sink entry point
         /// </summary>
-        public System.Boolean onbeforeactivate(IHTMLEventObj pEvtObj)
+        public bool onbeforeactivate(IHTMLEventObj pEvtObj)
         {
             return (m_onbeforeactivateDelegate == null)?true:m_onbeforeactivateDelegate(pEvtObj);
         }
@@ -270,7 +270,7 @@ namespace mshtml
         /// <summary>
         /// Event sink entry point
         /// </summary>
-        public System.Boolean oncontrolselect(IHTMLEventObj pEvtObj)
+        public bool oncontrolselect(IHTMLEventObj pEvtObj)
         {
             return (m_oncontrolselectDelegate == null)?true:m_oncontrolselectDelegate(pEvtObj);
         }
@@ -278,7 +278,7 @@ namespace mshtml
         /// <summary>
         /// Event sink entry point
         /// </summary>
-        public System.Boolean onmovestart(IHTMLEventObj pEvtObj)
+        public bool onmovestart(IHTMLEventObj pEvtObj)
         {
             return (m_onmovestartDelegate == null)?true:m_onmovestartDelegate(pEvtObj);
         }
@@ -294,7 +294,7 @@ namespace mshtml
         /// <summary>
         /// Event sink entry point
         /// </summary>
-        public System.Boolean onresizestart(IHTMLEventObj pEvtObj)
+        public bool onresizestart(IHTMLEventObj pEvtObj)
         {
             return (m_onresizestartDelegate == null)?true:m_onresizestartDelegate(pEvtObj);
         }
@@ -310,7 +310,7 @@ namespace mshtml
         /// <summary>
         /// Event sink entry point
         /// </summary>
-        public System.Boolean onmousewheel(IHTMLEventObj pEvtObj)
+        public bool onmousewheel(IHTMLEventObj pEvtObj)
         {
             return (m_onmousewheelDelegate == null)?true:m_onmousewheelDelegate(pEvtObj);
         }
@@ -318,7 +318,7 @@ namespace mshtml
         /// <summary>
         /// Event sink entry point
         /// </summary>
-        public System.Boolean onhelp(IHTMLEventObj pEvtObj)
+        public bool onhelp(IHTMLEventObj pEvtObj)
         {
             return (m_onhelpDelegate == null)?true:m_onhelpDelegate(pEvtObj);
         }
@@ -326,7 +326,7 @@ namespace mshtml
         /// <summary>
         /// Event sink entry point
         /// </summary>
-        public System.Boolean onclick(IHTMLEventObj pEvtObj)
+        public bool onclick(IHTMLEventObj pEvtObj)
         {
             return (m_onclickDelegate == null)?true:m_onclickDelegate(pEvtObj);
         }
@@ -334,7 +334,7 @@ namespace mshtml
         /// <summary>
         /// Event sink entry point
         /// </summary>
-        public System.Boolean ondblclick(IHTMLEventObj pEvtObj)
+        public bool ondblclick(IHTMLEventObj pEvtObj)
         {
             return (m_ondblclickDelegate == null)?true:m_ondblclickDelegate(pEvtObj);
         }
@@ -342,7 +342,7 @@ namespace mshtml
         /// <summary>
         /// Event sink entry point
         /// </summary>
-        public System.Boolean onkeypress(IHTMLEventObj pEvtObj)
+        public bool onkeypress(IHTMLEventObj pEvtObj)
         {
             return (m_onkeypressDelegate == null)?true:m_onkeypressDelegate(pEvtObj);
         }
@@ -406,7 +406,7 @@ namespace mshtml
         /// <summary>
         /// Event sink entry point
         /// </summary>
-        public System.Boolean onselectstart(IHTMLEventObj pEvtObj)
+        public bool onselectstart(IHTMLEventObj pEvtObj)
         {
             return (m_onselectstartDelegate == null)?true:m_onselectstartDelegate(pEvtObj);
         }
@@ -422,7 +422,7 @@ namespace mshtml
         /// <summary>
         /// Event sink entry point
         /// </summary>
-        public System.Boolean ondragstart(IHTMLEventObj pEvtObj)
+        public bool ondragstart(IHTMLEventObj pEvtObj)
         {
             return (m_ondragstartDelegate == null)?true:m_ondragstartDelegate(pEvtObj);
         }
@@ -430,7 +430,7 @@ namespace mshtml
         /// <summary>
         /// Event sink entry point
         /// </summary>
-        public System.Boolean onbeforeupdate(IHTMLEventObj pEvtObj)
+        public bool onbeforeupdate(IHTMLEventObj pEvtObj)
         {
             return (m_onbeforeupdateDelegate == null)?true:m_onbeforeupdateDelegate(pEvtObj);
         }
@@ -446,7 +446,7 @@ namespace mshtml
         /// <summary>
         /// Event sink entry point
         /// </summary>
-        public System.Boolean onerrorupdate(IHTMLEventObj pEvtObj)
+        public bool onerrorupdate(IHTMLEventObj pEvtObj)
         {
             return (m_onerrorupdateDelegate == null)?true:m_onerrorupdateDelegate(pEvtObj);
         }
@@ -454,7 +454,7 @@ namespace mshtml
         /// <summary>
         /// Event sink entry point
         /// </summary>
-        public System.Boolean onrowexit(IHTMLEventObj pEvtObj)
+        public bool onrowexit(IHTMLEventObj pEvtObj)
         {
             return (m_onrowexitDelegate == null)?true:m_onrowexitDelegate(pEvtObj);
         }
@@ -542,7 +542,7 @@ namespace mshtml
         /// <summary>
         /// Event sink entry point
         /// </summary>
-        public System.Boolean ondrag(IHTMLEventObj pEvtObj)
+        public bool ondrag(IHTMLEventObj pEvtObj)
         {
             return (m_ondragDelegate == null)?true:m_ondragDelegate(pEvtObj);
         }
@@ -558,7 +558,7 @@ namespace mshtml
         /// <summary>
         /// Event sink entry point
         /// </summary>
-        public System.Boolean ondragenter(IHTMLEventObj pEvtObj)
+        public bool ondragenter(IHTMLEventObj pEvtObj)
         {
             return (m_ondragenterDelegate == null)?true:m_ondragenterDelegate(pEvtObj);
         }
@@ -566,7 +566,7 @@ namespace mshtml
         /// <summary>
         /// Event sink entry point
         /// </summary>
-        public System.Boolean ondragover(IHTMLEventObj pEvtObj)
+        public bool ondragover(IHTMLEventObj pEvtObj)
         {
             return (m_ondragoverDelegate == null)?true:m_ondragoverDelegate(pEvtObj);
         }

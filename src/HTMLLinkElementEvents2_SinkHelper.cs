@@ -197,7 +197,6 @@ namespace mshtml
                 // Any exception from the handler goes straight back to the engine's call into this
                 // object. Nothing here catches it.
                 this.m_ondragleaveDelegate(pEvtObj);
-                return;
             }
         }
         
@@ -292,7 +291,6 @@ namespace mshtml
             if ((this.m_onrowsdeleteDelegate != null))
             {
                 this.m_onrowsdeleteDelegate(pEvtObj);
-                return;
             }
         }
         
@@ -301,7 +299,6 @@ namespace mshtml
             if ((this.m_onrowsinsertedDelegate != null))
             {
                 this.m_onrowsinsertedDelegate(pEvtObj);
-                return;
             }
         }
         
@@ -310,7 +307,6 @@ namespace mshtml
             if ((this.m_oncellchangeDelegate != null))
             {
                 this.m_oncellchangeDelegate(pEvtObj);
-                return;
             }
         }
         
@@ -319,7 +315,6 @@ namespace mshtml
             if ((this.m_onreadystatechangeDelegate != null))
             {
                 this.m_onreadystatechangeDelegate(pEvtObj);
-                return;
             }
         }
         
@@ -328,7 +323,6 @@ namespace mshtml
             if ((this.m_onlayoutcompleteDelegate != null))
             {
                 this.m_onlayoutcompleteDelegate(pEvtObj);
-                return;
             }
         }
         
@@ -337,7 +331,6 @@ namespace mshtml
             if ((this.m_onpageDelegate != null))
             {
                 this.m_onpageDelegate(pEvtObj);
-                return;
             }
         }
         
@@ -346,7 +339,6 @@ namespace mshtml
             if ((this.m_onmouseenterDelegate != null))
             {
                 this.m_onmouseenterDelegate(pEvtObj);
-                return;
             }
         }
         
@@ -355,7 +347,6 @@ namespace mshtml
             if ((this.m_onmouseleaveDelegate != null))
             {
                 this.m_onmouseleaveDelegate(pEvtObj);
-                return;
             }
         }
         
@@ -364,7 +355,6 @@ namespace mshtml
             if ((this.m_onactivateDelegate != null))
             {
                 this.m_onactivateDelegate(pEvtObj);
-                return;
             }
         }
         
@@ -373,7 +363,6 @@ namespace mshtml
             if ((this.m_ondeactivateDelegate != null))
             {
                 this.m_ondeactivateDelegate(pEvtObj);
-                return;
             }
         }
         
@@ -404,7 +393,6 @@ namespace mshtml
             if ((this.m_onfocusinDelegate != null))
             {
                 this.m_onfocusinDelegate(pEvtObj);
-                return;
             }
         }
         
@@ -413,7 +401,6 @@ namespace mshtml
             if ((this.m_onfocusoutDelegate != null))
             {
                 this.m_onfocusoutDelegate(pEvtObj);
-                return;
             }
         }
         
@@ -422,7 +409,6 @@ namespace mshtml
             if ((this.m_onmoveDelegate != null))
             {
                 this.m_onmoveDelegate(pEvtObj);
-                return;
             }
         }
         
@@ -457,7 +443,6 @@ namespace mshtml
             if ((this.m_onmoveendDelegate != null))
             {
                 this.m_onmoveendDelegate(pEvtObj);
-                return;
             }
         }
         
@@ -475,7 +460,6 @@ namespace mshtml
             if ((this.m_onresizeendDelegate != null))
             {
                 this.m_onresizeendDelegate(pEvtObj);
-                return;
             }
         }
         
@@ -497,7 +481,6 @@ namespace mshtml
             if ((this.m_onloadDelegate != null))
             {
                 this.m_onloadDelegate(pEvtObj);
-                return;
             }
         }
         
@@ -506,7 +489,6 @@ namespace mshtml
             if ((this.m_onerrorDelegate != null))
             {
                 this.m_onerrorDelegate(pEvtObj);
-                return;
             }
         }
         
@@ -555,7 +537,6 @@ namespace mshtml
             if ((this.m_onkeydownDelegate != null))
             {
                 this.m_onkeydownDelegate(pEvtObj);
-                return;
             }
         }
         
@@ -564,7 +545,6 @@ namespace mshtml
             if ((this.m_onkeyupDelegate != null))
             {
                 this.m_onkeyupDelegate(pEvtObj);
-                return;
             }
         }
         
@@ -573,7 +553,6 @@ namespace mshtml
             if ((this.m_onmouseoutDelegate != null))
             {
                 this.m_onmouseoutDelegate(pEvtObj);
-                return;
             }
         }
         
@@ -582,7 +561,6 @@ namespace mshtml
             if ((this.m_onmouseoverDelegate != null))
             {
                 this.m_onmouseoverDelegate(pEvtObj);
-                return;
             }
         }
         
@@ -591,7 +569,6 @@ namespace mshtml
             if ((this.m_onmousemoveDelegate != null))
             {
                 this.m_onmousemoveDelegate(pEvtObj);
-                return;
             }
         }
         
@@ -600,7 +577,6 @@ namespace mshtml
             if ((this.m_onmousedownDelegate != null))
             {
                 this.m_onmousedownDelegate(pEvtObj);
-                return;
             }
         }
         
@@ -609,7 +585,6 @@ namespace mshtml
             if ((this.m_onmouseupDelegate != null))
             {
                 this.m_onmouseupDelegate(pEvtObj);
-                return;
             }
         }
         
@@ -630,7 +605,6 @@ namespace mshtml
             if ((this.m_onfilterchangeDelegate != null))
             {
                 this.m_onfilterchangeDelegate(pEvtObj);
-                return;
             }
         }
         
@@ -665,7 +639,6 @@ namespace mshtml
             if ((this.m_onafterupdateDelegate != null))
             {
                 this.m_onafterupdateDelegate(pEvtObj);
-                return;
             }
         }
         
@@ -692,7 +665,6 @@ namespace mshtml
             if ((this.m_onrowenterDelegate != null))
             {
                 this.m_onrowenterDelegate(pEvtObj);
-                return;
             }
         }
         
@@ -701,7 +673,6 @@ namespace mshtml
             if ((this.m_ondatasetchangedDelegate != null))
             {
                 this.m_ondatasetchangedDelegate(pEvtObj);
-                return;
             }
         }
         
@@ -710,7 +681,6 @@ namespace mshtml
             if ((this.m_ondataavailableDelegate != null))
             {
                 this.m_ondataavailableDelegate(pEvtObj);
-                return;
             }
         }
         
@@ -719,7 +689,6 @@ namespace mshtml
             if ((this.m_ondatasetcompleteDelegate != null))
             {
                 this.m_ondatasetcompleteDelegate(pEvtObj);
-                return;
             }
         }
         
@@ -728,7 +697,6 @@ namespace mshtml
             if ((this.m_onlosecaptureDelegate != null))
             {
                 this.m_onlosecaptureDelegate(pEvtObj);
-                return;
             }
         }
         
@@ -737,7 +705,6 @@ namespace mshtml
             if ((this.m_onpropertychangeDelegate != null))
             {
                 this.m_onpropertychangeDelegate(pEvtObj);
-                return;
             }
         }
         
@@ -746,7 +713,6 @@ namespace mshtml
             if ((this.m_onscrollDelegate != null))
             {
                 this.m_onscrollDelegate(pEvtObj);
-                return;
             }
         }
         
@@ -755,7 +721,6 @@ namespace mshtml
             if ((this.m_onfocusDelegate != null))
             {
                 this.m_onfocusDelegate(pEvtObj);
-                return;
             }
         }
         
@@ -764,7 +729,6 @@ namespace mshtml
             if ((this.m_onblurDelegate != null))
             {
                 this.m_onblurDelegate(pEvtObj);
-                return;
             }
         }
         
@@ -773,7 +737,6 @@ namespace mshtml
             if ((this.m_onresizeDelegate != null))
             {
                 this.m_onresizeDelegate(pEvtObj);
-                return;
             }
         }
         
@@ -798,7 +761,6 @@ namespace mshtml
             if ((this.m_ondragendDelegate != null))
             {
                 this.m_ondragendDelegate(pEvtObj);
-                return;
             }
         }
         

@@ -100,7 +100,7 @@ namespace mshtml
         
         /// <summary>
         /// In events that return bool, the handler's result goes back to the page unchanged. With
-        /// no handler, default(bool) is returned, which is false. A missing handler and a handler
+        /// no handler, false is returned. A missing handler and a handler
         /// that answers false therefore look the same to the caller.
         /// </summary>
         public bool ondrop()
@@ -109,7 +109,7 @@ namespace mshtml
             {
                 return this.m_ondropDelegate();
             }
-            return default(bool);
+            return false;
         }
         
         /// <summary>
@@ -123,7 +123,7 @@ namespace mshtml
             {
                 return this.m_onbeforecutDelegate();
             }
-            return default(bool);
+            return false;
         }
         
         public bool oncut()
@@ -132,7 +132,7 @@ namespace mshtml
             {
                 return this.m_oncutDelegate();
             }
-            return default(bool);
+            return false;
         }
         
         public bool onbeforecopy()
@@ -141,7 +141,7 @@ namespace mshtml
             {
                 return this.m_onbeforecopyDelegate();
             }
-            return default(bool);
+            return false;
         }
         
         public bool oncopy()
@@ -150,7 +150,7 @@ namespace mshtml
             {
                 return this.m_oncopyDelegate();
             }
-            return default(bool);
+            return false;
         }
         
         public bool onbeforepaste()
@@ -159,7 +159,7 @@ namespace mshtml
             {
                 return this.m_onbeforepasteDelegate();
             }
-            return default(bool);
+            return false;
         }
         
         public bool onpaste()
@@ -168,7 +168,7 @@ namespace mshtml
             {
                 return this.m_onpasteDelegate();
             }
-            return default(bool);
+            return false;
         }
         
         /// <summary>
@@ -180,7 +180,7 @@ namespace mshtml
             {
                 return this.m_oncontextmenuDelegate();
             }
-            return default(bool);
+            return false;
         }
         
         public void onrowsdelete()
@@ -249,7 +249,7 @@ namespace mshtml
             {
                 return this.m_onbeforedeactivateDelegate();
             }
-            return default(bool);
+            return false;
         }
         
         public bool onbeforeactivate()
@@ -258,7 +258,7 @@ namespace mshtml
             {
                 return this.m_onbeforeactivateDelegate();
             }
-            return default(bool);
+            return false;
         }
         
         public void onmove()
@@ -279,7 +279,7 @@ namespace mshtml
             {
                 return this.m_oncontrolselectDelegate();
             }
-            return default(bool);
+            return false;
         }
         
         public bool onmovestart()
@@ -288,7 +288,7 @@ namespace mshtml
             {
                 return this.m_onmovestartDelegate();
             }
-            return default(bool);
+            return false;
         }
         
         public void onmoveend()
@@ -305,7 +305,7 @@ namespace mshtml
             {
                 return this.m_onresizestartDelegate();
             }
-            return default(bool);
+            return false;
         }
         
         public void onresizeend()
@@ -342,7 +342,7 @@ namespace mshtml
             {
                 return this.m_onmousewheelDelegate();
             }
-            return default(bool);
+            return false;
         }
         
         public void onactivate()
@@ -395,7 +395,7 @@ namespace mshtml
             {
                 return this.m_onhelpDelegate();
             }
-            return default(bool);
+            return false;
         }
         
         /// <summary>
@@ -408,7 +408,7 @@ namespace mshtml
             {
                 return this.m_onclickDelegate();
             }
-            return default(bool);
+            return false;
         }
         
         public bool ondblclick()
@@ -417,7 +417,7 @@ namespace mshtml
             {
                 return this.m_ondblclickDelegate();
             }
-            return default(bool);
+            return false;
         }
         
         /// <summary>
@@ -430,7 +430,7 @@ namespace mshtml
             {
                 return this.m_onkeypressDelegate();
             }
-            return default(bool);
+            return false;
         }
         
         public void onkeydown()
@@ -498,7 +498,7 @@ namespace mshtml
             {
                 return this.m_onselectstartDelegate();
             }
-            return default(bool);
+            return false;
         }
         
         public void onfilterchange()
@@ -515,7 +515,7 @@ namespace mshtml
             {
                 return this.m_ondragstartDelegate();
             }
-            return default(bool);
+            return false;
         }
         
         /// <summary>
@@ -528,7 +528,7 @@ namespace mshtml
             {
                 return this.m_onbeforeupdateDelegate();
             }
-            return default(bool);
+            return false;
         }
         
         public void onafterupdate()
@@ -549,7 +549,7 @@ namespace mshtml
             {
                 return this.m_onerrorupdateDelegate();
             }
-            return default(bool);
+            return false;
         }
         
         public bool onrowexit()
@@ -558,7 +558,7 @@ namespace mshtml
             {
                 return this.m_onrowexitDelegate();
             }
-            return default(bool);
+            return false;
         }
         
         public void onrowenter()
@@ -651,7 +651,7 @@ namespace mshtml
             {
                 return this.m_ondragDelegate();
             }
-            return default(bool);
+            return false;
         }
         
         public void ondragend()
@@ -671,7 +671,7 @@ namespace mshtml
             {
                 return this.m_ondragenterDelegate();
             }
-            return default(bool);
+            return false;
         }
         
         public bool ondragover()
@@ -680,7 +680,7 @@ namespace mshtml
             {
                 return this.m_ondragoverDelegate();
             }
-            return default(bool);
+            return false;
         }
         
         /// <summary>
