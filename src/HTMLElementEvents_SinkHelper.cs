@@ -78,67 +78,59 @@ public sealed partial class HTMLElementEvents_SinkHelper : HTMLElementEvents {
     }
 
     public bool ondrop() {
-        bool flag = false;
         if (m_ondropDelegate != null) {
-            flag = m_ondropDelegate();
+            return m_ondropDelegate();
         }
-        return flag;
+        return false;
     }
 
     public bool onbeforecut() {
-        bool flag = false;
         if (m_onbeforecutDelegate != null) {
-            flag = m_onbeforecutDelegate();
+            return m_onbeforecutDelegate();
         }
-        return flag;
+        return false;
     }
 
     public bool oncut() {
-        bool flag = false;
         if (m_oncutDelegate != null) {
-            flag = m_oncutDelegate();
+            return m_oncutDelegate();
         }
-        return flag;
+        return false;
     }
 
     public bool onbeforecopy() {
-        bool flag = false;
         if (m_onbeforecopyDelegate != null) {
-            flag = m_onbeforecopyDelegate();
+            return m_onbeforecopyDelegate();
         }
-        return flag;
+        return false;
     }
 
     public bool oncopy() {
-        bool flag = false;
         if (m_oncopyDelegate != null) {
-            flag = m_oncopyDelegate();
+            return m_oncopyDelegate();
         }
-        return flag;
+        return false;
     }
 
     public bool onbeforepaste() {
-        bool flag = false;
         if (m_onbeforepasteDelegate != null) {
-            flag = m_onbeforepasteDelegate();
+            return m_onbeforepasteDelegate();
         }
-        return flag;
+        return false;
     }
 
     public bool onpaste() {
-        bool flag = false;
         if (m_onpasteDelegate != null) {
-            flag = m_onpasteDelegate();
+            return m_onpasteDelegate();
         }
-        return flag;
+        return false;
     }
 
     public bool oncontextmenu() {
-        bool flag = false;
         if (m_oncontextmenuDelegate != null) {
-            flag = m_oncontextmenuDelegate();
+            return m_oncontextmenuDelegate();
         }
-        return flag;
+        return false;
     }
 
     public void onrowsdelete() {
@@ -184,19 +176,17 @@ public sealed partial class HTMLElementEvents_SinkHelper : HTMLElementEvents {
     }
 
     public bool onbeforedeactivate() {
-        bool flag = false;
         if (m_onbeforedeactivateDelegate != null) {
-            flag = m_onbeforedeactivateDelegate();
+            return m_onbeforedeactivateDelegate();
         }
-        return flag;
+        return false;
     }
 
     public bool onbeforeactivate() {
-        bool flag = false;
         if (m_onbeforeactivateDelegate != null) {
-            flag = m_onbeforeactivateDelegate();
+            return m_onbeforeactivateDelegate();
         }
-        return flag;
+        return false;
     }
 
     public void onmove() {
@@ -206,19 +196,17 @@ public sealed partial class HTMLElementEvents_SinkHelper : HTMLElementEvents {
     }
 
     public bool oncontrolselect() {
-        bool flag = false;
         if (m_oncontrolselectDelegate != null) {
-            flag = m_oncontrolselectDelegate();
+            return m_oncontrolselectDelegate();
         }
-        return flag;
+        return false;
     }
 
     public bool onmovestart() {
-        bool flag = false;
         if (m_onmovestartDelegate != null) {
-            flag = m_onmovestartDelegate();
+            return m_onmovestartDelegate();
         }
-        return flag;
+        return false;
     }
 
     public void onmoveend() {
@@ -228,11 +216,10 @@ public sealed partial class HTMLElementEvents_SinkHelper : HTMLElementEvents {
     }
 
     public bool onresizestart() {
-        bool flag = false;
         if (m_onresizestartDelegate != null) {
-            flag = m_onresizestartDelegate();
+            return m_onresizestartDelegate();
         }
-        return flag;
+        return false;
     }
 
     public void onresizeend() {
@@ -254,11 +241,10 @@ public sealed partial class HTMLElementEvents_SinkHelper : HTMLElementEvents {
     }
 
     public bool onmousewheel() {
-        bool flag = false;
         if (m_onmousewheelDelegate != null) {
-            flag = m_onmousewheelDelegate();
+            return m_onmousewheelDelegate();
         }
-        return flag;
+        return false;
     }
 
     public void onactivate() {
@@ -286,35 +272,31 @@ public sealed partial class HTMLElementEvents_SinkHelper : HTMLElementEvents {
     }
 
     public bool onhelp() {
-        bool flag = false;
         if (m_onhelpDelegate != null) {
-            flag = m_onhelpDelegate();
+            return m_onhelpDelegate();
         }
-        return flag;
+        return false;
     }
 
     public bool onclick() {
-        bool flag = false;
         if (m_onclickDelegate != null) {
-            flag = m_onclickDelegate();
+            return m_onclickDelegate();
         }
-        return flag;
+        return false;
     }
 
     public bool ondblclick() {
-        bool flag = false;
         if (m_ondblclickDelegate != null) {
-            flag = m_ondblclickDelegate();
+            return m_ondblclickDelegate();
         }
-        return flag;
+        return false;
     }
 
     public bool onkeypress() {
-        bool flag = false;
         if (m_onkeypressDelegate != null) {
-            flag = m_onkeypressDelegate();
+            return m_onkeypressDelegate();
         }
-        return flag;
+        return false;
     }
 
     public void onkeydown() {
@@ -360,11 +342,10 @@ public sealed partial class HTMLElementEvents_SinkHelper : HTMLElementEvents {
     }
 
     public bool onselectstart() {
-        bool flag = false;
         if (m_onselectstartDelegate != null) {
-            flag = m_onselectstartDelegate();
+            return m_onselectstartDelegate();
         }
-        return flag;
+        return false;
     }
 
     public void onfilterchange() {
@@ -374,19 +355,17 @@ public sealed partial class HTMLElementEvents_SinkHelper : HTMLElementEvents {
     }
 
     public bool ondragstart() {
-        bool flag = false;
         if (m_ondragstartDelegate != null) {
-            flag = m_ondragstartDelegate();
+            return m_ondragstartDelegate();
         }
-        return flag;
+        return false;
     }
 
     public bool onbeforeupdate() {
-        bool flag = false;
         if (m_onbeforeupdateDelegate != null) {
-            flag = m_onbeforeupdateDelegate();
+            return m_onbeforeupdateDelegate();
         }
-        return flag;
+        return false;
     }
 
     public void onafterupdate() {
@@ -396,19 +375,17 @@ public sealed partial class HTMLElementEvents_SinkHelper : HTMLElementEvents {
     }
 
     public bool onerrorupdate() {
-        bool flag = false;
         if (m_onerrorupdateDelegate != null) {
-            flag = m_onerrorupdateDelegate();
+            return m_onerrorupdateDelegate();
         }
-        return flag;
+        return false;
     }
 
     public bool onrowexit() {
-        bool flag = false;
         if (m_onrowexitDelegate != null) {
-            flag = m_onrowexitDelegate();
+            return m_onrowexitDelegate();
         }
-        return flag;
+        return false;
     }
 
     public void onrowenter() {
@@ -472,11 +449,10 @@ public sealed partial class HTMLElementEvents_SinkHelper : HTMLElementEvents {
     }
 
     public bool ondrag() {
-        bool flag = false;
         if (m_ondragDelegate != null) {
-            flag = m_ondragDelegate();
+            return m_ondragDelegate();
         }
-        return flag;
+        return false;
     }
 
     public void ondragend() {
@@ -486,19 +462,17 @@ public sealed partial class HTMLElementEvents_SinkHelper : HTMLElementEvents {
     }
 
     public bool ondragenter() {
-        bool flag = false;
         if (m_ondragenterDelegate != null) {
-            flag = m_ondragenterDelegate();
+            return m_ondragenterDelegate();
         }
-        return flag;
+        return false;
     }
 
     public bool ondragover() {
-        bool flag = false;
         if (m_ondragoverDelegate != null) {
-            flag = m_ondragoverDelegate();
+            return m_ondragoverDelegate();
         }
-        return flag;
+        return false;
     }
 
     internal HTMLElementEvents_SinkHelper() {
